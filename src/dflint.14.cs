@@ -1,0 +1,80 @@
+using FixedPrecNet;
+
+namespace ArbPrecNet
+{
+    public partial class dflint
+    {
+        public static double elliptic_e_inc(dynamic phi, dynamic k)
+        {
+            // Because phi and k are dynamic, the calls to t and this call are bound at run time,
+            // and the result is converted to double on return.
+            return elliptic_e_inc(t(typeof(dreal), phi), t(typeof(dreal), k));
+        }
+
+        public static double elliptic_pi_inc(double n, double phi, double k)
+        {
+            // The backend must be initialized before any native call; each entry point does it
+            // itself so none relies on call order.
+            ArbPrec.Init();
+
+            // A ref argument must be definitely assigned, so the result slot starts at 0.0 for the
+            // native call to overwrite.
+            double e_inc = 0.0;
+            Lib_FReal_Arb_EllipticPiInc(ref e_inc, ref n, ref phi, ref k);
+
+            return e_inc;
+        }
+
+        public static double elliptic_pi_inc(dynamic n, dynamic phi, dynamic k)
+        {
+            return elliptic_pi_inc(t(typeof(dreal), n), t(typeof(dreal), phi), t(typeof(dreal), k));
+        }
+
+        public static double elliptic_rc(double x, double y)
+        {
+            ArbPrec.Init();
+            double elliptic_rc = 0.0;
+            Lib_FReal_Arb_Elliptic_RC(ref elliptic_rc, ref x, ref y);
+            return elliptic_rc;
+        }
+
+        public static double elliptic_rc(dynamic x, dynamic y)
+        {
+            return elliptic_rc(t(typeof(dreal), x), t(typeof(dreal), y));
+        }
+
+        public static double elliptic_rf(double x, double y, double z)
+        {
+            ArbPrec.Init();
+            double elliptic_rf = 0.0;
+            Lib_FReal_Arb_Elliptic_RF(ref elliptic_rf, ref x, ref y, ref z);
+            return elliptic_rf;
+        }
+
+        public static double elliptic_rf(dynamic x, dynamic y, dynamic z)
+        {
+            return elliptic_rf(t(typeof(dreal), x), t(typeof(dreal), y), t(typeof(dreal), z));
+        }
+
+        public static double elliptic_rg(double x, double y, double z)
+        {
+            ArbPrec.Init();
+            double elliptic_rg = 0.0;
+            Lib_FReal_Arb_Elliptic_RG(ref elliptic_rg, ref x, ref y, ref z);
+            return elliptic_rg;
+        }
+
+        public static double elliptic_rg(dynamic x, dynamic y, dynamic z)
+        {
+            return elliptic_rg(t(typeof(dreal), x), t(typeof(dreal), y), t(typeof(dreal), z));
+        }
+
+        public static double elliptic_rd(double x, double y, double z)
+        {
+            ArbPrec.Init();
+            double elliptic_rd = 0.0;
+            Lib_FReal_Arb_Elliptic_RD(ref elliptic_rd, ref x, ref y, ref z);
+            return elliptic_rd;
+        }
+    }
+}

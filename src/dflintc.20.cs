@@ -1,0 +1,98 @@
+using System;
+
+using FSize = System.UInt32;
+using FPrec = System.Int32;
+using MPLimb = System.UInt32;
+using cmpflag = System.Int32;
+using rndmode = System.Int32;
+using static FixedPrecNet.LibFixPrecCPUK8;
+using static FixedPrecNet.LibFixPrecCPUK10;
+using System.Runtime.InteropServices;
+using System.Numerics;
+using bflag = System.Int32;
+
+namespace ArbPrecNet {
+    public partial class dflintc {
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Digamma(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Polylog(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Trilog(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Dilog(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_ClausenSin(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_ClausenCos(IntPtr res, IntPtr s, IntPtr z);
+
+        /// <summary>
+        /// Forwards to a Complex overload of trigamma, which is declared in another part of this
+        /// partial class; the argument is first converted by dcplx.t so any input type reaches the
+        /// native path as a Complex.
+        /// </summary>
+        public static Complex trigamma(dynamic x) { return dflintc.trigamma(FixedPrecNet.dcplx.t(x)); }
+
+        public static Complex digamma(Complex x) {
+            // Init runs before any fcplx_t is built so the native library is ready before its
+            // values are allocated; every entry point repeats it.
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            fcplx_t mempx = new fcplx_t(x);
+            // The int status returned by the native call is discarded, so the result is read from
+            // mem regardless of what the call reports.
+            Lib_FCplx_Acb_Digamma(mem.mpPtr, mempx.mpPtr);
+            // The high-precision result is narrowed back to two doubles, so precision beyond a
+            // double is lost on return.
+            return new Complex(mem.real, mem.imag);
+        }
+        /// <summary>
+        /// The dynamic overloads accept values of any type by converting them with dcplx.t;
+        /// overload resolution picks the Complex version when the caller already passes a Complex.
+        /// </summary>
+        public static Complex digamma(dynamic x) { return dflintc.digamma(FixedPrecNet.dcplx.t(x)); }
+        public static Complex polylog(Complex s, Complex z) {
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            // Both arguments are copied into native complex values before the call; the native
+            // routine reads them through their pointers and writes only into mem.
+            fcplx_t mps = new fcplx_t(s), mpz = new fcplx_t(z);
+            Lib_FCplx_Acb_Polylog(mem.mpPtr, mps.mpPtr, mpz.mpPtr);
+            return new Complex(mem.real, mem.imag);
+        }
+        public static Complex polylog(dynamic s, dynamic z) { return dflintc.polylog(FixedPrecNet.dcplx.t(s), FixedPrecNet.dcplx.t(z)); }
+        public static Complex trilog(Complex x) {
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            fcplx_t mpx = new fcplx_t(x);
+            Lib_FCplx_Acb_Trilog(mem.mpPtr, mpx.mpPtr);
+            return new Complex(mem.real, mem.imag);
+        }
+        public static Complex trilog(dynamic x) { return dflintc.trilog(FixedPrecNet.dcplx.t(x)); }
+        public static Complex dilog(Complex x) {
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            fcplx_t mpx = new fcplx_t(x);
+            Lib_FCplx_Acb_Dilog(mem.mpPtr, mpx.mpPtr);
+            return new Complex(mem.real, mem.imag);
+        }
+        public static Complex dilog(dynamic x) { return dflintc.dilog(FixedPrecNet.dcplx.t(x)); }
+
+        public static Complex clausen_sin(Complex s, Complex z) {
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            fcplx_t mps = new fcplx_t(s), mpz = new fcplx_t(z);
+            // Argument order is result, s, then z, matching the native signature.
+            Lib_FCplx_Acb_ClausenSin(mem.mpPtr, mps.mpPtr, mpz.mpPtr);
+            return new Complex(mem.real, mem.imag);
+        }
+        public static Complex clausen_sin(dynamic s, dynamic z) { return dflintc.clausen_sin(FixedPrecNet.dcplx.t(s), FixedPrecNet.dcplx.t(z)); }
+        public static Complex clausen_cos(Complex s, Complex z) {
+            ArbPrec.Init();
+            fcplx_t mem = new fcplx_t();
+            fcplx_t mps = new fcplx_t(s), mpz = new fcplx_t(z);
+            Lib_FCplx_Acb_ClausenCos(mem.mpPtr, mps.mpPtr, mpz.mpPtr);
+            return new Complex(mem.real, mem.imag);
+        }
+    }
+}

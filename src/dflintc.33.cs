@@ -1,0 +1,14 @@
+#region Using Directives
+
+using static FixedPrecNet.FixedPrec;
+using static ArbPrecNet.ArbPrec;
+
+using System.Numerics;
+
+#endregion
+namespace ArbPrecNet
+{
+    public partial class dflintc
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace ArbPrecNet
+{
+    public partial class mflint
+    {
+        /// <summary>
+        /// Tests if @x is zero.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_Mpfr_Iszero(IntPtr x);
+    }
+}

@@ -1,0 +1,118 @@
+using NorsarixMath = FixedPrecNet.Quadruple;
+using FixedPrecNet;
+
+
+namespace ArbPrecNet {
+    public partial class qflint
+
+    {
+        public static Quadruple inverse_tan_integral(dynamic s, dynamic z)
+        {
+            // Dynamic overloads convert each argument with qreal.t and then call the typed
+            // overload, so conversion failures surface here rather than in the native call.
+            return (inverse_tan_integral(qreal.t(s), qreal.t(z)));
+        }
+
+        public static NorsarixMath hurwitz_zeta(NorsarixMath s,NorsarixMath a)
+        {
+            NorsarixMath res = new NorsarixMath();
+             // The result is allocated here and passed by pointer, so the native call writes
+             // straight into it; every native wrapper in this class follows the same
+             // allocate-then-fill order.
+             Lib_QReal_Arb_HurwitzZeta(res.mpPtr, s.mpPtr, a.mpPtr);
+            return res;
+        }
+        public static NorsarixMath hurwitz_zeta(dynamic s, dynamic a)
+        {
+            return (hurwitz_zeta(qreal.t(s), qreal.t(a)));
+        }
+
+
+        public static NorsarixMath harmonic2(NorsarixMath z, NorsarixMath r)
+        {
+             
+            // Computed through the complex-valued variant and only the real part is returned, so
+            // any imaginary part of the complex result is dropped.
+            return qflintc.harmonic2((object)z, (object)r).real;
+        }
+        public static NorsarixMath harmonic2(dynamic z, dynamic r)
+        {
+            return harmonic2(qreal.t(z), qreal.t(r));
+        }
+
+        ///////// Bernoulli numbers
+
+        public static NorsarixMath bernoulli(int n)
+        {
+            NorsarixMath res = new NorsarixMath();
+
+            // The index n is passed unchanged as a plain int.
+            Lib_QReal_Arb_Bernoulli_ui(res.mpPtr, n);
+
+            return res;    
+        }
+
+           public static NorsarixMath bernpoly(NorsarixMath x ,int n)
+        {
+            NorsarixMath res = new NorsarixMath();
+
+            Lib_QReal_Arb_BernoulliPoly_ui(res.mpPtr, x.mpPtr,n);
+
+            return res;    
+        }
+
+        public static NorsarixMath bernpoly(dynamic x,int n)
+        {
+            return bernpoly(qreal.t(x), n);
+        }
+
+         public static NorsarixMath eulernum(int n)
+        {
+            NorsarixMath res = new NorsarixMath();
+
+             Lib_QReal_Arb_Euler_ui(res.mpPtr, n);
+
+            return res;    
+        }
+
+        public static NorsarixMath eulerpoly(NorsarixMath x, int n)
+        {
+            // Same approach as harmonic2: the complex variant does the work and only its real part
+            // is kept.
+            return qflintc.eulerpoly((object)x, n).real;
+        }
+
+        public static NorsarixMath eulerpoly(dynamic x, int n)
+        {
+            return eulerpoly(qreal.t(x), n);
+        }
+
+
+
+        //// Barnes G-Functions
+
+        public static NorsarixMath barnes_g(NorsarixMath x)
+        {
+            NorsarixMath res = new NorsarixMath();
+
+            Lib_QReal_Arb_BarnesG(res.mpPtr, x.mpPtr);
+
+            return res;
+        }
+
+        public static NorsarixMath barnes_g(dynamic x)
+        {
+            return (barnes_g(qreal.t(x)));
+        }
+
+        public static NorsarixMath logbarnes_g(NorsarixMath x)
+        {
+            NorsarixMath res = new NorsarixMath();
+
+            Lib_QReal_Arb_LogBarnesG(res.mpPtr, x.mpPtr);
+
+            return res;
+        }
+
+    }    
+}

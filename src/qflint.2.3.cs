@@ -1,0 +1,21 @@
+using FixedPrecNet;
+
+namespace ArbPrecNet
+{
+	using mpfr_t = System.IntPtr;
+	using mpfr_prec_t = System.Int64;
+	using mpfr_rnd_t = System.Int32;
+	using arb_t = System.IntPtr;
+	using acb_t = System.IntPtr;
+	using slong = System.Int64;
+
+	public partial class qflint
+	{
+		public static Quadruple ibeta_prime( dynamic a, dynamic b, dynamic x )
+		{
+			// The dynamic overload converts each argument with qreal.t first, so the call resolves
+			// to the Quadruple overload.
+			return( ibeta_prime( qreal.t( a ), qreal.t( b ), qreal.t( x ) ) );
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using FixedPrecNet;
+using qflint_namespace = ArbPrecNet.qflint;
+using aflint_namespace = ArbPrecNet.aflint;
+
+namespace ArbPrecNet
+{
+    public partial class qflint
+    {
+        /// <summary>
+        /// Accepts loosely typed inputs; both arguments are converted by qreal.t before calling the
+        /// Quadruple overload, so conversion failures surface here.
+        /// </summary>
+        public static Quadruple gamma_p_prime(dynamic s, dynamic z)
+        {
+            return qflint.gamma_p_prime(qreal.t(s), qreal.t(z));
+        }
+    };
+};

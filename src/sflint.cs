@@ -1,0 +1,368 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Dynamic;
+using static FixedPrecNet.mflintet;
+using static FixedPrecNet.mflintet_extend;
+
+namespace ArbPrecNet
+{
+    public partial class sflint
+    {
+        /// <summary>
+        /// Every import in this file uses Cdecl, so the caller pops the arguments. Changing one
+        /// convention without changing the native export corrupts the stack on x86. "ref float"
+        /// passes a pointer to a 4-byte float, so native code reads inputs through it and writes
+        /// the result through res.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Set_Arb(ref float res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Set_Mpfr(ref float res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Sqrt(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Rsqrt(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Cbrt(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Sqrt1pm1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Root_ui(ref float res, ref float x, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Exp(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Exp10(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Exp2(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Expm1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Exp10m1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Exp2m1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_ExpRel(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Logbase(ref float res, ref float x, ref float b);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log10(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log2(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log1p(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log10p1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log2p1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Log1mexp(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Square(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Cube(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypot(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Pow_si(ref float res, ref float x, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Compound_si(ref float res, ref float x, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Pow(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Powm1(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Pow1p(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Pow1pm1(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Sin(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Cos(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Tan(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Cot(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Sec(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Csc(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Sinc(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_SinPi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CosPi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_TanPi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CotPi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_SincPi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Sinh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Cosh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Tanh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Csch(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Sech(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Coth(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Asin(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acos(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Atan2(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Atan(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acsc(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Asec(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acot(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Asinh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acosh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Atanh(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acsch(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Asech(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Acoth(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Gamma(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Rgamma(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Lgamma(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_RisingFactorial(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Beta(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LambertW0(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LambertWm1(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Agm(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticK(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticE(ref float res, ref float m);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticPi(ref float res, ref float n, ref float m);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticF(ref float res, ref float phi, ref float m);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticEInc(ref float res, ref float phi, ref float m);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_MEllipticPiInc(ref float res, ref float n, ref float phi, ref float m);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticK(ref float res, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticE(ref float res, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticPi(ref float res, ref float n, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticF(ref float res, ref float phi, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticEInc(ref float res, ref float phi, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_EllipticPiInc(ref float res, ref float n, ref float phi, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Elliptic_RC(ref float res, ref float x, ref float y);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Elliptic_RF(ref float res, ref float x, ref float y, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Elliptic_RG(ref float res, ref float x, ref float y, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Elliptic_RD(ref float res, ref float x, ref float y, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Elliptic_RJ(ref float res, ref float x, ref float y, ref float z, ref float w);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Theta1Q(ref float res, ref float x, ref float q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Theta2Q(ref float res, ref float x, ref float q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Theta3Q(ref float res, ref float x, ref float q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_Theta4Q(ref float res, ref float x, ref float q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiSN(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiCN(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiDN(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiNS(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiNC(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiND(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiSC(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiSD(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiDC(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiDS(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiCS(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_SReal_Arb_JacobiCD(ref float res, ref float x, ref float k);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LerchPhi(ref float res, ref float s, ref float z, ref float a);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Polygamma(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Digamma(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Polylog(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Dilog(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_HurwitzZeta(ref float res, ref float s, ref float a);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Bernoulli_ui(ref float res, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_BernoulliPoly_ui(ref float res, ref float x, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Euler_ui(ref float res, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_BarnesG(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LogBarnesG(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Zeta(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Bell_ui(ref float res, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Partitions_ui(ref float res, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Primorial_ui(ref float res, int n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom0F1(ref float res, ref float a, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom0F1r(ref float res, ref float a, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_AiryAiZero(ref float res, int n);
+        /// <summary>
+        /// The index is declared uint here, while the Ai and Bi zero entries take int. Both are 32
+        /// bits under Cdecl, so a negative int passed to those other entries reaches native code
+        /// with its bits unchanged, whereas this overload cannot be called with a negative value at
+        /// all.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_AiryAiPrimeZero(ref float res, uint n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_AiryBiZero(ref float res, int n);
+        /// <summary>
+        /// This entry is uint like AiryAiPrimeZero, and unlike AiryBiZero just above. The declared
+        /// type must match the native parameter's width, or the argument is misread.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_AiryBiPrimeZero(ref float res, uint n);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom1F1(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom1F1r(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_HypgeomU(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_HermiteH(ref float res, ref float n, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LaguerreL(ref float res, ref float n, ref float m, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GammaUpper(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GammaQ(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GammaLower(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GammaP(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GammaPPrime(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Erf(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Erfc(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Erfinv(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Erfcinv(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Erfi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_FresnelS(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_FresnelC(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Ndens(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Ndis(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_ExpIntegralE(ref float res, ref float s, ref float z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_ExpIntegralEi(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_SinIntegral(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CosIntegral(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_SinhIntegral(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CoshIntegral(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LogIntegral(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_LogIntegralOffset(ref float res, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CoulombF(ref float res, ref float l, ref float eta, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_CoulombG(ref float res, ref float l, ref float eta, ref float x);
+        /// <summary>
+        /// The managed name and the exported symbol differ here. EntryPoint binds this declaration
+        /// to the native export "Lib_SReal_Arb_Hyp2f1", so renaming the C# method is harmless, but
+        /// renaming the export breaks binding with EntryPointNotFoundException on the first call.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_SReal_Arb_Hyp2f1", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom2F1(ref float res, ref float a, ref float b, ref float c, ref float x);
+        /// <summary>
+        /// This one is bound through EntryPoint to "Lib_SReal_Arb_Hyp2f1r" for the same reason. It
+        /// must be kept in step with the native export name, not with the managed name.
+        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_SReal_Arb_Hyp2f1r", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom2F1r(ref float res, ref float a, ref float b, ref float c, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_ChebyshevT(ref float res, ref float n, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_ChebyshevU(ref float res, ref float n, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_GegenbauerC(ref float res, ref float n, ref float m, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_JacobiP(ref float res, ref float n, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_BetaLower(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Ibeta(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Ibetac(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_IbetaPrime(ref float res, ref float a, ref float b, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom1F2(ref float res, ref float a1, ref float b1, ref float b2, ref float x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_SReal_Arb_Hypgeom1F2r(ref float res, ref float a1, ref float b1, ref float b2, ref float x);
+
+    }
+}
