@@ -63,7 +63,7 @@ namespace ArbPrecNet
             }
             set
             {
-                Lib_Arb_Set_Mid(value.mpPtr, this.mpPtr);
+                Lib_Arb_Set_Mid(this.mpPtr, value.mpPtr);
             }
         }
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -80,7 +80,7 @@ namespace ArbPrecNet
             }
             set
             {
-                Lib_Arb_Set_Rad(value.mpPtr, this.mpPtr);
+                Lib_Arb_Set_Rad(this.mpPtr, value.mpPtr);
             }
         }
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

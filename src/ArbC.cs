@@ -72,10 +72,10 @@ namespace ArbPrecNet
         public string __repr__() { return "ArbC('" + ToString() + "')"; }
 
         // === EQUAL ===
-        public static bool operator ==(dynamic x, ArbC y) { return x == aflintc.t(y); }
-        public static bool operator ==(ArbC x, dynamic y) { return aflintc.t(x)  == y; }
-        public static bool operator !=(dynamic x, ArbC y) { return x != aflintc.t(y); }
-        public static bool operator !=(ArbC x, dynamic y) { return aflintc.t(x)  != y; }
+        public static bool operator ==(dynamic x, ArbC y) { return aflintc.t(x) == y; }
+        public static bool operator ==(ArbC x, dynamic y) { return x == aflintc.t(y); }
+        public static bool operator !=(dynamic x, ArbC y) { return aflintc.t(x) != y; }
+        public static bool operator !=(ArbC x, dynamic y) { return x != aflintc.t(y); }
         /// <summary>
         /// Ball equality is decided by the native library; a nonzero return means true.
         /// </summary>

@@ -1,5 +1,3 @@
-using Mpfrlib;
-using Mpirlib;
 using static ArbPrecNet.mflint;
 using System.Numerics;
 using System.Linq.Expressions;

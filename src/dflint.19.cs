@@ -6,7 +6,7 @@ using FixedPrecNet;
 namespace ArbPrecNet {
 //This is the trascendental numbers surface of Arbitrary Precision Numbers
 
-public class dflint {
+public partial class dflint {
 
 #region SHIM Layer
 

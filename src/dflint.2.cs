@@ -9,7 +9,7 @@ namespace ArbPrecNet
     /// Double overloads bind at compile time; object overloads bind at run time through the dynamic
     /// binder.
     /// </summary>
-    public class dflint
+    public partial class dflint
     {
         /// <summary>
         /// Only an object overload exists, so a double argument is boxed and the dreal overload is

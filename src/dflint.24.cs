@@ -13,7 +13,7 @@ using cplx = System.Numerics.Complex;
 
 namespace ArbPrecNet
 {
-    public static partial class dflint
+    public partial class dflint
     {
         #region public enhanced methods in dflint
 

@@ -9,7 +9,7 @@ namespace ArbPrecNet {
     /// compile time. dawson is the exception to the direct pattern: it routes through
     /// aflint.DRealViaArbS1 instead of a native import here.
     /// </summary>
-    public class dflint {
+    public partial class dflint {
 
         #region function imports
         /// <summary>

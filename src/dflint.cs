@@ -68,35 +68,7 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Compound_si(ref double res, ref double x, int n);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Pow(ref double res, ref double x, ref double y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Powm1(ref double res, ref double x, ref double y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Pow1p(ref double res, ref double x, ref double y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Pow1pm1(ref double res, ref double x, ref double y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Sin(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Cos(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Tan(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Cot(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Sec(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Csc(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Sinc(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_SinPi(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_CosPi(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_TanPi(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_CotPi(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_SincPi(ref double res, ref double x);
 
@@ -137,35 +109,13 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Acsc(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Asec(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Acot(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Asinh(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Acosh(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Atanh(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Acsch(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Asech(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Acoth(ref double res, ref double x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Gamma(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Rgamma(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Lgamma(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_RisingFactorial(ref double res, ref double x, ref double y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Beta(ref double res, ref double x, ref double y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_LambertW0(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_LambertWm1(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Agm(ref double res, ref double x, ref double y);
         /// <summary>
@@ -218,20 +168,10 @@ namespace ArbPrecNet
         /// Carlson RJ takes four arguments (x, y, z, w), where RF, RG and RD take three. Every one
         /// is passed by reference, so literals must first be stored in locals.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_Elliptic_RJ(ref double res, ref double x, ref double y, ref double z, ref double w);
         /// <summary>
         /// q is the nome argument, going by the name. All four theta functions share the (x, q)
         /// order.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_Theta1Q(ref double res, ref double x, ref double q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_Theta2Q(ref double res, ref double x, ref double q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_Theta3Q(ref double res, ref double x, ref double q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_Theta4Q(ref double res, ref double x, ref double q);
         /// <summary>
         /// The twelve Jacobi elliptic functions share the signature (res, x, k), so only the entry
         /// name selects which ratio is computed.
@@ -256,23 +196,9 @@ namespace ArbPrecNet
         internal static extern void Lib_FReal_Arb_JacobiDC(ref double res, ref double x, ref double k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_FReal_Arb_JacobiDS(ref double res, ref double x, ref double k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_JacobiCS(ref double res, ref double x, ref double k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FReal_Arb_JacobiCD(ref double res, ref double x, ref double k);
         /// <summary>
         /// Order is (s, z, a), following the parameter names; all three are by reference.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_LerchPhi(ref double res, ref double s, ref double z, ref double a);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Polygamma(ref double res, ref double s, ref double z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Digamma(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Polylog(ref double res, ref double s, ref double z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Dilog(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_HurwitzZeta(ref double res, ref double s, ref double a);
         /// <summary>
@@ -319,33 +245,19 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_AiryBiZero(ref double res, int n);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_AiryBiPrimeZero(ref double res, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Hypgeom1F1(ref double res, ref double a, ref double b, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Hypgeom1F1r(ref double res, ref double a, ref double b, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_HypgeomU(ref double res, ref double a, ref double b, ref double x);
         /// <summary>
         /// n is a ref double rather than an int, so a non-integer degree can be passed through;
         /// what the native side does with it is not checked here.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_HermiteH(ref double res, ref double n, ref double x);
         /// <summary>
         /// Order is (n, m, x). GegenbauerC uses the same shape, while JacobiP adds a second
         /// parameter as (n, a, b, x).
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_LaguerreL(ref double res, ref double n, ref double m, ref double x);
         /// <summary>
         /// The incomplete gamma family all use (s, z). Upper with Lower, and Q with P, are
         /// complementary pairs, so swapping entry names gives a plausible but wrong number with no
         /// error.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_GammaUpper(ref double res, ref double s, ref double z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_GammaQ(ref double res, ref double s, ref double z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_GammaLower(ref double res, ref double s, ref double z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -358,23 +270,9 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Erfc(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Erfinv(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Erfcinv(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Erfi(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_FresnelS(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_FresnelC(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Ndens(ref double res, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Ndis(ref double res, ref double x);
         /// <summary>
         /// ExpIntegralE takes (s, z), while the single-argument integrals below take only x.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_ExpIntegralE(ref double res, ref double s, ref double z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_ExpIntegralEi(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -415,10 +313,6 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_ChebyshevT(ref double res, ref double n, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_ChebyshevU(ref double res, ref double n, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_GegenbauerC(ref double res, ref double n, ref double m, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_JacobiP(ref double res, ref double n, ref double a, ref double b, ref double x);
         /// <summary>
         /// The beta family takes (a, b, x), with x last, which differs from the hypergeometric
         /// forms where the variable also comes last but after more parameters.
@@ -429,15 +323,9 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Ibeta(ref double res, ref double a, ref double b, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Ibetac(ref double res, ref double a, ref double b, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_IbetaPrime(ref double res, ref double a, ref double b, ref double x);
         /// <summary>
         /// 1F2 takes one numerator and two denominator parameters before x. As with 0F1, 1F1 and
         /// 2F1, the "r" form is the regularised variant bound to its own export.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Hypgeom1F2(ref double res, ref double a1, ref double b1, ref double b2, ref double x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FReal_Arb_Hypgeom1F2r(ref double res, ref double a1, ref double b1, ref double b2, ref double x);
     }
 }

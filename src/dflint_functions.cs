@@ -7,20 +7,6 @@ namespace ArbPrecNet
 {
 	public partial class dflint
 	{
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Logbase", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Logbase(ref double res, ref double x, ref double b);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log(ref double res, ref double x);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log10", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log10(ref double res, ref double x);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log2", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log2(ref double res, ref double x);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log1p", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log1p(ref double res, ref double x);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log10p1", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log10p1(ref double res, ref double x);
-		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint="Lib_FReal_Arb_Log2p1", ExactSpelling=false)]
-		internal static extern int Lib_FReal_Arb_Log2p1(ref double res, ref double x);
 		public static double exprel(dynamic x)
 		{
 			// Converts x to the extended real type and calls the exprel overload for that type;

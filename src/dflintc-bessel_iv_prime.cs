@@ -2,10 +2,7 @@ using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using FixedPrecNet;
-using static System.Inl_slatec;
 using static System.Math;
-using static LintspPrec.fpvars;
-using lintsp = SpecialPurposeLib.lintsplib;
 namespace ArbPrecNet
 {
     public partial class dflintc

@@ -1,10 +1,6 @@
 using System.Numerics;
 using FixedPrecNet;
-using static FixedPrecNet.svc;
-using static FixedPrecNet.dflintc;
 using static FixedPrecNet.dcplx;
-using static ArbPrecNet.arfpc;
-using static ArbPrecNet.cafpc;
 
 namespace ArbPrecNet
 {

@@ -5,8 +5,6 @@ using FPrec = System.Int32;
 using MPLimb = System.UInt32;
 using cmpflag = System.Int32;
 using rndmode = System.Int32;
-using static FixedPrecNet.LibFixPrecCPUK8;
-using static FixedPrecNet.LibFixPrecCPUK10;
 using System.Runtime.InteropServices;
 using System.Numerics;
 using bflag = System.Int32;

@@ -2,12 +2,8 @@ using System.Numerics;
 using FixedPrecNet;
 
 using FP=FixedPrecNet;
-using static FixedPrecNet.ComplexHelper;
 
-using SParI= FixedPrecNet.dI;
-using SParR= FixedPrecNet.dpc;
 using SParC= FixedPrecNet.dcplx;
-using SParCx=FixedPrecNet.ccplx;
 
 using cplx=System.Numerics.Complex;
 

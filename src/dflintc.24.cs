@@ -9,9 +9,7 @@ namespace ArbPrecNet
     using cplx = System.Numerics.Complex;
     using fcplx = FixedPrecNet.dcplx;
     using T = System.Double;
-    using Cr = FixedPrecNet.dbl;
     using Cc = FixedPrecNet.dcplx;
-    using gcplx = FixedPrecNet.gcpx;
     using dbl = System.Double;
     public partial class dflintc
     {

@@ -1,5 +1,4 @@
 using System.Numerics;
-using static FixedPrecNet.dbl_ext;
 using static FixedPrecNet.dcplx;
 using FixedPrecNet;
 

@@ -1,8 +1,5 @@
 using System.Numerics;
-using FPNumber = FixedPrecNet.FPNumber;
 using Cplx = FixedPrecNet.dcplx;
-using static FixedPrecNet.FPNumber;
-using static FixedPrecNet.FPNumber.Fp;
 using static ArbPrecNet.aflintc;
 
 namespace ArbPrecNet

@@ -1,6 +1,5 @@
 #region Using Directives
 
-using static FixedPrecNet.FixedPrec;
 using static ArbPrecNet.ArbPrec;
 
 using System.Numerics;

@@ -68,7 +68,6 @@ namespace ArbPrecNet
         /// The one complex constant here comes from the complex type, matching cplxctx rather than
         /// realctx.
         /// </summary>
-        public static ExtendedC onej => ereal.onej;
         public static Extended inf => ereal.inf;
         public static Extended neginf => ereal.neginf;
         public static Extended nan => ereal.nan;

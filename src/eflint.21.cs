@@ -1,8 +1,6 @@
 using FixedPrecNet;
 using static FixedPrecNet.ecplx; // to get friendly access to ecplx stuff
 using static FixedPrecNet.ereal; // to get friendly access to ereal stuff
-using fl = FixedPrecNet.FixedPrec;
-using static FixedPrecNet.FixedPrec;
 
 
 namespace ArbPrecNet

@@ -5,7 +5,7 @@ namespace ArbPrecNet
     /// <summary>
     /// Defines extended precision computations for real scalar fields.
     /// </summary>
-    public class eflint
+    public partial class eflint
     {
         /// <summary>
         /// kelvin_ber degree '0' f(x) = :: Berкv(x) for real v, x.

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Flint = ArbPrecNet.eflint;
-using Arb = FixedPrecNet;
 using static ArbPrecNet.aflint;
 using eReal = FixedPrecNet.ereal;
 using Integer = System.Int32;
@@ -27,53 +26,53 @@ namespace ArbPrecNet
         /// argument's runtime type, so an unsupported type fails at run time rather than compile
         /// time.
         /// </summary>
-        public static Arb.Extended ibeta_prime(Object a, Object b, Object x)
+        public static FixedPrecNet.Extended ibeta_prime(Object a, Object b, Object x)
         {
             return ibeta_prime(eReal.t((dynamic)a), eReal.t((dynamic)b), eReal.t((dynamic)x));
         }
 
         // Hypergeometric 1F2
 
-        public static Arb.Extended hyperg_1f2(Arb.Extended a1,Arb.Extended b1,Arb.Extended b2,Arb.Extended x)
+        public static FixedPrecNet.Extended hyperg_1f2(FixedPrecNet.Extended a1,FixedPrecNet.Extended b1,FixedPrecNet.Extended b2,FixedPrecNet.Extended x)
         {
             // The result must be a fresh Extended, because the native call writes into its buffer
             // through mpPtr instead of returning a value.
-            Arb.Extended result = new Arb.Extended();
+            FixedPrecNet.Extended result = new FixedPrecNet.Extended();
             Lib_XReal_Arb_Hypgeom1F2(result.mpPtr, a1.mpPtr, b1.mpPtr, b2.mpPtr, x.mpPtr);
             return result;
         }
-        public static Arb.Extended hyperg_1f2(object a1, object b1, object b2, object x)
+        public static FixedPrecNet.Extended hyperg_1f2(object a1, object b1, object b2, object x)
         {
             return hyperg_1f2(eReal.t((dynamic)a1), eReal.t((dynamic)b1), eReal.t((dynamic)b2), eReal.t((dynamic)x));
         }
 
         // Regularized Hypergeometric 1F2
 
-        public static Arb.Extended hyperg_1f2r(Arb.Extended a1, Arb.Extended b1, Arb.Extended b2, Arb.Extended x)
+        public static FixedPrecNet.Extended hyperg_1f2r(FixedPrecNet.Extended a1, FixedPrecNet.Extended b1, FixedPrecNet.Extended b2, FixedPrecNet.Extended x)
         {
-            Arb.Extended result = new Arb.Extended();
+            FixedPrecNet.Extended result = new FixedPrecNet.Extended();
             Lib_XReal_Arb_Hypgeom1F2r(result.mpPtr, a1.mpPtr, b1.mpPtr, b2.mpPtr, x.mpPtr);
             return result;
         }
-        public static Arb.Extended hyperg_1f2r(object a1, object b1, object b2, object x) 
+        public static FixedPrecNet.Extended hyperg_1f2r(object a1, object b1, object b2, object x) 
         {
             return hyperg_1f2r(eReal.t((dynamic)a1), eReal.t((dynamic)b1), eReal.t((dynamic)b2), eReal.t((dynamic)x));
         }
 
         // Airy GI
 
-        public static Arb.Extended airy_gi(Arb.Extended x)
+        public static FixedPrecNet.Extended airy_gi(FixedPrecNet.Extended x)
         {
             // Delegates to the aflint implementation through a one-argument adapter.
             return ERealViaArbS1(aflint.airy_gi, x);
         }
-        public static Arb.Extended airy_gi(Object x)
+        public static FixedPrecNet.Extended airy_gi(Object x)
         {
             return airy_gi(eReal.t((dynamic)x));
         }
 
         // Airy HI
-        public static Arb.Extended airy_hi(Arb.Extended x)
+        public static FixedPrecNet.Extended airy_hi(FixedPrecNet.Extended x)
         {
             return ERealViaArbS1(aflint.airy_hi, x);
         }

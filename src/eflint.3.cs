@@ -9,7 +9,7 @@ namespace ArbPrecNet
     /// Thin forwarding layer over ereal: each typed overload passes the value straight through, and
     /// each object overload casts it to dynamic so the ereal overload is chosen at run time.
     /// </summary>
-    public class eflint
+    public partial class eflint
     {
         public static bool isinteger(object x)
         {

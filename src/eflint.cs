@@ -11,7 +11,7 @@ namespace ArbPrecNet
     /// native call returns. On a 32-bit process, a mismatch between this convention and the native
     /// export corrupts the stack instead of raising an exception.
     /// </summary>
-    public class eflint
+    public partial class eflint
     {
         /// <summary>
         /// Both Set routines copy the value behind x into res. They are declared void, so no status
@@ -65,72 +65,22 @@ namespace ArbPrecNet
         internal static extern int Lib_XReal_Arb_Log(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Log10(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Log2(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Log1p(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Log10p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Log2p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Log1mexp(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Square(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Cube(IntPtr res, IntPtr x);
 
         /// <summary>
         /// The two-operand routines in this group all take res, then x, then y. Pow_si and
         /// Compound_si take a 32-bit Int32 exponent instead of a handle, so a value that does not
         /// fit in Int32 must be handled before the call.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Hypot(IntPtr res, IntPtr x, IntPtr y);
         /// <summary>
         /// n is a plain Int32 passed by value. An overload taking a 64-bit count would need a
         /// separate native export, because changing this type alone would misalign the arguments
         /// under Cdecl.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Pow_si(IntPtr res, IntPtr x, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Compound_si(IntPtr res, IntPtr x, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Pow(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Powm1(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Pow1p(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Pow1pm1(IntPtr res, IntPtr x, IntPtr y);
 
         /// <summary>
         /// The circular functions follow the res, x layout. The Pi variants are separate exports,
         /// so callers must not pre-multiply x themselves when using them.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Sin(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Cos(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Tan(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Cot(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Sec(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Csc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Sinc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_SinPi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_CosPi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_TanPi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_CotPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_SincPi(IntPtr res, IntPtr x);
 
@@ -155,44 +105,16 @@ namespace ArbPrecNet
         /// The inverse functions return int again. They keep the res-first layout, except Atan2,
         /// which takes two operands.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Asin(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acos(IntPtr res, IntPtr x);
         /// <summary>
         /// Atan2 receives x before y, in that parameter order. A call site written as atan2(y, x)
         /// must map its arguments onto these names deliberately, because the compiler cannot catch
         /// a swap of two IntPtr values.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Atan2(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Atan(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acsc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Asec(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acot(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Asinh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acosh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Atanh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acsch(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Asech(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Acoth(IntPtr res, IntPtr x);
 
         /// <summary>
         /// The gamma family returns int. RisingFactorial and Beta take two handle operands, in the
         /// order x then y.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Gamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Rgamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -320,44 +242,20 @@ namespace ArbPrecNet
         internal static extern int Lib_XReal_Arb_Polylog(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Dilog(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_HurwitzZeta(IntPtr res, IntPtr s, IntPtr a);
         /// <summary>
         /// Bernoulli, Euler, Bell, Partitions and Primorial take only an Int32 count and no input
         /// handle. res is the sole object the caller must prepare.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Bernoulli_ui(IntPtr res, Int32 n);
         /// <summary>
         /// BernoulliPoly takes the handle x before the Int32 n, which is the reverse of the
         /// Bernoulli_ui layout above.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_BernoulliPoly_ui(IntPtr res, IntPtr x, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Euler_ui(IntPtr res, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_BarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_LogBarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Zeta(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Bell_ui(IntPtr res, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Partitions_ui(IntPtr res, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Primorial_ui(IntPtr res, Int32 n);
 
         /// <summary>
         /// Each r-suffixed hypergeometric routine is a separate export from its plain counterpart,
         /// with an identical signature. Mixing them up is caught by neither the compiler nor the
         /// marshaller.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Hypgeom0F1(IntPtr res, IntPtr a, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
         /// <summary>
         /// Each Airy-zero routine selects a zero by the Int32 index n. No handle input is involved,
         /// so only res needs preparing.
@@ -486,9 +384,5 @@ namespace ArbPrecNet
         /// before x. Six IntPtr arguments cross here, so the order must match the native export
         /// exactly.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Hypgeom1F2(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XReal_Arb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
     }
 }

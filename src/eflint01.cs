@@ -12,23 +12,15 @@ namespace ArbPrecNet
         /// <summary>
         /// This function wraps the corresponding Arb ball function.
         /// </summary> 
-        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_XReal_Arb_AiryAiZero(IntPtr res, Int32 n);
         /// <summary>
         /// This function wraps the corresponding Arb ball function.
         /// </summary> 
-        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_XReal_Arb_AiryAiPrimeZero(IntPtr res, Int32 n);
         /// <summary>
         /// This function wraps the corresponding Arb ball function.
         /// </summary> 
-        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_XReal_Arb_AiryBiZero(IntPtr res, Int32 n);
         /// <summary>
         /// This function wraps the corresponding Arb ball function.
         /// </summary> 
-        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_XReal_Arb_AiryBiPrimeZero(IntPtr res, Int32 n);
         /// <summary>
         /// Imaginary unit
         /// </summary> 

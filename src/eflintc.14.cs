@@ -1,7 +1,6 @@
 using FixedPrecNet;
 using System;
 using System.Runtime.ExceptionServices;
-using static FixedPrecNet.FixedPrecNum;
 using static FixedPrecNet.ecplx;
 
 using System.Dynamic;

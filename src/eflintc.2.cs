@@ -1,9 +1,7 @@
 namespace ArbPrecNet {
 	using System.Numerics;
 
-	using  ereal = FixedPrecNet.ExtendedF;
 	using  ecplx = FixedPrecNet.ExtendedC;
-	using  extd  = FixedPrecNet.ExtendedD;
 	using FixedPrecNet;
 
 #pragma warning disable 626 //suppress false alarm warning for extern

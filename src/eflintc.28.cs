@@ -1,44 +1,10 @@
 using System;
 using static System.Math;
-using static ArbPrecNet.fixlintc;
-using static ArbPrecNet.fbalintc;
-using static ArbPrecNet.flplintc;
-using static Std.str;
 using static FixedPrecNet.ecplx;
-using static ArbPrecNet.elintc;
-using static FixedPrecNet.elintc;
-using static ArbPrecNet.cmplintc;
-using static ArbPrecNet.eqlintc;
-using static ArbPrecNet.botintc;
-using static ArbPrecNet.colintc;
-using static ArbPrecNet.matintc;
-using static ArbPrecNet.combintc;
-using static ArbPrecNet.oerintc;
-using static ArbPrecNet.bnupintc;
-using static ArbPrecNet.beintc;
-using static ArbPrecNet.beintc.bes_extfun;
-using static ArbPrecNet.ointc;
-using static ArbPrecNet.Lib_dummy;
-using static FixedPrecNet.exlintc;
-using static FixedPrecNet.elintc;
 using static ArbPrecNet.aflintc;
-using static FixedPrecNet.Lib_dummy;
-using static ArbPrecNet.hulintc;
-using static ArbPrecNet.dmlintc;
-using static ArbPrecNet.Lib_dummy;
-using static ArbPrecNet.colintc;
-using static ArbPrecNet.betintc;
-using static ArbPrecNet.chetintc;
 using static FixedPrecNet.ecplx;
-using static ArbPrecNet.ecplx;
-using static FixedPrecNet.lambertintc;
 using static ArbPrecNet.aflintc;
-using static ArbPrecNet.botintc;
-using static FixedPrecNet.str;
 using static FixedPrecNet.ecplx;
-using static ArbPrecNet.Lib_dummy;
-using static FixedPrecNet.Lib_dummy;
-using static ArbPrecNet.ointc;
 
 namespace ArbPrecNet
 {

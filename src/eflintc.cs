@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using IXVALOR;
 
 /**< Barebone interface to native library*/
 namespace ArbPrecNet
@@ -66,70 +65,32 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Expj(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Expjpi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Exp10(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Exp2(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Expm1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Exp10m1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Exp2m1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_ExpRel(IntPtr res, IntPtr x);
 
         /// <summary>
         /// Three pointers here; the order is result, then x, then b, and it must match the native
         /// prototype exactly, because the marshaller passes them by position with no names.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log10(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log2(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log1p(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log10p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Log2p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Square(IntPtr res, IntPtr x);
        
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Cube(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Hypot(IntPtr res, IntPtr x, IntPtr y);
 
         /// <summary>
         /// The exponent is a signed Int32 here, matching the _si suffix, so negative integer powers
         /// can be passed directly without going through a complex value.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Pow_si(IntPtr res, IntPtr x, Int32 n);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Pow(IntPtr res, IntPtr x, IntPtr y);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Powm1(IntPtr res, IntPtr x, IntPtr y);
@@ -149,50 +110,22 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Tan(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Cot(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Sec(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Csc(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Sinc(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_SinPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_CosPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_TanPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_CotPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_CscPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_SecPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_SincPi(IntPtr res, IntPtr x);
 
         /// <summary>
         /// The hyperbolic functions from here down to Coth are declared void, so no status value
         /// comes back from them, unlike the circular functions above. Any code that wraps these
         /// must not expect a return value to check.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_Cosh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_Sinh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_Tanh(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_XCplx_Acb_Csch(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -238,23 +171,11 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Asech(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Acoth(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Gamma(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Rgamma(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Lgamma(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_RisingFactorial(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Beta(IntPtr res, IntPtr x, IntPtr y);
 
         /// <summary>
         /// branch is an Int32 even though the name ends in _ui, so a negative branch index is
@@ -367,20 +288,10 @@ namespace ArbPrecNet
         /// Converts k to q, so the result of this call can serve as the q input to the theta,
         /// TfromUQ and SnTQ/CnTQ/DnTQ calls below.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_QfromK(IntPtr res, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_TfromUQ(IntPtr res, IntPtr u, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_SnTQ(IntPtr res, IntPtr t, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_CnTQ(IntPtr res, IntPtr t, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_XCplx_Acb_DnTQ(IntPtr res, IntPtr t, IntPtr q);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_XCplx_Acb_JacobiSN(IntPtr res, IntPtr x, IntPtr k);
@@ -598,8 +509,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Hypgeom1F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
@@ -631,20 +540,10 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_Erfi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_FresnelS(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_FresnelC(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Ndens(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_Ndis(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_XCplx_Acb_ExpIntegralE(IntPtr res, IntPtr s, IntPtr z);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XCplx_Acb_ExpIntegralEi(IntPtr res, IntPtr x);

@@ -1,4 +1,3 @@
-using static FixedPrecNet.FixedPrec;
 using static ArbPrecNet.ArbPrec;
 using System;
 using System.Numerics;

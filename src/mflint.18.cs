@@ -4,16 +4,12 @@ using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security.Permissions;
-using static ArbPrecNet.mfint;
-using static ArbPrecNet.mpzBase;
 using static System.Console;
 using static System.Math;
 using mp_size_t = System.Int64;
 using mp_long_t = System.Int64;
 using static ArbPrecNet.Mpfr;
 using static System.Runtime.InteropServices.CallingConvention;
-using static ArbPrecNet.Endpoints;
-using static ArbPrecNet.MpfrBase;
 using ArbPrecNet;
 
 namespace ArbPrecNet

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Numerics;
-using FixedPrecNet.NumFuncs;
 using System.Runtime;
 using System.Runtime.ConstrainedExecution;
 using System.Security;

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using System.Numerics;
-using MPFR_RND_t = FixedPrecNet.MPFR_RND_t;
-using GMP_RND_t = FixedPrecNet.GMP_RND_t;
 
 namespace ArbPrecNet
 {

@@ -1,6 +1,3 @@
-using aflintw;
-using quadrature;
-using useful;
 
 namespace ArbPrecNet {
     public partial class mflint {

@@ -1,6 +1,5 @@
 using System;
 using System.Numerics;
-using FP = FixedPrec;
 
 namespace ArbPrecNet;
 
@@ -31,74 +30,34 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Fma", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Fma(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Fmax", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Fmax(IntPtr res, IntPtr x, IntPtr y);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Fmin", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Fmin(IntPtr res, IntPtr x, IntPtr y);
 
     /// <summary>
     /// Constant setters take only a destination and write into memory the caller already owns. They
     /// allocate nothing, so res must already point at an initialised native number.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Zero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Zero(IntPtr res);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_NegZero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_NegZero(IntPtr res);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_One", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_One(IntPtr res);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Inf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Inf(IntPtr res);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_NegInf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_NegInf(IntPtr res);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Nan", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Nan(IntPtr res);
 
     /// <summary>
     /// Predicate entries return a native int instead of bool, because a plain int marshals with no
     /// conversion under Cdecl. Callers should treat any nonzero value as true instead of comparing
     /// with 1.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Signbit", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Signbit(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Finite", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Finite(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isinf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isinf(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isposinf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isposinf(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isneginf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isneginf(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isnan", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isnan(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Iszero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Iszero(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isone", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isone(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isinteger", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isinteger(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isnumber", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isnumber(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isregular", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isregular(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Isnormal", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Isnormal(IntPtr x);
 
     /// <summary>
     /// This predicate takes two operands and no destination. Neither pointer is written, so both
@@ -137,38 +96,22 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Llrint", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern long Lib_Mpfr_Llrint(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Ceil", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Ceil(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Floor", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Floor(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Trunc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Trunc(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Round", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Round(IntPtr res, IntPtr x);
 
     /// <summary>
     /// This returns a 32-bit int directly, unlike Round, which writes a native number to res.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Lround", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Lround(IntPtr x);
 
     /// <summary>
     /// This is the 64-bit counterpart of Lround: a C# long, fixed at eight bytes.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Llround", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern long Lib_Mpfr_Llround(IntPtr x);
 
     /// <summary>
     /// The integer result is returned by value and nothing is written through x.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_ToInt32", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_ToInt32(IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Copysign", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Copysign(IntPtr res, IntPtr x, IntPtr y);
 
     /// <summary>
     /// The exponent comes back through a ref int, so the caller must pass an assignable int
@@ -176,8 +119,6 @@ public partial class mflint
     /// call. The value read after the call is whatever the native side wrote, and the result
     /// mantissa goes to res.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Frexp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Frexp(IntPtr res, IntPtr x, ref int e);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Logb", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Logb(IntPtr res, IntPtr x);
@@ -304,65 +245,35 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Exp10m1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Exp10m1(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Exp2m1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Exp2m1(IntPtr res, IntPtr x);
 
     /// <summary>
     /// Names containing Arb mark exports that follow the same pointer layout as the others. From
     /// the managed side they are called no differently.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_ExpRel", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_ExpRel(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Log(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log10", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Log10(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log2", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Log2(IntPtr res, IntPtr x);
 
     /// <summary>
     /// The base comes last, after the argument, so a call written as log of x to base b passes x
     /// before b.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Logbase", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Logbase(IntPtr res, IntPtr x, IntPtr b);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log1p", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Log1p(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log10p1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Log10p1(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Log2p1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Log2p1(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Log1mexp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Log1mexp(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Square", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Square(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Cube", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Cube(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Pow", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Pow(IntPtr res, IntPtr x, IntPtr y);
 
     /// <summary>
     /// The exponent is a by-value int. The general Pow above takes a native number pointer for the
     /// exponent instead.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Pow_Si", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Pow_Si(IntPtr res, IntPtr x, int n);
 
     /// <summary>
     /// The period count n is a by-value 32-bit int, while the rate x is a native number.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Compound_Si", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Compound_Si(IntPtr res, IntPtr x, int n);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Hypot", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Hypot(IntPtr res, IntPtr x, IntPtr y);
@@ -382,29 +293,13 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Sin", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Sin(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Tan", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Tan(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Cot", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Cot(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Sec", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Sec(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Csc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Csc(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Sinc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Sinc(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_SinPi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_SinPi(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_CosPi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_CosPi(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_TanPi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_TanPi(IntPtr res, IntPtr x);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_CotPi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_CotPi(IntPtr res, IntPtr x);
@@ -430,30 +325,16 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Csch", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Csch(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Sech", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Sech(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Coth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Coth(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Asin", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Asin(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Acos", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Acos(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Atan", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Atan(IntPtr res, IntPtr x);
 
     /// <summary>
     /// The operand order is fixed by the native export. The names x and y carry no guarantee about
     /// which one is the numerator, so callers should keep whichever order existing callers use.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Atan2", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Atan2(IntPtr res, IntPtr x, IntPtr y);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Acsc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Acsc(IntPtr res, IntPtr x);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Asec", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Asec(IntPtr res, IntPtr x);
@@ -479,20 +360,10 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Acoth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Acoth(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Gamma", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Gamma(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Rgamma", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Rgamma(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Lgamma", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Lgamma(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_RisingFactorial", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_RisingFactorial(IntPtr res, IntPtr x, IntPtr y);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Beta", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Beta(IntPtr res, IntPtr x, IntPtr y);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_LambertW0", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_LambertW0(IntPtr res, IntPtr x);
@@ -605,20 +476,10 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiDN", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Arb_JacobiDN(IntPtr res, IntPtr x, IntPtr k);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiNS", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Arb_JacobiNS(IntPtr res, IntPtr x, IntPtr k);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiNC", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Arb_JacobiNC(IntPtr res, IntPtr x, IntPtr k);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiND", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Arb_JacobiND(IntPtr res, IntPtr x, IntPtr k);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiSC", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Arb_JacobiSC(IntPtr res, IntPtr x, IntPtr k);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiSD", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern void Lib_Mpfr_Arb_JacobiSD(IntPtr res, IntPtr x, IntPtr k);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_JacobiDC", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Arb_JacobiDC(IntPtr res, IntPtr x, IntPtr k);
@@ -652,36 +513,20 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Polylog", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Polylog(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Dilog", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Dilog(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_HurwitzZeta", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_HurwitzZeta(IntPtr res, IntPtr s, IntPtr a);
 
     /// <summary>
     /// The index n is a signed 32-bit int on the managed side even though the export name ends in
     /// _ui. A negative value is passed through as is.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Bernoulli_ui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Bernoulli_ui(IntPtr res, int n);
 
     /// <summary>
     /// The polynomial variable x comes before the degree n in the parameter list.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_BernoulliPoly_ui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Euler_ui", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Euler_ui(IntPtr res, int n);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_BarnesG", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_BarnesG(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_LogBarnesG", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_LogBarnesG(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Zeta", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Zeta(IntPtr res, IntPtr x);
 
     /// <summary>
     /// Integer-indexed sequences take n by value. Only res is a pointer.
@@ -704,17 +549,9 @@ public partial class mflint
     /// <summary>
     /// The zero index n goes by value as a 32-bit int, and the computed zero is written to res.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_AiryAiZero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_AiryAiZero(IntPtr res, int n);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_AiryAiPrimeZero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_AiryAiPrimeZero(IntPtr res, int n);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_AiryBiZero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_AiryBiZero(IntPtr res, int n);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_AiryBiPrimeZero", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_AiryBiPrimeZero(IntPtr res, int n);
 
     /// <summary>
     /// Confluent forms take parameters a and b before the argument x.
@@ -726,60 +563,30 @@ public partial class mflint
     /// This has the same argument shape as Hypgeom1F1. The trailing r in the name marks a distinct
     /// export only.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom1F1r", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Hypgeom1F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_HypgeomU", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_HypgeomU(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
     /// <summary>
     /// The degree n is a native number pointer here, not an int, so it must be initialised like any
     /// other operand.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_HermiteH", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_HermiteH(IntPtr res, IntPtr n, IntPtr x);
 
     /// <summary>
     /// The order is n, m, x. All three are native numbers.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_LaguerreL", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_LaguerreL(IntPtr res, IntPtr n, IntPtr m, IntPtr x);
 
     /// <summary>
     /// The s and z parameters share a type, so the parameter names are the only cue to ordering.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_GammaUpper", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_GammaUpper(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_GammaQ", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_GammaQ(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_GammaLower", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_GammaLower(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_GammaP", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_GammaP(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_GammaPPrime", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_GammaPPrime(IntPtr res, IntPtr s, IntPtr z);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Erf", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Erf(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Erfc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Erfc(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Erfinv", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Erfinv(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Erfcinv", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Erfcinv(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Erfi", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Erfi(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_FresnelS", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_FresnelS(IntPtr res, IntPtr x);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_FresnelC", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_FresnelC(IntPtr res, IntPtr x);
@@ -799,42 +606,22 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_SinIntegral", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_SinIntegral(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_CosIntegral", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_CosIntegral(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_SinhIntegral", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_SinhIntegral(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_CoshIntegral", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_CoshIntegral(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_LogIntegral", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_LogIntegral(IntPtr res, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_LogIntegralOffset", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_LogIntegralOffset(IntPtr res, IntPtr x);
 
     /// <summary>
     /// The Coulomb functions take l, eta, then x.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_CoulombF", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_CoulombF(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_CoulombG", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_CoulombG(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
 
     /// <summary>
     /// The Gauss form takes three parameters a, b, c before x, making five pointers in total with
     /// res.
     /// </summary>
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom2F1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Hypgeom2F1(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom2F1r", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_Hypgeom2F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
 
-    [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_ChebyshevT", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-    internal static extern int Lib_Mpfr_Arb_ChebyshevT(IntPtr res, IntPtr n, IntPtr x);
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_ChebyshevU", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_ChebyshevU(IntPtr res, IntPtr n, IntPtr x);

@@ -136,47 +136,31 @@ namespace ArbPrecNet
         /// input. The int returned here is discarded by the asec wrapper, so the only result a
         /// caller sees is the value stored in z.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern int Lib_Mpfr_Arb_Asec( IntPtr res, IntPtr x );
         /// <summary>
         /// Like asec, this goes through the Arb-backed route. The wrapper ignores the int status
         /// and returns z at the working precision it was created with.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern int Lib_Mpfr_Arb_Acot( IntPtr res, IntPtr x );
         /// <summary>
         /// Declared void, so the wrapper gets no status back. The result precision comes from the
         /// freshly constructed z, not from x.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern void Lib_Mpfr_Asinh( IntPtr res, IntPtr x );
         /// <summary>
         /// The wrapper passes a new Mpfr as the result pointer on every call, so x is never aliased
         /// with the output.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern void Lib_Mpfr_Acosh( IntPtr res, IntPtr x );
         /// <summary>
         /// Same shape as asinh and acosh: result pointer first, operand second, and no value
         /// returned to the wrapper.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern void Lib_Mpfr_Atanh( IntPtr res, IntPtr x );
         /// <summary>
         /// This is an Arb-backed routine with an int return that the acsch wrapper drops.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern int Lib_Mpfr_Arb_Acsch( IntPtr res, IntPtr x );
         /// <summary>
         /// This is an Arb-backed routine. The asech wrapper discards the int return and hands back
         /// z.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern int Lib_Mpfr_Arb_Asech( IntPtr res, IntPtr x );
         /// <summary>
         /// The acoth wrapper calls this with a new result Mpfr and ignores the int return.
         /// </summary>
-        [DllImport( "ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl )]
-        internal static extern int Lib_Mpfr_Arb_Acoth( IntPtr res, IntPtr x );
     }
 }

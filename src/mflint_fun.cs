@@ -1,4 +1,3 @@
-using Ext_Flint = ArbPrecNet.FlintExt.Wrapper.FlintExt;
 
 
 namespace ArbPrecNet

@@ -1,15 +1,7 @@
 using System;
 using static System.Math;
-using MpfrConst = MPFR.MPFR.RoundingMode;
-using CpfrConst = MPFC.Constants;
-using MpfcEnum = MPFC.Enumerations;
-using static mpfc_NET.MpfcAPI;
-using static mpir_NET.MpirAPI;
-using static MPFR.MPFR;
-using static MPFC.MPFC;
 using System.Runtime.CompilerServices;
 using Microsoft.CSharp.RuntimeBinder;
-using ArbPrecNET.InternalUse;
 
 namespace ArbPrecNet
 {

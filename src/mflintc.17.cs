@@ -1,4 +1,3 @@
-using static ArbPrecNet.arbfc;
 namespace ArbPrecNet
 {
     public partial class mflintc

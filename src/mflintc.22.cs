@@ -6,10 +6,6 @@ using Microsoft.CSharp;
 using MpcFloatTbl = System.Collections.Generic.Dictionary<string, object>;
 using MpfrFloatTbl = System.Collections.Generic.Dictionary<string, object>;
 using RealTExt = System.Decimal;
-using static FixedPrecNet.mpir;
-using static ArbPrecNet.mag;
-using static ArbPrecNet.mpcomplex;
-using static ArbPrecNet.mpfloat;
 using mp_ptr = System.IntPtr;
 using mp_srcptr = System.IntPtr;
 using mp_size_t = System.Int64;
@@ -18,13 +14,8 @@ using mpc_void = System.Numerics.Complex;
 using a_ptrtype = System.IntPtr;
 using a_iterator = System.Collections.Generic.List<System.Numerics.Complex>;
 using a_ret_pt_type = System.IntPtr;
-using static ArbPrecNet.mpf;
-using static ArbPrecNet.mpc;
-using static ArbPrecNet.mp;
 using static ArbPrecNet.mcplx;
 using static ArbPrecNet.mflintc;
-using static ArbPrecNet.mpfi;
-using static ArbPrecNet.mpfr;
 namespace ArbPrecNet
 {
     public partial class mflintc

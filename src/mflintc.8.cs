@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using FP = FixedPrecNet.fmpfrc;
 
 namespace ArbPrecNet
 {

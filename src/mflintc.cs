@@ -12,7 +12,7 @@ namespace ArbPrecNet
     /// destination handle comes first, followed by the inputs in the order the native function
     /// expects them.
     /// </summary>
-    public class mflintc
+    public partial class mflintc
     {
         /// <summary>
         /// Every import uses Cdecl, so the caller pops the arguments. A declaration whose calling
@@ -60,20 +60,6 @@ namespace ArbPrecNet
         internal static extern int Lib_Mpfc_Acb_Exp2m1(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_ExpRel(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Log(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Log1p(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Log2(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Log10(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Log10p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Log2p1(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_Cube(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -147,37 +133,11 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfc_Atanh(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Acsch(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Asech(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Acoth(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Gamma(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Rgamma(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Lgamma(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_RisingFactorial(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_Beta(IntPtr res, IntPtr x, IntPtr y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_LambertW_ui(IntPtr res, IntPtr x, int branch);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_Agm(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticK(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticE(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticPi(IntPtr res, IntPtr n, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticF(IntPtr res, IntPtr phi, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticEInc(IntPtr res, IntPtr phi, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_MEllipticPiInc(IntPtr res, IntPtr n, IntPtr phi, IntPtr m);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfc_Acb_EllipticK(IntPtr res, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -198,14 +158,6 @@ namespace ArbPrecNet
         internal static extern void Lib_Mpfc_Acb_Elliptic_RG(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfc_Acb_Elliptic_RD(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_Elliptic_RJ(IntPtr res, IntPtr x, IntPtr y, IntPtr z, IntPtr w);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_Theta2Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfc_Acb_Theta4Q(IntPtr res, IntPtr x, IntPtr q);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -266,20 +218,6 @@ namespace ArbPrecNet
         internal static extern void Lib_Mpfc_Acb_EllipticInvariantG3(IntPtr res, IntPtr tau);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfc_Acb_EllipticRootE1(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_EllipticRootE2(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_EllipticRootE3(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_DedekindEta(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_KleinJ(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_ModularLambda(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_Mpfc_Acb_ModularDelta(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_LerchZeta(IntPtr res, IntPtr lambda1, IntPtr alpha, IntPtr s);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -390,44 +328,6 @@ namespace ArbPrecNet
         internal static extern int Lib_Mpfc_Acb_Ndis(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_ExpIntegralE(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_ExpIntegralEi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_SinIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CosIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_SinhIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoshIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_LogIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_LogIntegralOffset(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_HermiteH(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_LaguerreL(IntPtr res, IntPtr n, IntPtr m, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoulombF(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoulombG(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoulombHpos(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoulombHneg(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Hypgeom2F1(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_Hypgeom2F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_ChebyshevT(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_ChebyshevU(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_GegenbauerC(IntPtr res, IntPtr n, IntPtr m, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_JacobiP(IntPtr res, IntPtr n, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfc_Acb_SphericalY(IntPtr res, IntPtr n, IntPtr m, IntPtr theta, IntPtr phi);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

@@ -1,5 +1,3 @@
-using ArbPrecNetExtInc;
-using static ArbPrecNetExtInc.aflintc;
 
 namespace ArbPrecNet {
     public partial class mflintc {

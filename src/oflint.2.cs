@@ -8,7 +8,7 @@ namespace ArbPrecNet
     /// Static forwarders to oreal; every result comes from oreal. Most helpers pair an Octuple
     /// overload, chosen when the argument's static type is Octuple, with a dynamic one.
     /// </summary>
-    public class oflint
+    public partial class oflint
     {
         /// <summary>
         /// There is no Octuple overload here, so every call binds against oreal at run time.

@@ -107,36 +107,22 @@ namespace ArbPrecNet
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_Log10(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Log2(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This computes ln(1 + x), which stays accurate for tiny x. The real result needs x &gt; -1.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Log1p(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Log10p1(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Log2p1(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This computes ln(1 - e^x). The real result needs x &lt; 0, and it tends to minus infinity as
     /// x approaches 0.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Log1mexp(IntPtr res, IntPtr x);
 
     #endregion
 
     #region Powers
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Square(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Cube(IntPtr res, IntPtr x);
     
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_Hypot(IntPtr res, IntPtr x, IntPtr y);
@@ -325,15 +311,11 @@ namespace ArbPrecNet
     /// <summary>
     /// This gives the principal branch. Its real values exist for x ≥ -1/e, about -0.3679.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_LambertW0(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This gives the lower branch. It is real only for -1/e ≤ x &lt; 0, and it equals -1 at x =
     /// -1/e.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_LambertWm1(IntPtr res, IntPtr x);
     #endregion
 
     #region Arithmetic-geometric mean
@@ -447,20 +429,10 @@ namespace ArbPrecNet
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern void Lib_OReal_Arb_JacobiCN(IntPtr res, IntPtr x, IntPtr k);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void Lib_OReal_Arb_JacobiDN(IntPtr res, IntPtr x, IntPtr k);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void Lib_OReal_Arb_JacobiNS(IntPtr res, IntPtr x, IntPtr k);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void Lib_OReal_Arb_JacobiNC(IntPtr res, IntPtr x, IntPtr k);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void Lib_OReal_Arb_JacobiND(IntPtr res, IntPtr x, IntPtr k);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern void Lib_OReal_Arb_JacobiSC(IntPtr res, IntPtr x, IntPtr k);
     
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern void Lib_OReal_Arb_JacobiSD(IntPtr res, IntPtr x, IntPtr k);
@@ -503,35 +475,23 @@ namespace ArbPrecNet
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_Dilog(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_HurwitzZeta(IntPtr res, IntPtr s, IntPtr a);
     
     /// <summary>
     /// This computes the n-th Bernoulli number. For example, n = 2 gives 1/6, and odd n &gt; 1
     /// gives 0.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Bernoulli_ui(IntPtr res, int n);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
     
     /// <summary>
     /// This computes the n-th Euler number. For example, n = 2 gives -1, and odd n gives 0.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Euler_ui(IntPtr res, int n);
     #endregion
 
     #region Barnes G-function
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_BarnesG(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This computes ln G(x), for arguments where G itself would overflow.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_LogBarnesG(IntPtr res, IntPtr x);
     #endregion
 
     #region Other special functions
@@ -621,29 +581,17 @@ namespace ArbPrecNet
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_GammaPPrime(IntPtr res, IntPtr s, IntPtr z);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Erf(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Erfc(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This is the inverse of erf, defined for -1 &lt; x &lt; 1.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Erfinv(IntPtr res, IntPtr x);
     
     /// <summary>
     /// This is the inverse of erfc, defined for 0 &lt; x &lt; 2.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Erfcinv(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Erfi(IntPtr res, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_FresnelS(IntPtr res, IntPtr x);
     
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_FresnelC(IntPtr res, IntPtr x);
@@ -724,21 +672,13 @@ namespace ArbPrecNet
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_OReal_Arb_JacobiP(IntPtr res, IntPtr n, IntPtr a, IntPtr b, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_BetaLower(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
     
     /// <summary>
     /// The regularized forms Ibeta and Ibetac sum to 1. For example, a = b = 1 makes Ibeta(x) equal
     /// to x.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Ibeta(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_Ibetac(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
     
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-    internal static extern int Lib_OReal_Arb_IbetaPrime(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
     
     /// <summary>
     /// This takes one upper parameter and two lower parameters, in the order a1, b1, b2, x.

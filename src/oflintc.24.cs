@@ -1,5 +1,4 @@
 using FixedPrecNet;
-using static FixedPrecNet.mfun;
 using static System.Numerics.BigInteger;
 using static FixedPrecNet.OctupleC;
 

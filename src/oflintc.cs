@@ -12,7 +12,7 @@ namespace ArbPrecNet
     /// missing DLL or a misspelled export surfaces then, as DllNotFoundException or
     /// EntryPointNotFoundException, not when the program compiles.
     /// </summary>
-    public class oflintc
+    public partial class oflintc
     {
         //
         // PRIMTIVE DLL CALLS ----
@@ -57,56 +57,18 @@ namespace ArbPrecNet
         internal static extern Int32 Lib_OCplx_Acb_Exp(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Expj(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Expjpi(IntPtr res, IntPtr x);
         /// <summary>
         /// This and the next entry declare the return as int rather than Int32. In C# int is an
         /// alias of Int32, so the marshalled signature is identical to the other entries.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_OCplx_Acb_Exp10(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_OCplx_Acb_Exp2(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Expm1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Exp10m1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Exp2m1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_ExpRel(IntPtr res, IntPtr x);
         /// <summary>
         /// Three pointers: the result, the value x and the base b. The marshaller cannot tell x
         /// from b, so their order here must follow the native signature.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log10(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log2(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log1p(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log10p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Log2p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Square(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Cube(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Hypot(IntPtr res, IntPtr x, IntPtr y);
         /// <summary>
         /// The exponent is a plain Int32 passed by value, not a pointer to a complex object. A
         /// caller with a complex exponent has to use the IntPtr overload below instead.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Pow_si(IntPtr res, IntPtr x, Int32 n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Pow(IntPtr res, IntPtr x, IntPtr y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Powm1(IntPtr res, IntPtr x, IntPtr y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -152,20 +114,6 @@ namespace ArbPrecNet
         internal static extern void Lib_OCplx_Acb_Sinh(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_Tanh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_Csch(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_Sech(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_Coth(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Asin(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Acos(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Atan(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Acsc(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Asec(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
@@ -208,20 +156,10 @@ namespace ArbPrecNet
         /// different orders, so each must be checked against its own native signature and not
         /// copied from a neighbour.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_MEllipticPi(IntPtr res, IntPtr n, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_MEllipticF(IntPtr res, IntPtr phi, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_MEllipticEInc(IntPtr res,IntPtr phi, IntPtr m);
         /// <summary>
         /// Four pointers in the order res, n, phi, m. The marshaller only sees position and type,
         /// so the names here document the native order and enforce nothing.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_MEllipticPiInc(IntPtr res, IntPtr n, IntPtr phi, IntPtr m);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticK(IntPtr res, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_EllipticE(IntPtr res, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -282,20 +220,6 @@ namespace ArbPrecNet
         internal static extern void Lib_OCplx_Acb_JacobiNS(IntPtr res, IntPtr x, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_JacobiNC( IntPtr res,IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiND(IntPtr res,  IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiSC(IntPtr res,  IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiSD( IntPtr res,IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiDC(IntPtr res, IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiDS(IntPtr res,  IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiCS(IntPtr res, IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_JacobiCD( IntPtr res,IntPtr x, IntPtr k);
 
         /// <summary>
         /// The Weierstrass, modular and invariant groups up to ModularDelta all return void and
@@ -312,41 +236,17 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_WeierstrassPPrime(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticInvariantG2(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticInvariantG3(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticRootE1(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticRootE2(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_EllipticRootE3(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_DedekindEta(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_KleinJ(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_ModularLambda(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_ModularDelta(IntPtr res, IntPtr tau);
 
         /// <summary>
         /// Returns Int32, in contrast to the void modular group just above. Callers can read the
         /// returned value here, and the declaration gives that value no meaning of its own.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
         /// <summary>
         /// The parameter named lambda1 comes first and s comes last. This is the reverse of where s
         /// sits in LerchPhi above, so the two calls cannot share argument-building code unchanged.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_LerchZeta(IntPtr res, IntPtr lambda1, IntPtr alpha, IntPtr s);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Polygamma(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Trigamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -387,20 +287,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Harmonic2(IntPtr res, IntPtr z, IntPtr r);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_BarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_LogBarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Hyperfactorial(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Superfactorial(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Zeta(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Zetam1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_OCplx_Acb_DirichletXi(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_DirichletEta(IntPtr res, IntPtr tau);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_DirichletEtam1(IntPtr res, IntPtr tau);
@@ -424,15 +310,7 @@ namespace ArbPrecNet
         internal static extern Int32 Lib_OCplx_Acb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Hypgeom1F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_HypgeomU(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_GammaUpper(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_GammaQ(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_GammaLower(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -494,15 +372,7 @@ namespace ArbPrecNet
         /// Five pointers in the order res, a, b, c, x. The r variant below takes the same order, so
         /// the two can be swapped without reordering the arguments.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Hypgeom2F1(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_Hypgeom2F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_ChebyshevT(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern Int32 Lib_OCplx_Acb_ChebyshevU(IntPtr res, IntPtr n, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_GegenbauerC(IntPtr res, IntPtr n, IntPtr m, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

@@ -11,18 +11,6 @@ namespace ArbPrecNet
         /// Every native entry point takes the result pointer first and the argument second, and
         /// uses Cdecl, so these signatures must match the exports in ArbPrecNetGCCK8.dll exactly.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_ExpIntegralEi), CallingConvention = CallingConvention.Cdecl)]
-        static internal extern int Lib_OCplx_Acb_ExpIntegralEi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_SinIntegral), CallingConvention = CallingConvention.Cdecl)]
-        static internal extern int Lib_OCplx_Acb_SinIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_CosIntegral), CallingConvention = CallingConvention.Cdecl)]
-            static internal extern int Lib_OCplx_Acb_CosIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_SinhIntegral), CallingConvention = CallingConvention.Cdecl)]
-        static internal extern int Lib_OCplx_Acb_SinhIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_CoshIntegral), CallingConvention = CallingConvention.Cdecl)]
-        static internal extern int Lib_OCplx_Acb_CoshIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = nameof(Lib_OCplx_Acb_LogIntegral), CallingConvention = CallingConvention.Cdecl)]
-        static internal extern int Lib_OCplx_Acb_LogIntegral(IntPtr res, IntPtr x);
         /// <summary>Computes the exponential integral of$z$, $E_n(z)$.</summary>	
         public static OctupleC exp_integral_en(dynamic s, dynamic z)
         {

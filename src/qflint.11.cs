@@ -8,13 +8,9 @@ namespace ArbPrecNet
         //=============================
         // TRIGONOMETRY
         //=============================
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_QReal_Arb_SinPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_SinPi(IntPtr res,  IntPtr x);
         /// <summary>
         /// The pi variants take x as a multiple of pi, so an x of 1 means an angle of pi radians.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_QReal_Arb_CosPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_CosPi(IntPtr res, IntPtr x);
       
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_QReal_Arb_SincPi", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_SincPi(IntPtr res, IntPtr x);

@@ -9,7 +9,7 @@ namespace ArbPrecNet
     /// Every member forwards to qreal; a Quadruple overload binds at compile time, and the Object
     /// overload resolves its argument at run time.
     /// </summary>
-    public class qflint
+    public partial class qflint
     {
         public static bool isinteger(Object x)
         {

@@ -13,7 +13,7 @@ namespace ArbPrecNet
     /// and corrupts the stack or memory at run time. Every IntPtr argument is a handle to a native
     /// object that the caller must have created and must keep alive for the whole call.
     /// </summary>
-    public class qflint
+    public partial class qflint
     {
         #region QReal : Initialization, SetX
         /// <summary>
@@ -64,80 +64,40 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Exp10", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_Exp10(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Exp2", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Exp2(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Expm1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Expm1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Exp10m1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Exp10m1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Exp2m1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Exp2m1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_ExpRel", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_ExpRel(IntPtr res, IntPtr x);
 
         /// <summary>
         /// The operand comes before the base: x, then b. Swapping the two at a call site still
         /// compiles, because both are IntPtr, but it silently computes a different value.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Logbase", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Logbase(IntPtr res, IntPtr x, IntPtr b);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log10", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log10(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log2", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log2(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log1p", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log1p(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log10p1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log10p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log2p1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log2p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Log1mexp", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Log1mexp(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Square", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Square(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Cube", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Cube(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Hypot", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Hypot(IntPtr res, IntPtr x, IntPtr y);
 
         /// <summary>
         /// The exponent is a plain 32-bit int (the size alias), not a handle. Exponents outside the
         /// Int32 range must go through Lib_QReal_Arb_Pow, which takes a handle instead.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Pow_si", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Pow_si(IntPtr res, IntPtr x, size n);
 
         /// <summary>
         /// n is marshalled through the size alias as a 32-bit signed value, and x is a handle.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Compound_si", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Compound_si(IntPtr res, IntPtr x, size n);
 
         /// <summary>
         /// Base first, exponent second. Both are handles of the same type, so the compiler cannot
         /// catch a reversed order.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Pow", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Pow(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Powm1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Powm1(IntPtr res, IntPtr x, IntPtr y);
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Pow1p", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_Pow1p(IntPtr res, IntPtr x, IntPtr y);
@@ -159,29 +119,13 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Cot", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_Cot(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Sec", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Sec(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Csc", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Csc(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Sinc", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Sinc(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_SinPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_SinPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_CosPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_CosPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_TanPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_TanPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_CotPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_CotPi(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_SincPi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_SincPi(IntPtr res, IntPtr x);
 
         /// <summary>
         /// From here to the end of the region the hyperbolic functions are declared void, unlike
@@ -189,17 +133,9 @@ namespace ArbPrecNet
         /// native export returns a value, declaring it void simply discards it. Changing any of
         /// these declarations to int requires the native side to actually return one.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Sinh", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Sinh(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Cosh", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Cosh(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Tanh", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Tanh(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Csch", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Csch(IntPtr res, IntPtr x);
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Sech", CallingConvention = CallingConvention.Cdecl)]
         internal extern static void Lib_QReal_Arb_Sech(IntPtr res, IntPtr x);
@@ -274,14 +210,8 @@ namespace ArbPrecNet
 
         #endregion
         #region QReal : Lambert-W function and AGM
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_LambertW0", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_LambertW0(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_LambertWm1", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_LambertWm1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Agm", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Agm(IntPtr res, IntPtr x, IntPtr y);
 
         #endregion
         #region QReal : Elliptic functions and integrals
@@ -291,11 +221,7 @@ namespace ArbPrecNet
         /// separate native entries, so do not pass the same handle to both expecting the same
         /// result. All of them are declared void, so no status comes back.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_MEllipticK", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_MEllipticK(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_MEllipticE", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_MEllipticE(IntPtr res, IntPtr x);
 
         /// <summary>
         /// The characteristic n comes before m. Both are handles, so a swapped order compiles
@@ -368,17 +294,9 @@ namespace ArbPrecNet
         /// The theta functions take the argument x first and q second, and are declared void like
         /// the elliptic group.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Theta1Q", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Theta2Q", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Theta2Q(IntPtr res, IntPtr x, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Theta3Q", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Theta4Q", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_Theta4Q(IntPtr res, IntPtr x, IntPtr q);
 
         #endregion
         #region QReal : Jacobi elliptic functions
@@ -387,8 +305,6 @@ namespace ArbPrecNet
         /// entry point name selects the function, so a wrong EntryPoint string resolves to a
         /// different function instead of failing.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_JacobiSN", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static void Lib_QReal_Arb_JacobiSN(IntPtr res, IntPtr x, IntPtr k);
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_JacobiCN", CallingConvention = CallingConvention.Cdecl)]
         internal extern static void Lib_QReal_Arb_JacobiCN(IntPtr res, IntPtr x, IntPtr k);
@@ -575,22 +491,10 @@ namespace ArbPrecNet
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_FresnelS", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_FresnelS(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_FresnelC", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_FresnelC(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Ndens", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Ndens(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Ndis", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Ndis(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_ExpIntegralE", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_ExpIntegralE(IntPtr res, IntPtr s, IntPtr z);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_ExpIntegralEi", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_ExpIntegralEi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_SinIntegral", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_SinIntegral(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_CosIntegral", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_CosIntegral(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_SinhIntegral", CallingConvention = CallingConvention.Cdecl)]
@@ -654,11 +558,7 @@ namespace ArbPrecNet
         /// <summary>
         /// One upper parameter (a1) and two lower parameters (b1, b2) come before x.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Hypgeom1F2", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Hypgeom1F2(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Hypgeom1F2r", CallingConvention = CallingConvention.Cdecl)]
-        internal extern static int Lib_QReal_Arb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
 
         #endregion
     }

@@ -13,26 +13,12 @@ namespace ArbPrecNet
         /// convention must match the native export, or the stack is left unbalanced after each
         /// call.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QReal_Arb_Sech(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QReal_Arb_Coth(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QReal_Arb_Asin(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QReal_Arb_Acos(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QReal_Arb_Atan2(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QReal_Arb_Atan(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QReal_Arb_Acsc(IntPtr res, IntPtr x);
 
         #region Other functions
 

@@ -1,5 +1,4 @@
 using FixedPrecNet;
-using AcbCsharp;
 
 namespace ArbPrecNet
 {

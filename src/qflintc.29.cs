@@ -1,5 +1,4 @@
 using System; using System.Collections.Generic; using System.Linq; using System.Runtime.InteropServices; using System.Text;
-using MakeNumbersEasy;
 
 namespace ArbPrecNet
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Numerics;
-using StdLibAux;
 using FixedPrecNet;
 
 namespace ArbPrecNet

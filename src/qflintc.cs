@@ -97,63 +97,27 @@ namespace ArbPrecNet
         /// x comes before b. Both are IntPtr, so passing them the other way round compiles and runs
         /// without complaint; only this declared order guards it.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log10(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log2(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log1p(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log10p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Log2p1(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Square(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Cube(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Hypot(IntPtr res, IntPtr x, IntPtr y);
 
         /// <summary>
         /// Unlike Pow below, which takes the exponent as a pointer, this overload takes a plain int
         /// after x. The two are separate exports, not interchangeable overloads.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Pow_si(IntPtr res, IntPtr x, int n);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Pow(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Powm1(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Pow1p(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Pow1pm1(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Sin(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Cos(IntPtr res, IntPtr x);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Tan(IntPtr res, IntPtr x);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Cot(IntPtr res, IntPtr x);
@@ -303,51 +267,25 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_MEllipticPiInc(IntPtr res, IntPtr n, IntPtr phi, IntPtr m);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticK(IntPtr res, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticE(IntPtr res, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticPi(IntPtr res, IntPtr n, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticF(IntPtr res, IntPtr phi, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticEInc(IntPtr res, IntPtr phi, IntPtr k);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticPiInc(IntPtr res, IntPtr n, IntPtr phi, IntPtr k);
 
         /// <summary>
         /// These take two to five pointers of the same type, and the x, y, z, w order is positional
         /// only. Reordering the arguments at a call site compiles but passes different values.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Elliptic_RC(IntPtr res, IntPtr x, IntPtr y);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Elliptic_RF(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Elliptic_RG(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Elliptic_RD(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Elliptic_RJ(IntPtr res, IntPtr x, IntPtr y, IntPtr z, IntPtr w);
 
         /// <summary>
         /// The Theta*Q entries take x then q, while the Theta*QTau entries below take z then tau.
         /// The signatures are identical in type, so calling the wrong family still compiles.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_Theta2Q(IntPtr res, IntPtr x, IntPtr q);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -406,57 +344,25 @@ namespace ArbPrecNet
         /// The Weierstrass entries take z then tau. The invariants, roots, DedekindEta, KleinJ and
         /// the modular functions below take tau alone.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_WeierstrassP(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_WeierstrassPInv(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_WeierstrassPZeta(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_WeierstrassPSigma(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_WeierstrassPPrime(IntPtr res, IntPtr z, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticInvariantG2(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticInvariantG3(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticRootE1(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticRootE2(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_EllipticRootE3(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_DedekindEta(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_KleinJ(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_ModularLambda(IntPtr res, IntPtr tau);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_ModularDelta(IntPtr res, IntPtr tau);
 
         /// <summary>
         /// LerchPhi takes s first, while LerchZeta below puts s last after lambda1 and alpha.
         /// Mixing up the two orders compiles because every parameter is an IntPtr.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
 
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_LerchZeta(IntPtr res, IntPtr lambda1, IntPtr alpha, IntPtr s);
 
         /// <summary>
         /// s comes before z here, as in Polylog, the Clausen functions, BoseEinstein, FermiDirac,
@@ -497,23 +403,11 @@ namespace ArbPrecNet
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_LegendreChi(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_InverseTanIntegral(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_HurwitzZeta(IntPtr res, IntPtr s, IntPtr z);
         /// <summary>
         /// BernoulliPoly_ui and EulerPoly_ui take the integer degree last, as an int. HermiteH,
         /// ChebyshevT and the other polynomial entries further down take the degree first, as a
         /// pointer.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_EulerPoly_ui(IntPtr res, IntPtr x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Harmonic(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Harmonic2(IntPtr res, IntPtr z, IntPtr r);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_BarnesG(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -533,34 +427,16 @@ namespace ArbPrecNet
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_DirichletXi(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_DirichletEta(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_DirichletEtam1(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_DirichletBeta(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_DirichletLambda(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_HardyZ(IntPtr res, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_QCplx_Acb_HardyTheta(IntPtr res, IntPtr tau);
         /// <summary>
         /// Like UnitRoot_ui, this takes no complex input, only res and a 32-bit int.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_ZetaZero_ui(IntPtr res, int n);
 
         /// <summary>
         /// Each r-suffixed hypergeometric entry has the same signature as its plain counterpart. At
         /// a call site the export name is the only thing that tells them apart.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Hypgeom0F1(IntPtr res, IntPtr a, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Hypgeom1F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -638,12 +514,6 @@ namespace ArbPrecNet
         internal static extern int Lib_QCplx_Acb_Hypgeom2F1(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Hypgeom2F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_ChebyshevT(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_ChebyshevU(IntPtr res, IntPtr n, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_GegenbauerC(IntPtr res, IntPtr n, IntPtr m, IntPtr x);
         /// <summary>
         /// n comes first, then a and b, with x last, giving four inputs after res.
         /// </summary>
@@ -653,15 +523,9 @@ namespace ArbPrecNet
         /// theta comes before phi, and n and m lead. All four are IntPtr, so a swapped angle still
         /// compiles.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_SphericalY(IntPtr res, IntPtr n, IntPtr m, IntPtr theta, IntPtr phi);
         /// <summary>
         /// BetaLower, Ibeta, Ibetac and IbetaPrime share one signature, with a and b before x.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_BetaLower(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_QCplx_Acb_Ibeta(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Ibetac(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

@@ -8,7 +8,7 @@ namespace ArbPrecNet
     /// Single-precision trig wrappers. Each function has a float overload that calls native code
     /// and a dynamic overload that forwards to it.
     /// </summary>
-    public class sflint
+    public partial class sflint
     {
 
 

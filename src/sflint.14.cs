@@ -7,7 +7,7 @@ namespace ArbPrecNet
     /// Managed front end to native single-precision routines. Every native routine takes its result
     /// and arguments by ref and writes the value through the first pointer.
     /// </summary>
-    public class sflint
+    public partial class sflint
     {
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_SReal_Arb_Acosh", CallingConvention = CallingConvention.Cdecl)]
         static internal extern int Lib_SReal_Arb_Acosh(ref float res, ref float x);

@@ -6,7 +6,7 @@ namespace ArbPrecNet
     /// <summary>
 	/// Special functions and integrals.
 	/// </summary>
-    public class sflint
+    public partial class sflint
     {
         ///////////////////////////
         //import from C ArbPrecNet DLL.

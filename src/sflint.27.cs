@@ -6,13 +6,6 @@ using flintc = ArbPrecNet.sflintc;
 
 namespace ArbPrecNet
 {
-    using static async;
-    using static pyfunctions;
-    using static cpython2;
-    using static FixedPrecNet.cpython0;
-    using static betterbasic;
-    using static FixedPrecNet.cpython1;
-    using static cpython3;
 
     public partial class sflint
     {

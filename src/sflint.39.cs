@@ -2,24 +2,14 @@ using System;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
 using If = ArbPrecNet.ArbPrec.InterfaceFlags;
-using static ArbPrecNet.FuncParm.FuncType;
-using Evh = ArbPrecNet.Eval_Helper;
 using sreal = FixedPrecNet.sreal; //could use sreal
-using ares = ArbPrecNet.AL2f; //use when sreal not big enough
-using ares1 = ArbPrecNet.AL1f; //use when sreal not big enough
 using sn = System.Single;
-using pp = FixedPrecNet.PrecPreserve;
 
 using Sum = FixedPrecNet.sreal;
-using Reax = ArbPrecNet.AL2f; 
-using static ArbPrecNet.AL2f;
-using static ArbPrecNet.AL1f;
 using static ArbPrecNet.aflint;
 using static ArbPrecNet.ArbPrec;
-using Al2fsb = ArbPrecNet.AL2f.Al2f_shared;
 
 using Ceb0 = System.Single;
-using Ceb1 = ArbPrecNet.AL1f;
 namespace ArbPrecNet
 {
     public partial class sflint

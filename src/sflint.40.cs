@@ -3,7 +3,7 @@ using FixedPrecNet;
 
 namespace ArbPrecNet
 {
-    public class sflint
+    public partial class sflint
     {
         /// <summary>
         /// Cdecl must match the native export, or the stack is unbalanced after each call.

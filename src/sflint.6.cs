@@ -25,7 +25,6 @@ namespace ArbPrecNet
         /// Computed once by the type's static initializer through sqrt, so the native library is
         /// loaded as soon as any static member of sflint is first touched.
         /// </summary>
-        public static float phi { get; } = (1.0f + sqrt(5.0f)) / 2.0f;
         //conj. of complex number
         public static float conj(dynamic x) => conj(sreal.t(x));
         // magnitude and argument of complex number in polar form

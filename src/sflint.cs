@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Dynamic;
-using static FixedPrecNet.mflintet;
-using static FixedPrecNet.mflintet_extend;
 
 namespace ArbPrecNet
 {
@@ -18,16 +16,6 @@ namespace ArbPrecNet
         internal static extern void Lib_SReal_Set_Arb(ref float res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_SReal_Set_Mpfr(ref float res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Sqrt(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Rsqrt(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Cbrt(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Sqrt1pm1(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Root_ui(ref float res, ref float x, int n);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Exp(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -57,22 +45,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Log2p1(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Log1mexp(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Square(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Cube(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Hypot(ref float res, ref float x, ref float y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Pow_si(ref float res, ref float x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Compound_si(ref float res, ref float x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Pow(ref float res, ref float x, ref float y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Powm1(ref float res, ref float x, ref float y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Pow1p(ref float res, ref float x, ref float y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Pow1pm1(ref float res, ref float x, ref float y);
@@ -87,34 +59,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Sec(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Csc(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Sinc(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_SinPi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_CosPi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_TanPi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_CotPi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_SincPi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Sinh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Cosh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Tanh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Csch(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Sech(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_Coth(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Asin(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Acos(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Atan2(ref float res, ref float x, ref float y);
@@ -128,24 +72,6 @@ namespace ArbPrecNet
         internal static extern int Lib_SReal_Arb_Acot(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Asinh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Acosh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Atanh(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Acsch(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Asech(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Acoth(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Gamma(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Rgamma(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Lgamma(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_RisingFactorial(ref float res, ref float x, ref float y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Beta(ref float res, ref float x, ref float y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -207,44 +133,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_SReal_Arb_JacobiNC(ref float res, ref float x, ref float k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiND(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiSC(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiSD(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiDC(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiDS(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiCS(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_SReal_Arb_JacobiCD(ref float res, ref float x, ref float k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_LerchPhi(ref float res, ref float s, ref float z, ref float a);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Polygamma(ref float res, ref float s, ref float z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Digamma(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Polylog(ref float res, ref float s, ref float z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Dilog(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_HurwitzZeta(ref float res, ref float s, ref float a);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Bernoulli_ui(ref float res, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_BernoulliPoly_ui(ref float res, ref float x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Euler_ui(ref float res, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_BarnesG(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_LogBarnesG(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Zeta(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Bell_ui(ref float res, int n);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Partitions_ui(ref float res, int n);
@@ -279,14 +167,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_HypgeomU(ref float res, ref float a, ref float b, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_HermiteH(ref float res, ref float n, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_LaguerreL(ref float res, ref float n, ref float m, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_GammaUpper(ref float res, ref float s, ref float z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_GammaQ(ref float res, ref float s, ref float z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_GammaLower(ref float res, ref float s, ref float z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_GammaP(ref float res, ref float s, ref float z);
@@ -313,18 +193,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_ExpIntegralE(ref float res, ref float s, ref float z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_ExpIntegralEi(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_SinIntegral(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_CosIntegral(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_SinhIntegral(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_CoshIntegral(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_LogIntegral(ref float res, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_LogIntegralOffset(ref float res, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_CoulombF(ref float res, ref float l, ref float eta, ref float x);
@@ -341,16 +209,6 @@ namespace ArbPrecNet
         /// This one is bound through EntryPoint to "Lib_SReal_Arb_Hyp2f1r" for the same reason. It
         /// must be kept in step with the native export name, not with the managed name.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_SReal_Arb_Hyp2f1r", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Hypgeom2F1r(ref float res, ref float a, ref float b, ref float c, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_ChebyshevT(ref float res, ref float n, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_ChebyshevU(ref float res, ref float n, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_GegenbauerC(ref float res, ref float n, ref float m, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_JacobiP(ref float res, ref float n, ref float a, ref float b, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_BetaLower(ref float res, ref float a, ref float b, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -359,10 +217,6 @@ namespace ArbPrecNet
         internal static extern int Lib_SReal_Arb_Ibetac(ref float res, ref float a, ref float b, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_IbetaPrime(ref float res, ref float a, ref float b, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Hypgeom1F2(ref float res, ref float a1, ref float b1, ref float b2, ref float x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_SReal_Arb_Hypgeom1F2r(ref float res, ref float a1, ref float b1, ref float b2, ref float x);
 
     }
 }

@@ -2,7 +2,7 @@ using FixedPrecNet;
 
 namespace ArbPrecNet
 {
-	unsafe public static partial class sflintc
+	unsafe public partial class sflintc
 	{
 		static public SingleC asech(object x)
 		{

@@ -2,13 +2,6 @@ using System.Numerics;
 
 namespace ArbPrecNet
 {
-    using static sfmatc;
-    using static sfmltc;
-    using static sbflnc;
-    using static scmat;
-    using static FixedPrecNet.sflintc;
-    using static ArbPrecNet.sfscglobals;
-    using static ArbPrecNet.sfmatglobals;
 
 
     public partial class sflintc

@@ -4,7 +4,6 @@ using ScalarType = System.Double;
 using mp_bitcnt_t = System.UInt32;
 using int32 = System.Int32;
 using uint32 = System.UInt32;
-using RealType = FixedPrecNet.SingleR;
 using ComplexType = FixedPrecNet.SingleC;
 namespace ArbPrecNet
 {

@@ -1,5 +1,4 @@
 using System.Numerics;
-using FixPrec = FixedPrecNet.Fixed128;
 using FixPrecC = FixedPrecNet.SingleC;
 using Integer = System.Numerics.BigInteger;
 using FixedPrecNet;

@@ -1,10 +1,9 @@
 using System;
 using FixedPrecNet;
-using static FixedPrecNet.floatc;
 
 namespace ArbPrecNet
 {
-    public class sflintc
+    public partial class sflintc
     {
         #region LerchZeta
         // Computes the Hurwitz-Lerch zeta function, generalizing both the Hurwitz zeta function and the polylogarithm.

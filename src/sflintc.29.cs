@@ -4,7 +4,6 @@ using System.Numerics;
 
 using scplx = FixedPrecNet.SingleC;
 using prec_t = System.Int64;
-using static FixedPrecNet.FP;
 using static FixedPrecNet.scplx;
 
 namespace ArbPrecNet

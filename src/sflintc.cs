@@ -54,44 +54,19 @@ namespace ArbPrecNet
         /// The base b is the last argument, after x. Swapping them compiles silently and computes a
         /// different logarithm.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log10(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log2(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log1p(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log10p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log2p1(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Square(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Cube(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hypot(IntPtr res, IntPtr x, IntPtr y);
         /// <summary>
         /// This entry carries the Lib_Arb_Arb prefix instead of Lib_SCplx_Acb. Its res and x must
         /// therefore be whatever object type that native export expects, not necessarily the same
         /// kind used by the neighbouring entries.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_Arb_Arb_Pow_ui(IntPtr res, IntPtr x, int n);
         /// <summary>
         /// x is the base and y the exponent. Power is not symmetric, so for example x=2, y=3 gives
         /// 8 while the swapped call gives 9.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Pow(IntPtr res, IntPtr x, IntPtr y);
         /// <summary>
         /// Powm1, Pow1p and Pow1pm1 keep the same x-then-y order as Pow. Only the adjusted term in
         /// each name differs.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Powm1(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Pow1p(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Pow1pm1(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Sin(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Cos(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Tan(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Cot(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Sec(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Csc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Sinc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_SinPi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CosPi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_TanPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CotPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CscPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_SecPi(IntPtr res, IntPtr x);
@@ -110,17 +85,6 @@ namespace ArbPrecNet
         /// The inverse trigonometric and inverse hyperbolic entries return int again, so their
         /// callers can read a status that the direct hyperbolic entries do not give.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Asin(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acos(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Atan(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acsc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Asec(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acot(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Asinh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acosh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Atanh(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acsch(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Asech(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acoth(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Gamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Rgamma(IntPtr res, IntPtr x);
@@ -177,41 +141,21 @@ namespace ArbPrecNet
         /// RC takes two inputs, RF, RG and RD take three, and RJ takes four. A wrong count fails
         /// only as an unbalanced or misread stack on the native side.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RC(IntPtr res, IntPtr x, IntPtr y);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RF(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RG(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RD(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RJ(IntPtr res, IntPtr x, IntPtr y, IntPtr z, IntPtr w);
         /// <summary>
         /// The Theta1Q to Theta4Q entries take the nome as q after x. The QTau variants below take
         /// z and tau instead, so the two sets are not interchangeable even though the types match.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta2Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta4Q(IntPtr res, IntPtr x, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta1QTau(IntPtr res, IntPtr z, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta2QTau(IntPtr res, IntPtr z, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta3QTau(IntPtr res, IntPtr z, IntPtr tau);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta4QTau(IntPtr res, IntPtr z, IntPtr tau);
         /// <summary>
         /// QfromK, TfromUQ and the SnTQ, CnTQ and DnTQ entries form a chain. Their q and t
         /// arguments are the values these functions produce, passed back in as plain pointers.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_QfromK(IntPtr res, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_TfromUQ(IntPtr res, IntPtr u, IntPtr q);
         /// <summary>
         /// Order is t then q, matching the output of TfromUQ followed by QfromK.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_SnTQ(IntPtr res, IntPtr t, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_CnTQ(IntPtr res, IntPtr t, IntPtr q);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_DnTQ(IntPtr res, IntPtr t, IntPtr q);
         /// <summary>
         /// The twelve Jacobi entries all share the x, k order and are void. Each name's two letters
         /// select the ratio, so a typo binds to a different export with the same signature.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_JacobiSN(IntPtr res, IntPtr x, IntPtr k);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_JacobiCN(IntPtr res, IntPtr x, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_JacobiDN(IntPtr res, IntPtr x, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_JacobiNS(IntPtr res, IntPtr x, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_JacobiNC(IntPtr res, IntPtr x, IntPtr k);
@@ -244,17 +188,11 @@ namespace ArbPrecNet
         /// LerchPhi takes s, z, a, while LerchZeta below takes lambda1, alpha, s, with s last. The
         /// two orders differ, so do not copy a call from one to the other.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LerchZeta(IntPtr res, IntPtr lambda1, IntPtr alpha, IntPtr s);
         /// <summary>
         /// The order s then z is shared by Polygamma, Polylog, ClausenSin, ClausenCos,
         /// BoseEinstein, FermiDirac, LegendreChi, InverseTanIntegral and ExpIntegralE. HurwitzZeta
         /// uses s then a.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Polygamma(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Trigamma(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Digamma(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Polylog(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Trilog(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Dilog(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_ClausenSin(IntPtr res, IntPtr s, IntPtr z);
@@ -269,18 +207,10 @@ namespace ArbPrecNet
         /// Unlike UnitRoot_ui and ZetaZero_ui, these _ui entries take a value pointer before the
         /// index n. The same int range rules apply to n.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_EulerPoly_ui(IntPtr res, IntPtr x, int n);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Harmonic(IntPtr res, IntPtr x);
         /// <summary>
         /// Harmonic2 takes z then r. The one-argument Harmonic above is a separate export, not a
         /// default-argument form of this one.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Harmonic2(IntPtr res, IntPtr z, IntPtr r);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_BarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LogBarnesG(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hyperfactorial(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Superfactorial(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Zeta(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Zetam1(IntPtr res, IntPtr x);
         /// <summary>
@@ -312,31 +242,10 @@ namespace ArbPrecNet
         /// GammaUpper, GammaQ, GammaLower, GammaP and GammaPPrime all take s before z, and the
         /// order is easy to reverse by mistake.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaUpper(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaQ(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaLower(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaP(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaPPrime(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Erf(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Erfc(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Erfi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_FresnelS(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_FresnelC(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Ndens(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Ndis(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_ExpIntegralE(IntPtr res, IntPtr s, IntPtr z);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_ExpIntegralEi(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_SinIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CosIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_SinhIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CoshIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LogIntegral(IntPtr res, IntPtr x);
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LogIntegralOffset(IntPtr res, IntPtr x);
         /// <summary>
         /// HermiteH, ChebyshevT and ChebyshevU take the degree n as a pointer, not an int, unlike
         /// the _ui entries. n therefore needs a native object of its own.
         /// </summary>
-        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_HermiteH(IntPtr res, IntPtr n, IntPtr x);
         /// <summary>
         /// LaguerreL and GegenbauerC take n, m, x in that order, with the evaluation point always
         /// last.

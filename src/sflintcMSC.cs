@@ -29,8 +29,6 @@ namespace ArbPrecNet
     /// The native symbol is resolved from this library name at first call; Cdecl must match how the
     /// native side was built, or the stack is left unbalanced.
     /// </summary>
-    [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]  // works for ubunt gcc/g++
-    internal static extern int Lib_SCplx_Acb_JacobiP(IntPtr res, IntPtr n, IntPtr a, IntPtr b, IntPtr x);   // for ubunt11 gcc..
 
 
     /// <summary>

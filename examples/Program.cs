@@ -1,0 +1,35 @@
+using System;
+using ArbPrecNet;
+
+// A short tour of the library, as a caller would use it.
+class Program
+{
+    static void Main()
+    {
+        // Numbers print through ToString; "text" + number would read the text as a number.
+        // Arb: a ball with its radius, and a complex product.
+        Arb third = aflint.t(1) / aflint.t(3);
+        Console.WriteLine($"Arb 1/3          = {third}");
+        Console.WriteLine($"  midpoint       = {third.MidOnlyToString()}, radius {third.Rad.MidOnlyToString()}");
+        ArbC z = aflintc.t(1, 2) * aflintc.t(3, -1);
+        Console.WriteLine($"ArbC (1+2i)(3-i) = {z}");
+
+        // Mpfr at the working precision, in decimal, binary and hex.
+        Mpfr q = mreal.t(2) / 3 + mreal.t(1) / 7;
+        Console.WriteLine($"Mpfr 2/3 + 1/7   = {q}");
+        Console.WriteLine($"  binary         = {q.AsBinaryString()}");
+        Console.WriteLine($"  hex            = {q.AsHexString()}");
+        MpfrC w = mcplx.t(1, 1) / mcplx.t(0, 2);
+        Console.WriteLine($"MpfrC (1+i)/2i   = {w}");
+
+        // A vector of Mpfr values.
+        var v = new MpfrVec(3);
+        v[1] = q * q;
+        Console.WriteLine($"MpfrVec[1]       = {v[1]} of {v.Size}");
+
+        // A scalar added to a 1x1 matrix.
+        MpfrMat m = mreal.mat_t(mreal.t("1.5"));
+        Console.Write("0.25 + [1.5]     = ");
+        (mreal.t(0.25) + m).Print();
+    }
+}

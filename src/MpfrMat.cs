@@ -1,0 +1,32 @@
+using System;
+
+namespace ArbPrecNet
+{
+    /// <summary>
+    /// A native dense matrix (GMITypes code 16) owned through mpPtr and freed by the finalizer.
+    /// </summary>
+    public partial class MpfrMat
+    {
+        internal IntPtr mpPtr = IntPtr.Zero;
+
+        public MpfrMat()
+        {
+            ArbPrec.Init();
+            mpPtr = Interop.Lib_Eigen_Init(16);
+        }
+
+        ~MpfrMat()
+        {
+            Interop.Lib_Eigen_Clear(16, mpPtr);
+        }
+
+        public static MpfrMat operator -(MpfrMat m) => mreal.t(-1) * m;
+
+        public void Print()
+        {
+            Console.Write(ToString());
+        }
+
+        public override string ToString() => Interop.MatToString(16, mpPtr);
+    }
+}
