@@ -31,5 +31,22 @@ class Program
         MpfrMat m = mreal.mat_t(mreal.t("1.5"));
         Console.Write("0.25 + [1.5]     = ");
         (mreal.t(0.25) + m).Print();
+    
+
+        // ---- double precision (dflint, dflintc) ----
+
+        // ---- single precision (sflint, sflintc) ----
+
+        // ---- Extended (eflint, eflintc) ----
+
+        // ---- Quadruple (qflint, qflintc) ----
+
+        // ---- Octuple (oflint, oflintc) ----
+
+        // ---- Mpfr functions (mflint, mflintc) ----
+
+        // ---- sparse matrices (MpfrSpMat) ----
+
+        // ---- dense matrices (factories, decompositions, polynomials) ----
     }
 }

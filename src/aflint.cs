@@ -5,6 +5,19 @@ using System.Runtime.InteropServices;
 
 namespace ArbPrecNet
 {
+    // Functions of Arb that the adapters <T>ViaArbS<n> evaluate: n Arb arguments, then a
+    // trailing bool or int where the name says so.
+    public delegate Arb cb1SArb1S(Arb x);
+    public delegate Arb cb1SArb2S(Arb x, Arb y);
+    public delegate Arb cb1SArb2SBool(Arb x, Arb y, bool flag);
+    public delegate Arb cb1SArb3S(Arb x, Arb y, Arb z);
+    public delegate ArbC cb1SArbC1S(ArbC x);
+    public delegate ArbC cb1SArbC1SBool(ArbC x, bool flag);
+    public delegate ArbC cb1SArbC2S(ArbC x, ArbC y);
+    public delegate ArbC cb1SArbC2SBool(ArbC x, ArbC y, bool flag);
+    public delegate ArbC cb1SArbC3S(ArbC x, ArbC y, ArbC z);
+    public delegate ArbC cb1SArbC3SInt1(ArbC x, ArbC y, ArbC z, int n);
+
     /// <summary>
     /// Functions of Arb: conversion of any number to Arb (t), its tests and constants.
     /// </summary>
@@ -60,5 +73,19 @@ namespace ArbPrecNet
             Interop.Lib_Eigen_FromScalar(1, res.mpPtr, x.mpPtr);
             return res;
         }
+
+        // ==== special functions of Arb ====
+
+        // ==== adapters of double (DRealViaArb...) ====
+
+        // ==== adapters of float (SRealViaArb...) ====
+
+        // ==== adapters of Extended (ERealViaArb...) ====
+
+        // ==== adapters of Quadruple (QRealViaArb...) ====
+
+        // ==== adapters of Octuple (ORealViaArb...) ====
+
+        // ==== adapters of Mpfr (MpfrViaArb..., MRealViaArb...) ====
     }
 }

@@ -39,5 +39,19 @@ namespace ArbPrecNet
             Interop.Lib_Eigen_FromScalar(0, res.mpPtr, x.mpPtr);
             return res;
         }
+
+        // ==== special functions of ArbC ====
+
+        // ==== adapters of Complex (DCplxViaArbCS...) ====
+
+        // ==== adapters of SingleC (SCplxViaArbCS...) ====
+
+        // ==== adapters of ExtendedC (ECplxViaArbCS...) ====
+
+        // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
+
+        // ==== adapters of OctupleC (OCplxViaArbCS...) ====
+
+        // ==== adapters of MpfrC (MCplxViaArbCS...) ====
     }
 }
