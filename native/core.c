@@ -4,7 +4,7 @@
 #include <string.h>
 #include "arbprec.h"
 
-slong arbprec_prec = 170;
+slong arbprec_prec = 272;
 
 EXPORT void Lib_ArbPrec_Init(unsigned int prec) { arbprec_prec = prec; }
 

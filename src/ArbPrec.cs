@@ -12,8 +12,8 @@ namespace ArbPrecNet
     /// </summary>
     public static class ArbPrec
     {
-        const uint Dps = 50;
-        const uint Prec = 170;
+        const uint Dps = 80;
+        const uint Prec = 272;
         static bool initialized;
         static IntPtr nativeHandle;
 

@@ -9,12 +9,12 @@ public class CoreTests
     public void ArbBallArithmeticEnclosesTheValue()
     {
         Arb third = aflint.t(1) / aflint.t(3);
-        Assert.StartsWith("[0.33333333333333333333333333333333333333333333333333 +/-", third.ToString());
-        Assert.Equal("0.33333333333333333333333333333333333333333333333333", third.MidOnlyToString());
+        Assert.StartsWith("[0.33333333333333333333333333333333333333333333333333333333333333333333333333333333 +/-", third.ToString());
+        Assert.Equal("0.33333333333333333333333333333333333333333333333333333333333333333333333333333333", third.MidOnlyToString());
         Assert.True(third.Infimum() < third.Mid && third.Mid < third.Supremum());
         Assert.Equal($"Arb('{third}')", third.__repr__());
         Assert.Equal(0.3333333333333333, third.AsDouble(), 15);
-        Assert.Equal(" 7.0000000000000000000000000000000000000000000000000", (aflint.t(2) * 3 + 1).ToString());
+        Assert.Equal(" 7." + new string('0', 79), (aflint.t(2) * 3 + 1).ToString());
     }
 
     [Fact]
@@ -23,7 +23,7 @@ public class CoreTests
         var x = aflint.t(1);
         x.Mid = aflint.t(5);
         x.Rad = aflint.t("0.5");
-        Assert.Equal("5.0000000000000000000000000000000000000000000000000", x.Mid.MidOnlyToString());
+        Assert.Equal("5." + new string('0', 79), x.Mid.MidOnlyToString());
         Assert.True(x.Infimum() <= 4.5 && x.Supremum() >= 5.5);
     }
 
@@ -52,8 +52,8 @@ public class CoreTests
     {
         ArbC z = aflintc.t(1, 2) / aflintc.t(3, -1);
         Assert.True(z.real == aflint.t("0.1") || z.real.Infimum() <= aflint.t("0.1"));
-        Assert.Equal("0.10000000000000000000000000000000000000000000000000", z.real.MidOnlyToString());
-        Assert.Equal("0.70000000000000000000000000000000000000000000000000", z.imag.MidOnlyToString());
+        Assert.Equal("0.1" + new string('0', 79), z.real.MidOnlyToString());
+        Assert.Equal("0.7" + new string('0', 79), z.imag.MidOnlyToString());
         // real minus complex and real over complex keep the operand order
         ArbC d = aflint.t(1) - aflintc.t(3, 4);
         Assert.True(d == aflintc.t(-2, -4));
@@ -67,17 +67,17 @@ public class CoreTests
     public void MpfrTextForms()
     {
         Mpfr q = mreal.t(2) / 3 + mreal.t(1) / 7;
-        Assert.Equal("0.80952380952380952380952380952380952380952380952381", q.ToString());
+        Assert.Equal("0.80952380952380952380952380952380952380952380952380952380952380952380952380952381", q.ToString());
         Assert.StartsWith("1.100111100111100111100111100111", q.AsBinaryString());
         Assert.EndsWith("p-1", q.AsBinaryString());
-        Assert.Equal("0xc.f3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf4000000000p-4", q.AsHexString());
+        Assert.Equal("0xc.f3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3d00000000000000p-4", q.AsHexString());
         Assert.Equal("Mpfr('0.5')", mreal.t(0.5).__repr__());
     }
 
     [Fact]
     public void MpfrMixedTypeOperators()
     {
-        Assert.Equal("2.8571428571428571428571428571428571428571428571429", (3 - mreal.t(1) / 7).ToString());
+        Assert.Equal("2.8571428571428571428571428571428571428571428571428571428571428571428571428571429", (3 - mreal.t(1) / 7).ToString());
         Assert.True(mreal.t(2) * 3 == 6);
         Assert.True(0.5 < mreal.t(1) && mreal.t(1) >= 1);
         Assert.True(mreal.t("1.5") == mreal.t(3) / 2);
