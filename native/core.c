@@ -155,3 +155,43 @@ EXPORT void Lib_FCplx_Clear(fcplx_struct *z) { free(z); }
 EXPORT void Lib_FCplx_Set2(fcplx_struct *z, const double *re, const double *im) { z->re = *re; z->im = *im; }
 EXPORT void Lib_FCplx_Real(double *res, const fcplx_struct *z) { *res = z->re; }
 EXPORT void Lib_FCplx_Imag(double *res, const fcplx_struct *z) { *res = z->im; }
+
+/* === fixed-precision values: Extended, Quadruple, Octuple are mpfr_t of 64, 113, 237 bits;
+   SingleC, ExtendedC, QuadrupleC, OctupleC are mpc_t of 24, 64, 113, 237 bits === */
+EXPORT mpfr_ptr Lib_Mpfr_Init2(int prec) { mpfr_ptr x = malloc(sizeof(__mpfr_struct)); mpfr_init2(x, prec); mpfr_set_zero(x, 1); return x; }
+EXPORT mpc_ptr Lib_Mpfc_Init2(int prec) { mpc_ptr x = malloc(sizeof(__mpc_struct)); mpc_init2(x, prec); mpc_set_ui(x, 0, MPC_RNDNN); return x; }
+EXPORT void Lib_Acb_Set_Mpc(acb_t res, mpc_srcptr z)
+{
+    arf_set_mpfr(arb_midref(acb_realref(res)), mpc_realref(z)); mag_zero(arb_radref(acb_realref(res)));
+    arf_set_mpfr(arb_midref(acb_imagref(res)), mpc_imagref(z)); mag_zero(arb_radref(acb_imagref(res)));
+}
+/* rounding of an Arb midpoint or an Mpfr to each type */
+EXPORT void Lib_FReal_Set_Arb(double *res, const arb_t x) { *res = arf_get_d(arb_midref(x), ARF_RND_NEAR); }
+EXPORT void Lib_FReal_Set_Mpfr(double *res, mpfr_srcptr x) { *res = mpfr_get_d(x, MPFR_RNDN); }
+EXPORT void Lib_SReal_Set_Arb(float *res, const arb_t x)
+{
+    mpfr_t t;
+    mpfr_init2(t, 24);
+    arf_get_mpfr(t, arb_midref(x), MPFR_RNDN);
+    *res = mpfr_get_flt(t, MPFR_RNDN);
+    mpfr_clear(t);
+}
+EXPORT void Lib_SReal_Set_Mpfr(float *res, mpfr_srcptr x) { *res = mpfr_get_flt(x, MPFR_RNDN); }
+static void set_arb(mpfr_ptr res, const arb_t x) { arf_get_mpfr(res, arb_midref(x), MPFR_RNDN); }
+static void set_mpfr(mpfr_ptr res, mpfr_srcptr x) { mpfr_set(res, x, MPFR_RNDN); }
+static void set_acb(mpc_ptr res, const acb_t x) { set_arb(mpc_realref(res), acb_realref(x)); set_arb(mpc_imagref(res), acb_imagref(x)); }
+static void set_mpc(mpc_ptr res, mpc_srcptr x) { mpc_set(res, x, MPC_RNDNN); }
+EXPORT void Lib_XReal_Set_Arb(mpfr_ptr res, const arb_t x) { set_arb(res, x); }
+EXPORT void Lib_QReal_Set_Arb(mpfr_ptr res, const arb_t x) { set_arb(res, x); }
+EXPORT void Lib_OReal_Set_Arb(mpfr_ptr res, const arb_t x) { set_arb(res, x); }
+EXPORT void Lib_XReal_Set_Mpfr(mpfr_ptr res, mpfr_srcptr x) { set_mpfr(res, x); }
+EXPORT void Lib_QReal_Set_Mpfr(mpfr_ptr res, mpfr_srcptr x) { set_mpfr(res, x); }
+EXPORT void Lib_OReal_Set_Mpfr(mpfr_ptr res, mpfr_srcptr x) { set_mpfr(res, x); }
+EXPORT void Lib_SCplx_Set_Acb(mpc_ptr res, const acb_t x) { set_acb(res, x); }
+EXPORT void Lib_XCplx_Set_Acb(mpc_ptr res, const acb_t x) { set_acb(res, x); }
+EXPORT void Lib_QCplx_Set_Acb(mpc_ptr res, const acb_t x) { set_acb(res, x); }
+EXPORT void Lib_OCplx_Set_Acb(mpc_ptr res, const acb_t x) { set_acb(res, x); }
+EXPORT void Lib_SCplx_Set_MpfrC(mpc_ptr res, mpc_srcptr x) { set_mpc(res, x); }
+EXPORT void Lib_XCplx_Set_MpfrC(mpc_ptr res, mpc_srcptr x) { set_mpc(res, x); }
+EXPORT void Lib_QCplx_Set_MpfrC(mpc_ptr res, mpc_srcptr x) { set_mpc(res, x); }
+EXPORT void Lib_OCplx_Set_MpfrC(mpc_ptr res, mpc_srcptr x) { set_mpc(res, x); }
