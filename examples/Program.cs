@@ -46,6 +46,16 @@ class Program
         // ---- Mpfr functions (mflint, mflintc) ----
 
         // ---- sparse matrices (MpfrSpMat) ----
+        // The tridiagonal system [2 -1 0; -1 2 -1; 0 -1 2] x = (1, 1, 1), solved with SparseLU.
+        var A = new MpfrSpMat(3, 3);
+        A.setIdentity(3, 3);
+        A = A + A;
+        A.set_diagonal(1, new MpfrSpMat(-mreal.mat_t(mreal.t(1))).replicate_rowwise(2));
+        A.set_diagonal(-1, A.get_diagonal(1));
+        var rhs = new MpfrSpMat(3, 1);
+        rhs.setOnes(3, 1);
+        A.Print("A", 3);
+        new MpfrSpMat(A.SparseLU_Solver(rhs.ToDense())).Print("x with A*x = (1, 1, 1)", 20);
 
         // ---- dense matrices (factories, decompositions, polynomials) ----
     }
