@@ -30,30 +30,30 @@ namespace ArbPrecNet
         /// ops and dot are called as (x, this) and compute this op x (dot: sum of conj(this) * x).</summary>
         public enum MatrixBasicArithmetic { Addition = 7, Subtraction = 8, MatrixMultiply = 9, cwiseQuotient = 10, cwiseProduct = 15, dot = 16 }
 
-        [DllImport(L)] internal static extern IntPtr Lib_EigenSparse_MpAny_Init_Func(int sel);
-        [DllImport(L)] internal static extern void Lib_EigenSparse_MpAny_Clear(int sel, IntPtr m);
-        [DllImport(L)] internal static extern int Lib_EigenSparse_MpAny_GetInfo(int sel, int type, IntPtr m);
-        [DllImport(L)] internal static extern void EigenSparseLib_MpAny_SparseFromDense(int sel, IntPtr m, IntPtr dense);
-        [DllImport(L)] internal static extern void EigenSparseLib_MpAny_DenseFromSparse(int sel, IntPtr dense, IntPtr m);
-        [DllImport(L)] internal static extern IntPtr Lib_EigenSparse_MpAny_Cplx_Init_Func(int sel);
-        [DllImport(L)] internal static extern void Lib_EigenSparse_MpAny_Cplx_Clear(int sel, IntPtr m);
-        [DllImport(L)] internal static extern int Lib_EigenSparse_MpAny_Cplx_GetInfo(int sel, int type, IntPtr m);
-        [DllImport(L)] internal static extern void EigenSparseLib_MpAny_Cplx_SparseFromDense(int sel, IntPtr m, IntPtr dense);
-        [DllImport(L)] internal static extern void EigenSparseLib_MpAny_Cplx_DenseFromSparse(int sel, IntPtr dense, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr Lib_EigenSparse_MpAny_Init_Func(int sel);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_EigenSparse_MpAny_Clear(int sel, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_EigenSparse_MpAny_GetInfo(int sel, int type, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void EigenSparseLib_MpAny_SparseFromDense(int sel, IntPtr m, IntPtr dense);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void EigenSparseLib_MpAny_DenseFromSparse(int sel, IntPtr dense, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr Lib_EigenSparse_MpAny_Cplx_Init_Func(int sel);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_EigenSparse_MpAny_Cplx_Clear(int sel, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_EigenSparse_MpAny_Cplx_GetInfo(int sel, int type, IntPtr m);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void EigenSparseLib_MpAny_Cplx_SparseFromDense(int sel, IntPtr m, IntPtr dense);
+        [DllImport(L, CallingConvention = CallingConvention.Cdecl)] internal static extern void EigenSparseLib_MpAny_Cplx_DenseFromSparse(int sel, IntPtr dense, IntPtr m);
 
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_SetSpecialValue")] static extern int SetSpecialValue(int sel, IntPtr m, int flag, int n, int k);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_SetSpecialValue", CallingConvention = CallingConvention.Cdecl)] static extern int SetSpecialValue(int sel, IntPtr m, int flag, int n, int k);
         [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_SetSpecialValue2")] static extern int SetSpecialValue2(int sel, IntPtr r, int flag, int v, int h, int kind, IntPtr a);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Get_Block")] static extern int Get_Block(int sel, IntPtr r, int flag, int i, int j, int p, int q, IntPtr a);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Put_Block")] static extern int Put_Block(int sel, IntPtr m, int flag, int i, int j, int p, int q, IntPtr v);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_BasicArithmetic")] static extern int BasicArithmetic(int sel, IntPtr r, int op, IntPtr a, IntPtr b);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Stats")] static extern int StatsOf(int sel, IntPtr r, int kind, int mode, IntPtr a);
-        [DllImport(L, EntryPoint = "EigenSparseLib_MpAny_Solve")] static extern int Solve(int sel, IntPtr x, IntPtr a, IntPtr b, int kind);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_SetSpecialValue")] static extern int CSetSpecialValue(int sel, IntPtr m, int flag, int n, int k);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Get_Block", CallingConvention = CallingConvention.Cdecl)] static extern int Get_Block(int sel, IntPtr r, int flag, int i, int j, int p, int q, IntPtr a);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Put_Block", CallingConvention = CallingConvention.Cdecl)] static extern int Put_Block(int sel, IntPtr m, int flag, int i, int j, int p, int q, IntPtr v);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_BasicArithmetic", CallingConvention = CallingConvention.Cdecl)] static extern int BasicArithmetic(int sel, IntPtr r, int op, IntPtr a, IntPtr b);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Stats", CallingConvention = CallingConvention.Cdecl)] static extern int StatsOf(int sel, IntPtr r, int kind, int mode, IntPtr a);
+        [DllImport(L, EntryPoint = "EigenSparseLib_MpAny_Solve", CallingConvention = CallingConvention.Cdecl)] static extern int Solve(int sel, IntPtr x, IntPtr a, IntPtr b, int kind);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_SetSpecialValue", CallingConvention = CallingConvention.Cdecl)] static extern int CSetSpecialValue(int sel, IntPtr m, int flag, int n, int k);
         [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_SetSpecialValue2")] static extern int CSetSpecialValue2(int sel, IntPtr r, int flag, int v, int h, int kind, IntPtr a);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_Get_Block")] static extern int CGet_Block(int sel, IntPtr r, int flag, int i, int j, int p, int q, IntPtr a);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_Put_Block")] static extern int CPut_Block(int sel, IntPtr m, int flag, int i, int j, int p, int q, IntPtr v);
-        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_BasicArithmetic")] static extern int CBasicArithmetic(int sel, IntPtr r, int op, IntPtr a, IntPtr b);
-        [DllImport(L, EntryPoint = "EigenSparseLib_MpAny_Cplx_Solve")] static extern int CSolve(int sel, IntPtr x, IntPtr a, IntPtr b, int kind);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_Get_Block", CallingConvention = CallingConvention.Cdecl)] static extern int CGet_Block(int sel, IntPtr r, int flag, int i, int j, int p, int q, IntPtr a);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_Put_Block", CallingConvention = CallingConvention.Cdecl)] static extern int CPut_Block(int sel, IntPtr m, int flag, int i, int j, int p, int q, IntPtr v);
+        [DllImport(L, EntryPoint = "Lib_EigenSparse_MpAny_Cplx_BasicArithmetic", CallingConvention = CallingConvention.Cdecl)] static extern int CBasicArithmetic(int sel, IntPtr r, int op, IntPtr a, IntPtr b);
+        [DllImport(L, EntryPoint = "EigenSparseLib_MpAny_Cplx_Solve", CallingConvention = CallingConvention.Cdecl)] static extern int CSolve(int sel, IntPtr x, IntPtr a, IntPtr b, int kind);
 
         static void Check(int status)
         {
