@@ -15,6 +15,8 @@ namespace FixedPrecNet
             mpPtr = Lib_Mpfc_Init2(prec);
         }
 
+        internal override bool IsComplex => true;
+
         ~FixedCplx()
         {
             MpfrC.Lib_Mpfc_Clear(mpPtr);

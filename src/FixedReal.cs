@@ -15,6 +15,8 @@ namespace FixedPrecNet
             mpPtr = Lib_Mpfr_Init2(prec);
         }
 
+        internal override bool IsComplex => false;
+
         ~FixedReal()
         {
             Mpfr.Lib_Mpfr_Clear(mpPtr);

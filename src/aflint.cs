@@ -81,6 +81,27 @@ namespace ArbPrecNet
         // ==== adapters of float (SRealViaArb...) ====
 
         // ==== adapters of Extended (ERealViaArb...) ====
+        // x read exactly as an Arb, for the adapters of every fixed-precision real
+        internal static Arb ArbOf(FixedPrecNet.FixedNumber x)
+        {
+            var res = new Arb();
+            Lib_Arb_Set_Mpfr(res.mpPtr, x.mpPtr);
+            return res;
+        }
+        // the midpoint of a rounded to T by the type's own entry set (Lib_<T>_Set_Arb)
+        internal static T FixedViaArb<T>(Action<IntPtr, IntPtr> set, Arb a) where T : FixedPrecNet.FixedReal<T>, new()
+            => FixedPrecNet.FixedReal<T>.From(p => set(p, a.mpPtr));
+        static FixedPrecNet.Extended ERealOf(Arb a) => FixedViaArb<FixedPrecNet.Extended>(eflint.Lib_XReal_Set_Arb, a);
+        public static FixedPrecNet.Extended ERealViaArbS1(cb1SArb1S f, FixedPrecNet.Extended x)
+            => ERealOf(f(ArbOf(x)));
+        public static FixedPrecNet.Extended ERealViaArbS1Bool1(Func<Arb, bool, Arb> f, FixedPrecNet.Extended x, bool flag)
+            => ERealOf(f(ArbOf(x), flag));
+        public static FixedPrecNet.Extended ERealViaArbS2(cb1SArb2S f, FixedPrecNet.Extended x, FixedPrecNet.Extended y)
+            => ERealOf(f(ArbOf(x), ArbOf(y)));
+        public static FixedPrecNet.Extended ERealViaArbS2Bool1(cb1SArb2SBool f, FixedPrecNet.Extended x, FixedPrecNet.Extended y, bool flag)
+            => ERealOf(f(ArbOf(x), ArbOf(y), flag));
+        public static FixedPrecNet.Extended ERealViaArbS3(cb1SArb3S f, FixedPrecNet.Extended x, FixedPrecNet.Extended y, FixedPrecNet.Extended z)
+            => ERealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Quadruple (QRealViaArb...) ====
 

@@ -47,6 +47,29 @@ namespace ArbPrecNet
         // ==== adapters of SingleC (SCplxViaArbCS...) ====
 
         // ==== adapters of ExtendedC (ECplxViaArbCS...) ====
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_Acb_Set_Mpc(IntPtr res, IntPtr z);
+        // z read exactly as an ArbC, for the adapters of every fixed-precision complex
+        internal static ArbC ArbCOf(FixedPrecNet.FixedNumber z)
+        {
+            var res = new ArbC();
+            Lib_Acb_Set_Mpc(res.mpPtr, z.mpPtr);
+            return res;
+        }
+        // the midpoint of a rounded to T by the type's own entry set (Lib_<T>_Set_Acb)
+        internal static T FixedViaArbC<T, R>(Action<IntPtr, IntPtr> set, ArbC a) where T : FixedPrecNet.FixedCplx<T, R>, new()
+            => FixedPrecNet.FixedCplx<T, R>.From(p => set(p, a.mpPtr));
+        static FixedPrecNet.ExtendedC ECplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.ExtendedC, FixedPrecNet.Extended>(eflintc.Lib_XCplx_Set_Acb, a);
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.ExtendedC x)
+            => ECplxOf(f(ArbCOf(x)));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS1Bool1(cb1SArbC1SBool f, FixedPrecNet.ExtendedC x, bool flag)
+            => ECplxOf(f(ArbCOf(x), flag));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, bool flag)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, FixedPrecNet.ExtendedC z)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
 

@@ -77,12 +77,12 @@ namespace ArbPrecNet
 
         public static bool fitsint64(Extended x)
         {
-            return ereal.fitsint32(x);
+            return ereal.fitsint64(x);
         }
 
         public static bool fitsint64(object x)
         {
-            return ereal.fitsint32((dynamic)x);
+            return ereal.fitsint64((dynamic)x);
         }
 
         public static Extended nearbyint(Extended x)

@@ -635,5 +635,18 @@ namespace ArbPrecNet
         internal static extern int Lib_XCplx_Acb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
         #endregion 
         
+
+        // t(typeof(ecplx), x): x converted by the complex helper of this family
+        public static FixedPrecNet.ExtendedC t(Type helper, object x) => FixedPrecNet.ecplx.t(x);
+
+        public static FixedPrecNet.ExtendedC trilog(FixedPrecNet.ExtendedC x) { FixedPrecNet.ExtendedC z = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Trilog(z.mpPtr, x.mpPtr); return z; }
+        public static FixedPrecNet.ExtendedC trilog(dynamic x) => trilog(FixedPrecNet.ecplx.t(x));
+
+        /// <summary>
+        /// Compute (1 + x)^y.
+        /// </summary>
+        public static FixedPrecNet.ExtendedC pow1p(FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y) { FixedPrecNet.ExtendedC z = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Pow1p(z.mpPtr, x.mpPtr, y.mpPtr); return z; }
+        public static FixedPrecNet.ExtendedC pow1p(dynamic x, dynamic y) => pow1p(FixedPrecNet.ecplx.t(x), FixedPrecNet.ecplx.t(y));
+
     }//eflintc
 }
