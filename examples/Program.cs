@@ -38,6 +38,9 @@ class Program
         // ---- single precision (sflint, sflintc) ----
 
         // ---- Extended (eflint, eflintc) ----
+        FixedPrecNet.Extended g = eflint.gamma(FixedPrecNet.ereal.t("0.5"));
+        Console.WriteLine($"Extended gamma(1/2) = {g}");
+        Console.WriteLine($"ExtendedC gamma(1+i) = {eflintc.gamma(FixedPrecNet.ecplx.t(1, 1))}");
 
         // ---- Quadruple (qflint, qflintc) ----
 
