@@ -77,6 +77,12 @@ namespace ArbPrecNet
         // ==== special functions of Arb ====
 
         // ==== adapters of double (DRealViaArb...) ====
+        // f evaluated on the exact Arb values of the double arguments, rounded to double.
+        public static double DRealViaArbS1(cb1SArb1S f, double x) => FixedPrecNet.dreal.t(f(t(x)));
+        public static double DRealViaArbS1Bool1(Func<Arb, bool, Arb> f, double x, bool flag) => FixedPrecNet.dreal.t(f(t(x), flag));
+        public static double DRealViaArbS2(cb1SArb2S f, double x, double y) => FixedPrecNet.dreal.t(f(t(x), t(y)));
+        public static double DRealViaArbS2Bool1(cb1SArb2SBool f, double x, double y, bool flag) => FixedPrecNet.dreal.t(f(t(x), t(y), flag));
+        public static double DRealViaArbS3(cb1SArb3S f, double x, double y, double z) => FixedPrecNet.dreal.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of float (SRealViaArb...) ====
 

@@ -43,6 +43,11 @@ namespace ArbPrecNet
         // ==== special functions of ArbC ====
 
         // ==== adapters of Complex (DCplxViaArbCS...) ====
+        // f evaluated on the exact ArbC values of the Complex arguments, rounded to Complex.
+        public static Complex DCplxViaArbCS1(cb1SArbC1S f, Complex x) => FixedPrecNet.dcplx.t(f(t(x)));
+        public static Complex DCplxViaArbCS2(cb1SArbC2S f, Complex x, Complex y) => FixedPrecNet.dcplx.t(f(t(x), t(y)));
+        public static Complex DCplxViaArbCS2Bool1(cb1SArbC2SBool f, Complex x, Complex y, bool flag) => FixedPrecNet.dcplx.t(f(t(x), t(y), flag));
+        public static Complex DCplxViaArbCS3(cb1SArbC3S f, Complex x, Complex y, Complex z) => FixedPrecNet.dcplx.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of SingleC (SCplxViaArbCS...) ====
 

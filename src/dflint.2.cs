@@ -33,8 +33,8 @@ namespace ArbPrecNet
         { return dreal.isunordered((dynamic)x, (dynamic)y); }
         public static bool fitsint32(double x) { return dreal.fitsint32(x); }
         public static bool fitsint32(object x) { return dreal.fitsint32((dynamic)x); }
-        public static bool fitsint64(double x) { return dreal.fitsint32(x); }
-        public static bool fitsint64(object x) { return dreal.fitsint32((dynamic)x); }
+        public static bool fitsint64(double x) { return dreal.fitsint64(x); }
+        public static bool fitsint64(object x) { return dreal.fitsint64((dynamic)x); }
         public static double nearbyint(double x) { return dreal.nearbyint(x); }
         public static double nearbyint(object x) { return dreal.nearbyint((dynamic)x); }
         public static double rint(double x) { return dreal.rint(x); }

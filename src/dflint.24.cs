@@ -29,8 +29,8 @@ namespace ArbPrecNet
         {
             // Builds h2 as j_n(x) - i*y_n(x), the complex conjugate of h1 for real x. The order n
             // is widened to a double to fit the Bessel signatures.
-            return (dcplx)sph_bessel_jn((dreal)n, x, false) -
-                   FixedPrecNet.dcplx.onej * (dcplx)sph_bessel_yn((dreal)n, x, false);
+            return (dcplx)dflintc.sph_bessel_jn((dreal)n, x, false) -
+                   FixedPrecNet.dcplx.onej * (dcplx)dflintc.sph_bessel_yn((dreal)n, x, false);
         }
 
         public static dcplx sph_hankel_h2(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)

@@ -6,18 +6,18 @@ namespace ArbPrecNet
     public partial class dflint {
 
         #if mydll
-        const string ArbPrecNet = "ArbPrecNet";
+        const string DllName = "ArbPrecNet";
         #else
-        const string ArbPrecNet = "ArbPrecNetGCCK8.dll";
+        const string DllName = "ArbPrecNetGCCK8.dll";
         #endif
 
-        [DllImport(ArbPrecNet, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(DllName, CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_FReal_Arb_Hypgeom1F1 (ref double res, ref double a, ref double b, ref double x  );
 
-        [DllImport(ArbPrecNet, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(DllName, CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_FReal_Arb_Hypgeom1F1r(ref double res, ref double a, ref double b, ref double x  );
 
-        [DllImport(ArbPrecNet, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(DllName, CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_FReal_Arb_HypgeomU   (ref double res, ref double a, ref double b, ref double x  );
 
 

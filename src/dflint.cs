@@ -327,5 +327,9 @@ namespace ArbPrecNet
         /// 1F2 takes one numerator and two denominator parameters before x. As with 0F1, 1F1 and
         /// 2F1, the "r" form is the regularised variant bound to its own export.
         /// </summary>
+    
+        // conversions: t(x) and t(typeof(dreal), x) turn any number into a double
+        public static double t(object x) { return FixedPrecNet.dreal.t(x); }
+        public static double t(Type type, object x) { return FixedPrecNet.dreal.t(x); }
     }
 }

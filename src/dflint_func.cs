@@ -12,7 +12,7 @@ namespace ArbPrecNet
   {
     double r;
     // Only integer orders are accepted; any fractional n returns NaN before x is examined.
-    if (!sreal.isinteger(n)) {r = sreal.nan;return r;}
+    if (!dreal.isinteger(n)) {r = dreal.nan;return r;}
     if (dreal.isnan(x)) {r = dreal.nan;return r;}
     if (dreal.isinf(x)) {r = dreal.zero;return r;}
     if (dreal.isneginf(x)) {r = dreal.neginf;return r;}
@@ -49,7 +49,7 @@ namespace ArbPrecNet
   public static double sph_bessel_jn_prime(double n, double x, bool scaled = false)
   {
     double r;
-    if (!sreal.isinteger(n)) {r = sreal.nan;return r;}
+    if (!dreal.isinteger(n)) {r = dreal.nan;return r;}
     if (dreal.isnan(x)) {r = dreal.nan;return r;}
     if (dreal.isinf(x)) {r = dreal.zero;return r;}
     if (dreal.isneginf(x)) {r = dreal.zero;return r;}
@@ -68,7 +68,7 @@ namespace ArbPrecNet
   public static double sph_bessel_yn_prime(double n, double x, bool scaled = false)
   {
     double r;
-    if (!sreal.isinteger(n)) {r = sreal.nan;return r;}
+    if (!dreal.isinteger(n)) {r = dreal.nan;return r;}
     if (dreal.isnan(x)) {r = dreal.nan;return r;}
     if (dreal.isinf(x)) {r = dreal.zero;return r;}
     if (dreal.isneginf(x)) {r = dreal.zero;return r;}

@@ -46,7 +46,7 @@ public partial class dflintc
     // going to compute `Complex` `K(k)`.
     
       elliptic_e_inc(phi, k) -
-        elliptic_f(phi, k) * elliptic_e(k) / elliptic_k(k);
+        elliptic_f(phi, k) * m_elliptic_e(k * k) / m_elliptic_k(k * k);
 
     /// <summary>
     /// Function implements the Jacobi zeta internally.
@@ -74,12 +74,12 @@ public partial class dflintc
     {
       // The square root is complex, so it stays defined for |k| > 1 and for non-real k, where 1 -
       // k*k may be negative or complex. For k = 0.6 it gives k1 = sqrt(1 - 0.36) = 0.8.
-      Complex k1 = sqrt(1 - k * k);
+      Complex k1 = Complex.Sqrt(1 - k * k);
 
       // k1 is the complementary modulus, so F, K and the zeta term are all taken at k1 while only
       // the middle K factor uses k itself; swapping k and k1 in any one term changes the result.
-      return elliptic_f(phi, k1) / elliptic_k(k1) +
-        2.0 / FixedPrecNet.dreal.pi * elliptic_k(k) * jacobi_zeta(phi, k1);
+      return elliptic_f(phi, k1) / m_elliptic_k(k1 * k1) +
+        2.0 / FixedPrecNet.dreal.pi * m_elliptic_k(k * k) * jacobi_zeta(phi, k1);
     }
 
     /// <summary>

@@ -6,6 +6,10 @@ namespace ArbPrecNet
 {
 		public partial class dflintc
 		{
+				[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Elliptic_RD(System.IntPtr res, System.IntPtr x1, System.IntPtr x2, System.IntPtr x3);
+				[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Elliptic_RJ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2, System.IntPtr x3, System.IntPtr x4);
+				[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Theta1Q(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+				[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Theta2Q(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
 				/// <summary>
 				/// Loose-typed overload: each argument is run through t, and the call on the
 				/// converted values is bound at run time, so the overload chosen depends on their

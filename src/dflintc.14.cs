@@ -6,6 +6,11 @@ namespace ArbPrecNet
 {
     public partial class dflintc
     {
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Theta4Tau(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_QfromK(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_TfromUQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_SnTQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_CnTQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         #region from fflintc.c
 
 

@@ -9,6 +9,12 @@ namespace ArbPrecNet
 {
 	public partial class dflintc
 	{
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_DnTQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_JacobiSN(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_JacobiCN(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_JacobiDN(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_JacobiNS(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_JacobiNC(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
 		// FCplx_Acb_DnTQ
 		// res = t, q
 

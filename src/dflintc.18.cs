@@ -6,6 +6,13 @@ namespace ArbPrecNet
 {
     public partial class dflintc
     {
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EllipticInvariantG2(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EllipticInvariantG3(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EllipticRootE1(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EllipticRootE2(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EllipticRootE3(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_WeierstrassP(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_WeierstrassPInv(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         /// <summary>
         /// Converts a loosely typed tau with dcplx.t and forwards it to the Complex overload, which
         /// is declared outside this file.

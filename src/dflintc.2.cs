@@ -7,6 +7,13 @@ namespace ArbPrecNet
     /// </summary>
     public partial class dflintc
     {
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Expjpi(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp10(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp2(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Expm1(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp10m1(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp2m1(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_ExpRel(System.IntPtr res, System.IntPtr x1);
         /// <summary>
         /// Converts z1 to a complex value and evaluates expj on it.
         /// </summary>

@@ -23,6 +23,20 @@ namespace ArbPrecNet {
         internal static extern int Lib_FCplx_Acb_ClausenSin(IntPtr res, IntPtr s, IntPtr z);
         [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FCplx_Acb_ClausenCos(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_BoseEinstein(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_FermiDirac(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_LegendreChi(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Hyperfactorial(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Superfactorial(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Zetam1(IntPtr res, IntPtr x);
+        [DllImport(@"ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_DirichletXi(IntPtr res, IntPtr x);
 
         /// <summary>
         /// Forwards to a Complex overload of trigamma, which is declared in another part of this
@@ -30,6 +44,23 @@ namespace ArbPrecNet {
         /// native path as a Complex.
         /// </summary>
         public static Complex trigamma(dynamic x) { return dflintc.trigamma(FixedPrecNet.dcplx.t(x)); }
+
+        // Bose-Einstein b(s,z), Fermi-Dirac f(s,z) and Legendre chi X(s,z) integrals.
+        public static Complex bose_einstein(Complex s, Complex z) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mps = new fcplx_t(s), mpz = new fcplx_t(z); Lib_FCplx_Acb_BoseEinstein(mem.mpPtr, mps.mpPtr, mpz.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex bose_einstein(dynamic s, dynamic z) { return dflintc.bose_einstein(FixedPrecNet.dcplx.t(s), FixedPrecNet.dcplx.t(z)); }
+        public static Complex fermi_dirac(Complex s, Complex z) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mps = new fcplx_t(s), mpz = new fcplx_t(z); Lib_FCplx_Acb_FermiDirac(mem.mpPtr, mps.mpPtr, mpz.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex fermi_dirac(dynamic s, dynamic z) { return dflintc.fermi_dirac(FixedPrecNet.dcplx.t(s), FixedPrecNet.dcplx.t(z)); }
+        public static Complex legendre_chi(Complex s, Complex z) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mps = new fcplx_t(s), mpz = new fcplx_t(z); Lib_FCplx_Acb_LegendreChi(mem.mpPtr, mps.mpPtr, mpz.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex legendre_chi(dynamic s, dynamic z) { return dflintc.legendre_chi(FixedPrecNet.dcplx.t(s), FixedPrecNet.dcplx.t(z)); }
+        // hyperfactorial H(x), superfactorial G(x+2), zeta(x) - 1 and the Riemann xi function.
+        public static Complex hyperfactorial(Complex x) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mpx = new fcplx_t(x); Lib_FCplx_Acb_Hyperfactorial(mem.mpPtr, mpx.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex hyperfactorial(dynamic x) { return dflintc.hyperfactorial(FixedPrecNet.dcplx.t(x)); }
+        public static Complex superfactorial(Complex x) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mpx = new fcplx_t(x); Lib_FCplx_Acb_Superfactorial(mem.mpPtr, mpx.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex superfactorial(dynamic x) { return dflintc.superfactorial(FixedPrecNet.dcplx.t(x)); }
+        public static Complex zetam1(Complex x) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mpx = new fcplx_t(x); Lib_FCplx_Acb_Zetam1(mem.mpPtr, mpx.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex zetam1(dynamic x) { return dflintc.zetam1(FixedPrecNet.dcplx.t(x)); }
+        public static Complex riemann_xi(Complex x) { ArbPrec.Init(); fcplx_t mem = new fcplx_t(), mpx = new fcplx_t(x); Lib_FCplx_Acb_DirichletXi(mem.mpPtr, mpx.mpPtr); return new Complex(mem.real, mem.imag); }
+        public static Complex riemann_xi(dynamic x) { return dflintc.riemann_xi(FixedPrecNet.dcplx.t(x)); }
 
         public static Complex digamma(Complex x) {
             // Init runs before any fcplx_t is built so the native library is ready before its

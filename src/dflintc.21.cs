@@ -10,6 +10,12 @@ namespace ArbPrecNet
     /// </summary>
     public partial class dflintc
     {
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_HurwitzZeta(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_BernoulliPoly_ui(System.IntPtr res, System.IntPtr x1, int n);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_EulerPoly_ui(System.IntPtr res, System.IntPtr x1, int n);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Harmonic(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Harmonic2(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_BarnesG(System.IntPtr res, System.IntPtr x1);
         /// <summary>
         /// Converts both dynamic arguments to Complex so the call binds to the Complex overload; no
         /// such overload is shown in this file.

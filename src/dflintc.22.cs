@@ -3,6 +3,14 @@ using System.Numerics;
 namespace ArbPrecNet
 {
 public partial class dflintc {
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_DirichletEtam1(System.IntPtr res, System.IntPtr x1);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_DirichletBeta(System.IntPtr res, System.IntPtr x1);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_DirichletLambda(System.IntPtr res, System.IntPtr x1);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_HardyZ(System.IntPtr res, System.IntPtr x1);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_HardyTheta(System.IntPtr res, System.IntPtr x1);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_ZetaZero_ui(System.IntPtr res, int n);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom0F1(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom0F1r(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
   /// <summary>
   /// Converts the loosely typed argument to a Complex first, so the native call only ever sees
   /// Complex input; the Complex overload is not shown in this class part.

@@ -77,5 +77,33 @@ namespace ArbPrecNet
         {
             return aflintc.DCplxViaArbCS2Bool1(aflintc.sph_bessel_jn_prime, n, x, scaled);
         }
+        public static cplx sph_bessel_yn_prime(cplx n, cplx x, bool scaled = false)
+        {
+            return aflintc.DCplxViaArbCS2Bool1(aflintc.sph_bessel_yn_prime, n, x, scaled);
+        }
+        public static cplx kelvin_ber(cplx v, cplx x, bool scaled = false)
+        {
+            return aflintc.DCplxViaArbCS2Bool1(aflintc.kelvin_ber, v, x, scaled);
+        }
+        public static cplx kelvin_ber(dynamic v, dynamic x, bool scaled = false)
+        {
+            return kelvin_ber(fcplx.t(v), fcplx.t(x), scaled);
+        }
+        public static cplx kelvin_bei(cplx v, cplx x, bool scaled = false)
+        {
+            return aflintc.DCplxViaArbCS2Bool1(aflintc.kelvin_bei, v, x, scaled);
+        }
+        public static cplx kelvin_bei(dynamic v, dynamic x, bool scaled = false)
+        {
+            return kelvin_bei(fcplx.t(v), fcplx.t(x), scaled);
+        }
+        public static cplx kelvin_kei_prime(cplx v, cplx x, bool scaled = false)
+        {
+            return aflintc.DCplxViaArbCS2Bool1(aflintc.kelvin_kei_prime, v, x, scaled);
+        }
+        public static cplx kelvin_kei_prime(dynamic v, dynamic x, bool scaled = false)
+        {
+            return kelvin_kei_prime(fcplx.t(v), fcplx.t(x), scaled);
+        }
     }
 }

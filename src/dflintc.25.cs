@@ -11,6 +11,10 @@ namespace ArbPrecNet
 {
     public partial class dflintc
     {
+    [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_HypgeomU(System.IntPtr res, System.IntPtr x1, System.IntPtr x2, System.IntPtr x3);
+    [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_GammaUpper(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+    [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_GammaQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+    [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_GammaLower(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
 
         /// <summary>
         /// Each argument is converted by FixedPrecNet.dcplx.t and the call is forwarded, so these

@@ -19,6 +19,8 @@ namespace ArbPrecNet
         internal static extern int Lib_FCplx_Acb_Pow_si(nint res, nint x, int n);
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_FCplx_Acb_Pow", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FCplx_Acb_Pow(nint res, nint x, nint y);
+        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_FCplx_Acb_Pow1p", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern int Lib_FCplx_Acb_Pow1p(nint res, nint x, nint y);
 
         public static Complex log2p1(dynamic z1)
         {
@@ -71,6 +73,12 @@ namespace ArbPrecNet
         public static Complex compound_si(dynamic x, int n)
         {
             return pow1p(dcplx.t(x), dcplx.t(n));
+        }
+        public static Complex pow1p(Complex x, Complex y)
+        {
+            ArbPrec.Init();
+            fcplx_t res = new fcplx_t(); fcplx_t xv = new fcplx_t(x); fcplx_t yv = new fcplx_t(y); Lib_FCplx_Acb_Pow1p(res.mpPtr, xv.mpPtr, yv.mpPtr);
+            return new Complex(res.real, res.imag);
         }
         public static Complex pow(Complex x, Complex y)
         {

@@ -36,6 +36,12 @@ namespace ArbPrecNet
          return new Complex(z.real, z.imag);
       }
 
+      // t(typeof(dcplx), x) turns any number into a Complex
+      public static Complex t(Type type, object x)
+      {
+         return dcplx.t(x);
+      }
+
       // formatting:
       public static string fmt(Complex z)
       {
