@@ -34,6 +34,10 @@ class Program
     
 
         // ---- double precision (dflint, dflintc) ----
+        Console.WriteLine($"dflint gamma(4.5) = {dflint.gamma(4.5):R}, zeta(3) = {dflint.zeta(3.0):R}");
+        Console.WriteLine($"dflint erf(0.5) = {dflint.erf(0.5):R}, hyperg_2f1(0.5,1,1.5,0.25) = {dflint.hyperg_2f1(0.5, 1.0, 1.5, 0.25):R}");
+        Console.WriteLine($"dflintc gamma(1+i) = {dflintc.fmt(dflintc.gamma(new System.Numerics.Complex(1, 1)))}");
+        Console.WriteLine($"dflintc erf(1+i) = {dflintc.fmt(dflintc.erf(new System.Numerics.Complex(1, 1)))}");
 
         // ---- single precision (sflint, sflintc) ----
 

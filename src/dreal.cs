@@ -36,6 +36,19 @@ namespace FixedPrecNet
         public static double inf => double.PositiveInfinity;
         public static double neginf => double.NegativeInfinity;
 
+        // constants: aflint's, computed with Arb at the working precision, rounded to double
+        public static double pi => t(aflint.pi);
+        public static double e => t(aflint.e);
+        public static double egamma => t(aflint.egamma);
+        public static double catalan => t(aflint.catalan);
+        public static double khinchin => t(aflint.khinchin);
+        public static double glaisher => t(aflint.glaisher);
+        public static double apery => t(aflint.apery);
+        public static double phi => t(aflint.phi);
+        public static double ln2 => t(aflint.ln2);
+        public static double ln10 => t(aflint.ln10);
+        public static double degree => t(aflint.degree);
+
         // tests
         public static bool isnan(double x) => double.IsNaN(x);
         public static bool isnan(object x) => isnan(t(x));
