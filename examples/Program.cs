@@ -38,6 +38,9 @@ class Program
         // ---- single precision (sflint, sflintc) ----
 
         // ---- Extended (eflint, eflintc) ----
+        FixedPrecNet.Extended g = eflint.gamma(FixedPrecNet.ereal.t("0.5"));
+        Console.WriteLine($"Extended gamma(1/2) = {g}");
+        Console.WriteLine($"ExtendedC gamma(1+i) = {eflintc.gamma(FixedPrecNet.ecplx.t(1, 1))}");
 
         // ---- Quadruple (qflint, qflintc) ----
 
@@ -46,6 +49,16 @@ class Program
         // ---- Mpfr functions (mflint, mflintc) ----
 
         // ---- sparse matrices (MpfrSpMat) ----
+        // The tridiagonal system [2 -1 0; -1 2 -1; 0 -1 2] x = (1, 1, 1), solved with SparseLU.
+        var A = new MpfrSpMat(3, 3);
+        A.setIdentity(3, 3);
+        A = A + A;
+        A.set_diagonal(1, new MpfrSpMat(-mreal.mat_t(mreal.t(1))).replicate_rowwise(2));
+        A.set_diagonal(-1, A.get_diagonal(1));
+        var rhs = new MpfrSpMat(3, 1);
+        rhs.setOnes(3, 1);
+        A.Print("A", 3);
+        new MpfrSpMat(A.SparseLU_Solver(rhs.ToDense())).Print("x with A*x = (1, 1, 1)", 20);
 
         // ---- dense matrices (factories, decompositions, polynomials) ----
     }

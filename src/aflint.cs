@@ -211,10 +211,37 @@ namespace ArbPrecNet
         public static Arb binomial(Arb n, Arb k) => Eval(r => Lib_Arb_Binomial(r, n.mpPtr, k.mpPtr));
 
         // ==== adapters of double (DRealViaArb...) ====
+        // f evaluated on the exact Arb values of the double arguments, rounded to double.
+        public static double DRealViaArbS1(cb1SArb1S f, double x) => FixedPrecNet.dreal.t(f(t(x)));
+        public static double DRealViaArbS1Bool1(Func<Arb, bool, Arb> f, double x, bool flag) => FixedPrecNet.dreal.t(f(t(x), flag));
+        public static double DRealViaArbS2(cb1SArb2S f, double x, double y) => FixedPrecNet.dreal.t(f(t(x), t(y)));
+        public static double DRealViaArbS2Bool1(cb1SArb2SBool f, double x, double y, bool flag) => FixedPrecNet.dreal.t(f(t(x), t(y), flag));
+        public static double DRealViaArbS3(cb1SArb3S f, double x, double y, double z) => FixedPrecNet.dreal.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of float (SRealViaArb...) ====
 
         // ==== adapters of Extended (ERealViaArb...) ====
+        // x read exactly as an Arb, for the adapters of every fixed-precision real
+        internal static Arb ArbOf(FixedPrecNet.FixedNumber x)
+        {
+            var res = new Arb();
+            Lib_Arb_Set_Mpfr(res.mpPtr, x.mpPtr);
+            return res;
+        }
+        // the midpoint of a rounded to T by the type's own entry set (Lib_<T>_Set_Arb)
+        internal static T FixedViaArb<T>(Action<IntPtr, IntPtr> set, Arb a) where T : FixedPrecNet.FixedReal<T>, new()
+            => FixedPrecNet.FixedReal<T>.From(p => set(p, a.mpPtr));
+        static FixedPrecNet.Extended ERealOf(Arb a) => FixedViaArb<FixedPrecNet.Extended>(eflint.Lib_XReal_Set_Arb, a);
+        public static FixedPrecNet.Extended ERealViaArbS1(cb1SArb1S f, FixedPrecNet.Extended x)
+            => ERealOf(f(ArbOf(x)));
+        public static FixedPrecNet.Extended ERealViaArbS1Bool1(Func<Arb, bool, Arb> f, FixedPrecNet.Extended x, bool flag)
+            => ERealOf(f(ArbOf(x), flag));
+        public static FixedPrecNet.Extended ERealViaArbS2(cb1SArb2S f, FixedPrecNet.Extended x, FixedPrecNet.Extended y)
+            => ERealOf(f(ArbOf(x), ArbOf(y)));
+        public static FixedPrecNet.Extended ERealViaArbS2Bool1(cb1SArb2SBool f, FixedPrecNet.Extended x, FixedPrecNet.Extended y, bool flag)
+            => ERealOf(f(ArbOf(x), ArbOf(y), flag));
+        public static FixedPrecNet.Extended ERealViaArbS3(cb1SArb3S f, FixedPrecNet.Extended x, FixedPrecNet.Extended y, FixedPrecNet.Extended z)
+            => ERealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Quadruple (QRealViaArb...) ====
 

@@ -180,10 +180,38 @@ namespace ArbPrecNet
         public static ArbC binomial(ArbC n, ArbC k) => Eval(r => Lib_Acb_Binomial(r, n.mpPtr, k.mpPtr));
 
         // ==== adapters of Complex (DCplxViaArbCS...) ====
+        // f evaluated on the exact ArbC values of the Complex arguments, rounded to Complex.
+        public static Complex DCplxViaArbCS1(cb1SArbC1S f, Complex x) => FixedPrecNet.dcplx.t(f(t(x)));
+        public static Complex DCplxViaArbCS2(cb1SArbC2S f, Complex x, Complex y) => FixedPrecNet.dcplx.t(f(t(x), t(y)));
+        public static Complex DCplxViaArbCS2Bool1(cb1SArbC2SBool f, Complex x, Complex y, bool flag) => FixedPrecNet.dcplx.t(f(t(x), t(y), flag));
+        public static Complex DCplxViaArbCS3(cb1SArbC3S f, Complex x, Complex y, Complex z) => FixedPrecNet.dcplx.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of SingleC (SCplxViaArbCS...) ====
 
         // ==== adapters of ExtendedC (ECplxViaArbCS...) ====
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)]
+        internal static extern void Lib_Acb_Set_Mpc(IntPtr res, IntPtr z);
+        // z read exactly as an ArbC, for the adapters of every fixed-precision complex
+        internal static ArbC ArbCOf(FixedPrecNet.FixedNumber z)
+        {
+            var res = new ArbC();
+            Lib_Acb_Set_Mpc(res.mpPtr, z.mpPtr);
+            return res;
+        }
+        // the midpoint of a rounded to T by the type's own entry set (Lib_<T>_Set_Acb)
+        internal static T FixedViaArbC<T, R>(Action<IntPtr, IntPtr> set, ArbC a) where T : FixedPrecNet.FixedCplx<T, R>, new()
+            => FixedPrecNet.FixedCplx<T, R>.From(p => set(p, a.mpPtr));
+        static FixedPrecNet.ExtendedC ECplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.ExtendedC, FixedPrecNet.Extended>(eflintc.Lib_XCplx_Set_Acb, a);
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.ExtendedC x)
+            => ECplxOf(f(ArbCOf(x)));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS1Bool1(cb1SArbC1SBool f, FixedPrecNet.ExtendedC x, bool flag)
+            => ECplxOf(f(ArbCOf(x), flag));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, bool flag)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.ExtendedC ECplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, FixedPrecNet.ExtendedC z)
+            => ECplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
 
