@@ -49,6 +49,8 @@ class Program
         // ---- Quadruple (qflint, qflintc) ----
 
         // ---- Octuple (oflint, oflintc) ----
+        Console.WriteLine($"Octuple gamma(1/2)^2 = {oflint.gamma(FixedPrecNet.oreal.t("0.5")) * oflint.gamma(0.5)}");
+        Console.WriteLine($"OctupleC zeta(1/2+i) = {oflintc.zeta(FixedPrecNet.ocplx.t("0.5", 1))}");
 
         // ---- Mpfr functions (mflint, mflintc) ----
 

@@ -246,6 +246,17 @@ namespace ArbPrecNet
         // ==== adapters of Quadruple (QRealViaArb...) ====
 
         // ==== adapters of Octuple (ORealViaArb...) ====
+        static FixedPrecNet.Octuple ORealOf(Arb a) => FixedViaArb<FixedPrecNet.Octuple>(oflint.Lib_OReal_Set_Arb, a);
+        public static FixedPrecNet.Octuple ORealViaArbS1(cb1SArb1S f, FixedPrecNet.Octuple x)
+            => ORealOf(f(ArbOf(x)));
+        public static FixedPrecNet.Octuple ORealViaArbS1Bool1(Func<Arb, bool, Arb> f, FixedPrecNet.Octuple x, bool flag)
+            => ORealOf(f(ArbOf(x), flag));
+        public static FixedPrecNet.Octuple ORealViaArbS2(cb1SArb2S f, FixedPrecNet.Octuple x, FixedPrecNet.Octuple y)
+            => ORealOf(f(ArbOf(x), ArbOf(y)));
+        public static FixedPrecNet.Octuple ORealViaArbS2Bool1(cb1SArb2SBool f, FixedPrecNet.Octuple x, FixedPrecNet.Octuple y, bool flag)
+            => ORealOf(f(ArbOf(x), ArbOf(y), flag));
+        public static FixedPrecNet.Octuple ORealViaArbS3(cb1SArb3S f, FixedPrecNet.Octuple x, FixedPrecNet.Octuple y, FixedPrecNet.Octuple z)
+            => ORealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Mpfr (MpfrViaArb..., MRealViaArb...) ====
     }

@@ -216,6 +216,17 @@ namespace ArbPrecNet
         // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
 
         // ==== adapters of OctupleC (OCplxViaArbCS...) ====
+        static FixedPrecNet.OctupleC OCplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.OctupleC, FixedPrecNet.Octuple>(oflintc.Lib_OCplx_Set_Acb, a);
+        public static FixedPrecNet.OctupleC OCplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.OctupleC x)
+            => OCplxOf(f(ArbCOf(x)));
+        public static FixedPrecNet.OctupleC OCplxViaArbCS1Bool1(cb1SArbC1SBool f, FixedPrecNet.OctupleC x, bool flag)
+            => OCplxOf(f(ArbCOf(x), flag));
+        public static FixedPrecNet.OctupleC OCplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.OctupleC x, FixedPrecNet.OctupleC y)
+            => OCplxOf(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.OctupleC OCplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.OctupleC x, FixedPrecNet.OctupleC y, bool flag)
+            => OCplxOf(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.OctupleC OCplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.OctupleC x, FixedPrecNet.OctupleC y, FixedPrecNet.OctupleC z)
+            => OCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of MpfrC (MCplxViaArbCS...) ====
     }

@@ -25,6 +25,13 @@ namespace ArbPrecNet
 		[DllImport("ArbPrecNetGCCK8.dll", CallingConvention=CallingConvention.Cdecl)]
 		internal static extern void Lib_OReal_Arb_JacobiSC(IntPtr res, IntPtr x, IntPtr k);
 
+		public static Octuple jacobi_cn(Octuple x, Octuple k)
+		{
+			Octuple res = new Octuple();
+			oflint.Lib_OReal_Arb_JacobiCN(res.mpPtr, x.mpPtr, k.mpPtr);
+			return res;
+		}
+
 		/// <summary>
 		/// computes the jacobi cn-function of real arguments x and k, in particular
 		/// x can also be inf.

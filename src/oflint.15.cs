@@ -6,6 +6,13 @@ namespace ArbPrecNet
 {
     public partial class oflint
     {
+        public static Octuple jacobi_cd(Octuple x, Octuple k)
+        {
+            Octuple res = new Octuple();
+            oflint.Lib_OReal_Arb_JacobiCD(res.mpPtr, x.mpPtr, k.mpPtr);
+            return res;
+        }
+
         /// <summary>
         /// Casting the converted values to dynamic defers overload choice to run time, so the typed
         /// overload is picked by the runtime type of the converted value.

@@ -68,6 +68,9 @@ namespace ArbPrecNet
 
         #region inverse_tan_integral
 
+        public static Octuple inverse_tan_integral(Octuple s, Octuple z)
+            => oflintc.inverse_tan_integral(ocplx.t(s), ocplx.t(z)).real;
+
         /// <summary>
         /// managed function for calling inverse_tan_integral
         /// </summary> <param name="s">argument 1</param>

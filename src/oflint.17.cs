@@ -6,6 +6,11 @@ namespace ArbPrecNet
     {
         #region Special Functions on  ORealErrs
 
+        public static Octuple bessel_yv_prime(Octuple nu, Octuple x, bool scaled = false)
+        {
+            return aflint.ORealViaArbS2Bool1(aflint.bessel_yv_prime, nu, x, scaled);
+        }
+
         public static Octuple bessel_yv_prime(dynamic nu, dynamic x, bool scaled = false)
         {
             // Loosely typed inputs are converted to Octuple first, so the typed overload's

@@ -5,6 +5,13 @@ namespace ArbPrecNet
 {
     public partial class oflint
     {
+        public static Octuple laguerre_l(Octuple n, Octuple m, Octuple x)
+        {
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_LaguerreL(res.mpPtr, n.mpPtr, m.mpPtr, x.mpPtr);
+            return res;
+        }
+
         public static Octuple laguerre_l(dynamic n/* as regular precision arith item */, dynamic m/* as regular precision arith item */, dynamic x/* as higher precision arith item*/)
         {
             // Each argument is converted before the call so that the overload is chosen from the

@@ -39,9 +39,9 @@ namespace ArbPrecNet
 
         public static bool fitsint32(dynamic x) => oreal.fitsint32(x);
 
-        public static bool fitsint64(Octuple x) => oreal.fitsint32(x);
+        public static bool fitsint64(Octuple x) => oreal.fitsint64(x);
 
-        public static bool fitsint64(dynamic x) => oreal.fitsint32(x);
+        public static bool fitsint64(dynamic x) => oreal.fitsint64(x);
 
         public static Octuple nearbyint(Octuple x) => oreal.nearbyint(x);
 
@@ -75,5 +75,13 @@ namespace ArbPrecNet
         public static Octuple floor(dynamic x) => oreal.floor(x);
 
         public static Octuple trunc(Octuple x) => oreal.trunc(x);
+
+        public static Octuple zero => oreal.zero;
+        public static Octuple inf => oreal.inf;
+        public static Octuple neginf => oreal.neginf;
+        public static Octuple nan => oreal.nan;
+
+        public static bool isinf(Octuple x) => oreal.isinf(x);
+        public static bool isnan(Octuple x) => oreal.isnan(x);
     }
 }

@@ -9,6 +9,10 @@ using Octuple = FixedPrecNet.Octuple;
     {
         public partial class oflint 
         {
+        public static FixedPrecNet.Octuple legendre_plm(Octuple n, Octuple m, Octuple x)
+        {
+            return aflint.ORealViaArbS3(new cb1SArb3S(aflint.legendre_plm), n, m, x);
+        }
         /// <summary>
         /// Loosely typed overload: each argument is converted to an Octuple at run time, then the
         /// call binds to the fixed-precision overload of the same name, which lives in another part

@@ -6,6 +6,7 @@ public partial class oflint {
 /// The object overloads route through dynamic so oreal.t is chosen at run time from the argument's
 /// actual type; an argument with no matching conversion fails only when called.
 /// </summary>
+public static Octuple airy_hi(Octuple x) => aflint.ORealViaArbS1(new cb1SArb1S(aflint.airy_hi), x);
 public static Octuple airy_hi(object/*oreal*/ x) => airy_hi(oreal.t((dynamic)x));
 /// <summary>
 /// Each Octuple overload is evaluated by the arbitrary-precision routine through ORealViaArbS1 and

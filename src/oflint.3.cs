@@ -4,6 +4,16 @@ namespace ArbPrecNet
 
     public partial class oflint
     {
+        public static FixedPrecNet.Octuple sign(FixedPrecNet.Octuple x)
+        {
+            return FixedPrecNet.oreal.sign(x);
+        }
+
+        public static FixedPrecNet.Octuple abs(FixedPrecNet.Octuple x)
+        {
+            return FixedPrecNet.oreal.fabs(x);
+        }
+
         public static FixedPrecNet.Octuple sign(dynamic x)
         {
             return oflint.sign(FixedPrecNet.oreal.t(x));

@@ -4,6 +4,13 @@ namespace ArbPrecNet
 {
     public partial class oflint
     {
+        public static Octuple pow1p(Octuple x, Octuple y)
+        {
+            Octuple valAB = new Octuple();
+            Lib_OReal_Arb_Pow1p(valAB.mpPtr, x.mpPtr, y.mpPtr);
+            return valAB;
+        }
+
         public static Octuple pow1p(dynamic x, dynamic y)
         {
             // Both operands are converted first so the runtime binder sees their converted types

@@ -6,6 +6,7 @@ namespace ArbPrecNet
     {
 
         // complex hyperbolic arc-secant
+        public static OctupleC asech(OctupleC x) { OctupleC ans = new OctupleC(); Lib_OCplx_Acb_Asech(ans.mpPtr, x.mpPtr); return ans; }
         public static OctupleC asech(object x)
         {
             // The cast defers the choice of ocplx.t overload to run time, based on x's actual

@@ -18,9 +18,10 @@ public partial class oflintc
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern void Lib_OCplx_Acb_EllipticK(System.IntPtr res, System.IntPtr k);
 
+    public static FixedPrecNet.OctupleC m_elliptic_e(FixedPrecNet.OctupleC x) { FixedPrecNet.OctupleC rv = new FixedPrecNet.OctupleC(); Lib_OCplx_Acb_MEllipticE(rv.mpPtr, x.mpPtr); return rv; }
     /// <summary>
-    /// Only the dynamic overload exists here; the call converts x with ocplx.t and resolves to an
-    /// OctupleC overload of m_elliptic_e.
+    /// The dynamic overload converts x with ocplx.t and resolves to the OctupleC overload of
+    /// m_elliptic_e.
     /// </summary>
     public static FixedPrecNet.OctupleC m_elliptic_e(dynamic x) { return m_elliptic_e(FixedPrecNet.ocplx.t(x)); }
     public static FixedPrecNet.OctupleC m_elliptic_pi(FixedPrecNet.OctupleC n, FixedPrecNet.OctupleC m)

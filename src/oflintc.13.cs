@@ -18,6 +18,7 @@ namespace ArbPrecNet {
 		internal static extern void Lib_OCplx_Acb_JacobiDC(IntPtr res, IntPtr x, IntPtr k);
 		[DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_OCplx_Acb_JacobiDS", CallingConvention = CallingConvention.Cdecl)]
 		internal static extern void Lib_OCplx_Acb_JacobiDS(IntPtr res, IntPtr x, IntPtr k);
+		public static OctupleC jacobi_nc(OctupleC x, OctupleC k) {OctupleC res=new OctupleC();oflintc.Lib_OCplx_Acb_JacobiNC(res.mpPtr,x.mpPtr,k.mpPtr);return res;}
 		/// <summary>
 		/// Converts both loosely typed arguments with ocplx.t and dispatches to the OctupleC
 		/// overload of the same name. The dynamic parameters defer overload choice to run time, so

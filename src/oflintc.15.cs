@@ -35,6 +35,13 @@ namespace ArbPrecNet
 
 #endregion
 
+        public static OctupleC weierstrass_pprime_t(OctupleC z, OctupleC tau)
+        {
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_WeierstrassPPrime(res.mpPtr, z.mpPtr, tau.mpPtr);
+            return res;
+        }
+
         /// Weierstrass P-prime function
         public static OctupleC weierstrass_pprime_t(dynamic z, dynamic tau)
         {

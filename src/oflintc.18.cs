@@ -4,6 +4,13 @@ namespace ArbPrecNet
 
     public partial class oflintc
     {
+        public static OctupleC legendre_chi(OctupleC s, OctupleC z)
+        {
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_LegendreChi(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
+        }
+
         public static OctupleC legendre_chi(object s, object z)
         {
             // Each argument is cast to dynamic, so the ocplx.t overload is chosen at run time from

@@ -30,6 +30,9 @@ namespace ArbPrecNet
             return res;
         }
 
+        // t(typeof(ocplx), x): x converted by the complex helper of this family
+        public static FixedPrecNet.OctupleC t(Type helper, object x) => FixedPrecNet.ocplx.t(x);
+
         public static string fmt(FixedPrecNet.OctupleC z)
         { return FixedPrecNet.ocplx.fmt(z); }
 

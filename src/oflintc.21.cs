@@ -19,6 +19,12 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_OCplx_Acb_GammaQ(IntPtr res, IntPtr s, IntPtr z);
 
+        public static OctupleC hyperg_1f1(OctupleC a, OctupleC b, OctupleC x) {
+            OctupleC c = new OctupleC();
+            Lib_OCplx_Acb_Hypgeom1F1(c.mpPtr, a.mpPtr, b.mpPtr, x.mpPtr);
+            return c;
+        }
+
         public static OctupleC hyperg_1f1(object a, object b, object x) {
             // The dynamic cast makes overload resolution of ocplx.t happen at run time on each
             // argument's actual type, so any type ocplx.t accepts can be passed; an unsupported

@@ -25,6 +25,8 @@ namespace ArbPrecNet
         internal static extern int Lib_OCplx_Acb_ChebyshevU(IntPtr res, IntPtr n, IntPtr x);
       
 
+        public static OctupleC pcfw(OctupleC a, OctupleC x)
+            => aflintc.OCplxViaArbCS2(new cb1SArbC2S(aflintc.pcfw), a, x);
         /// <summary>
         /// The dynamic overload converts each argument with t to ocplx and then dispatches to the
         /// pcfw overload matching the converted types.
@@ -76,6 +78,36 @@ namespace ArbPrecNet
         {
             OctupleC RES = new OctupleC();
             Lib_OCplx_Acb_ChebyshevU(RES.mpPtr, n.mpPtr, x.mpPtr);
+            return RES;
+        }
+        public static OctupleC sph_bessel_jn(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_jn, n, x, scaled);
+        public static OctupleC sph_bessel_jn(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_jn(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC sph_bessel_yn(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_yn, n, x, scaled);
+        public static OctupleC sph_bessel_yn(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_yn(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC sph_bessel_in(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_in, n, x, scaled);
+        public static OctupleC sph_bessel_in(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_in(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC sph_bessel_kn(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_kn, n, x, scaled);
+        public static OctupleC sph_bessel_kn(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_kn(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC sph_bessel_jn_prime(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_jn_prime, n, x, scaled);
+        public static OctupleC sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_jn_prime(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC sph_bessel_yn_prime(OctupleC n, OctupleC x, bool scaled = false)
+            => aflintc.OCplxViaArbCS2Bool1(aflintc.sph_bessel_yn_prime, n, x, scaled);
+        public static OctupleC sph_bessel_yn_prime(dynamic n, dynamic x, bool scaled = false)
+            => sph_bessel_yn_prime(t(typeof(ocplx), n), t(typeof(ocplx), x), scaled);
+        public static OctupleC spherical_y(OctupleC n, OctupleC m, OctupleC theta, OctupleC phi)
+        {
+            OctupleC RES = new OctupleC();
+            Lib_OCplx_Acb_SphericalY(RES.mpPtr, n.mpPtr, m.mpPtr, theta.mpPtr, phi.mpPtr);
             return RES;
         }
     }

@@ -78,6 +78,11 @@ namespace ArbPrecNet {
         public static OctupleC pow_si(object x, int n) => pow_si(ocplx.t((dynamic)x), n);
         #endregion // pow_si
 
+        /// <summary>
+        /// Compute (1 + x)^y.
+        /// </summary>
+        public static OctupleC pow1p(OctupleC x, OctupleC y) { OctupleC z = new OctupleC(); Lib_OCplx_Acb_Pow1p(z.mpPtr, x.mpPtr, y.mpPtr); return z; }
+
         #region compound_si
         /// <summary>
         /// Both the base and the integer exponent are converted to OctupleC first because pow1p

@@ -12,6 +12,12 @@ namespace ArbPrecNet
     public partial class oflintc
     {
         //compute the tangent of x 
+        public static OctupleC tan(OctupleC x)
+        {
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_Tan(res.mpPtr, x.mpPtr);
+            return res;
+        }
         public static OctupleC tan(dynamic x)
         {
             // The dynamic argument is converted to OctupleC first so that the overload taking
