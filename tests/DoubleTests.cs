@@ -141,4 +141,37 @@ public class DoubleTests
         Assert.Equal(dflint.fmod(7.0, 2.0), dflint.fmod((object)7, "2"));
         Assert.Equal(dflintc.gamma(new Complex(3, 0)), dflintc.gamma((object)3));
     }
+
+    [Fact]
+    public void BesselAiryStruveKelvinCoulomb()
+    {
+        Near(0.5130161365618278, dflint.bessel_jv(0.5, 2.0));
+        Near(0.13529241631288141, dflint.airy_ai(1.0));
+        Near(0.5686566270482879, dflint.struve_h(0.0, 1.0));
+        Near(0.9843817812130868, dflint.kelvin_ber(0.0, 1.0));
+        Near(0.6185123212891975, dflint.coulomb_f(1.0, 0.5, 2.0));
+        Near(new Complex(0.6141603349229036, 0.3650280288270878), dflintc.bessel_jv(1, I1));
+    }
+
+    [Fact]
+    public void ScaledFlagOfBesselDerivatives()
+    {
+        Near(1.4842668750174028, dflintc.bessel_iv_prime(1, 2, false).Real);
+        Near(0.20087367792920222, dflintc.bessel_iv_prime(1, 2, true).Real);
+        Near(-1.6361534862632583, dflintc.bessel_kv_prime(0, 1, true).Real);
+    }
+
+    [Fact]
+    public void Constants()
+    {
+        Near(Math.PI, dflint.pi);
+        Near(0.915965594177219, dflint.catalan);
+        Near(2.6854520010653062, dflint.khinchin);
+        Near(1.2824271291006226, dflint.glaisher);
+        Near(1.2020569031595942, dflint.apery);
+        Near(0.5772156649015329, dflint.egamma);
+        Near(1.618033988749895, dflint.phi);
+        Near(120.0, dflint.factorial(5.0));
+        Near(-0.33919846245223206, dflint.legendre_p(2.5, 0.5));
+    }
 }
