@@ -47,6 +47,8 @@ class Program
         // ---- Octuple (oflint, oflintc) ----
 
         // ---- Mpfr functions (mflint, mflintc) ----
+        Console.WriteLine($"Mpfr gamma(1/2)   = {mflint.gamma(mreal.t(1) / 2)}");
+        Console.WriteLine($"MpfrC zeta(1/2+i) = {mflintc.zeta(mcplx.t(0.5, 1))}");
 
         // ---- sparse matrices (MpfrSpMat) ----
         // The tridiagonal system [2 -1 0; -1 2 -1; 0 -1 2] x = (1, 1, 1), solved with SparseLU.

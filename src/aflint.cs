@@ -248,5 +248,10 @@ namespace ArbPrecNet
         // ==== adapters of Octuple (ORealViaArb...) ====
 
         // ==== adapters of Mpfr (MpfrViaArb..., MRealViaArb...) ====
+        // f evaluated on the exact Arb values of the Mpfr arguments, rounded to Mpfr.
+        public static Mpfr MRealViaArbS1(cb1SArb1S f, Mpfr x) => mreal.t(f(t(x)));
+        public static Mpfr MRealViaArbS2(cb1SArb2S f, Mpfr x, Mpfr y) => mreal.t(f(t(x), t(y)));
+        public static Mpfr MRealViaArbS3(cb1SArb3S f, Mpfr x, Mpfr y, Mpfr z) => mreal.t(f(t(x), t(y), t(z)));
+        public static Mpfr MpfrViaArbS2Bool1(cb1SArb2SBool f, Mpfr x, Mpfr y, bool flag) => mreal.t(f(t(x), t(y), flag));
     }
 }

@@ -218,5 +218,12 @@ namespace ArbPrecNet
         // ==== adapters of OctupleC (OCplxViaArbCS...) ====
 
         // ==== adapters of MpfrC (MCplxViaArbCS...) ====
+        // f evaluated on the exact ArbC values of the MpfrC arguments, rounded to MpfrC.
+        public static MpfrC MCplxViaArbCS1(cb1SArbC1S f, MpfrC x) => mcplx.t(f(t(x)));
+        public static MpfrC MCplxViaArbCS1Bool1(cb1SArbC1SBool f, MpfrC x, bool flag) => mcplx.t(f(t(x), flag));
+        public static MpfrC MCplxViaArbCS2(cb1SArbC2S f, MpfrC x, MpfrC y) => mcplx.t(f(t(x), t(y)));
+        public static MpfrC MCplxViaArbCS2Bool1(cb1SArbC2SBool f, MpfrC x, MpfrC y, bool flag) => mcplx.t(f(t(x), t(y), flag));
+        public static MpfrC MCplxViaArbCS3(cb1SArbC3S f, MpfrC x, MpfrC y, MpfrC z) => mcplx.t(f(t(x), t(y), t(z)));
+        public static MpfrC MCplxViaArbCS3Int1(cb1SArbC3SInt1 f, MpfrC x, MpfrC y, MpfrC z, int n) => mcplx.t(f(t(x), t(y), t(z), n));
     }
 }

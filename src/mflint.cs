@@ -5,6 +5,10 @@ namespace ArbPrecNet;
 
 public partial class mflint
 {
+    // t() converts any number to this context; t(typeof(mreal), x) likewise
+    public static Mpfr t(object x) => mreal.t(x);
+    public static Mpfr t(Type type, object x) => mreal.t(x);
+
     /// <summary>
     /// Every entry in this class binds by an exact EntryPoint string to one native library resolved
     /// by file name. A missing DLL surfaces as DllNotFoundException on the first call to any of

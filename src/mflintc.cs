@@ -14,6 +14,25 @@ namespace ArbPrecNet
     /// </summary>
     public partial class mflintc
     {
+        // t() converts any number to this context
+        public static MpfrC t(object x) => mcplx.t(x);
+        public static MpfrC zero => mcplx.t(0);
+        public static MpfrC onej => mreal.onej;
+        public static bool iszero(MpfrC z) => z == zero;
+        public static MpfrC conj(MpfrC z) => mcplx.t(z.real, -z.imag);
+        public static MpfrC trilog(MpfrC x) { MpfrC res = new MpfrC(); Lib_Mpfc_Acb_Trilog(res.mpPtr, x.mpPtr); return res; }
+        public static MpfrC trilog(dynamic x) => trilog(t(x));
+        public static MpfrC clausen_sin(MpfrC s, MpfrC z) { MpfrC res = new MpfrC(); Lib_Mpfc_Acb_ClausenSin(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
+        public static MpfrC clausen_sin(dynamic s, dynamic z) => clausen_sin(t(s), t(z));
+        public static MpfrC clausen_cos(MpfrC s, MpfrC z) { MpfrC res = new MpfrC(); Lib_Mpfc_Acb_ClausenCos(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
+        public static MpfrC clausen_cos(dynamic s, dynamic z) => clausen_cos(t(s), t(z));
+        /// <summary>Lambert W on branch k.</summary>
+        public static MpfrC lambert_wk(MpfrC x, int k) { MpfrC res = new MpfrC(); Lib_Mpfc_Acb_LambertW_ui(res.mpPtr, x.mpPtr, k); return res; }
+        public static MpfrC kelvin_ber(MpfrC v, MpfrC x, bool scaled = false) => aflintc.MCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_ber), v, x, scaled);
+        public static MpfrC kelvin_bei(MpfrC v, MpfrC x, bool scaled = false) => aflintc.MCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_bei), v, x, scaled);
+        public static MpfrC kelvin_ker(MpfrC v, MpfrC x, bool scaled = false) => aflintc.MCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_ker), v, x, scaled);
+        public static MpfrC kelvin_kei(MpfrC v, MpfrC x, bool scaled = false) => aflintc.MCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_kei), v, x, scaled);
+
         /// <summary>
         /// Every import uses Cdecl, so the caller pops the arguments. A declaration whose calling
         /// convention or argument list differs from the export can corrupt the stack with no

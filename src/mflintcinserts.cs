@@ -1,4 +1,4 @@
-
+using static ArbPrecNet.aflintc;
 namespace ArbPrecNet {
     public partial class mflintc {
         /// <summary>

@@ -42,6 +42,37 @@ namespace ArbPrecNet
             return res;
         }
 
+        // constants at the working precision
+        public static Mpfr pi => t(aflint.pi);
+        public static Mpfr e => t(aflint.e);
+        public static Mpfr egamma => t(aflint.egamma);
+        public static Mpfr catalan => t(aflint.catalan);
+        public static Mpfr khinchin => t(aflint.khinchin);
+        public static Mpfr glaisher => t(aflint.glaisher);
+        public static Mpfr apery => t(aflint.apery);
+        public static Mpfr phi => t(aflint.phi);
+        public static Mpfr ln2 => t(aflint.ln2);
+        public static Mpfr ln10 => t(aflint.ln10);
+        public static Mpfr degree => t(aflint.degree);
+
+        // values
+        public static Mpfr zero => mflint.zero;
+        public static Mpfr one => mflint.one;
+        public static Mpfr nan => mflint.nan;
+        public static Mpfr inf => mflint.inf;
+        public static Mpfr neginf => mflint.neginf;
+        public static MpfrC onej => mcplx.t(0, 1);
+
+        // tests
+        public static bool isnan(Mpfr x) => mflint.isnan(x);
+        public static bool isinf(Mpfr x) => mflint.isinf(x);
+        public static bool isneginf(Mpfr x) => mflint.isneginf(x);
+        public static bool isinteger(Mpfr x) => mflint.isinteger(x);
+
+        /// <summary>The argument of x: 0 for x >= 0, pi for x < 0.</summary>
+        public static Mpfr phase(Mpfr x) => mflint.atan2(zero, x);
+        public static Mpfr phase(object x) => phase(t(x));
+
         /// <summary>The scalar as a 1x1 matrix.</summary>
         public static MpfrMat mat_t(Mpfr x)
         {
