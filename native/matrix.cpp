@@ -170,14 +170,18 @@ static void acb_arith(acb_mat_struct *r, const acb_mat_struct *a, const acb_mat_
     acb_mat_clear(t);
 }
 
-extern "C" EXPORT void Lib_Eigen_BasicArithmetic(int optype, int type, void *res, int op, void *a, void *b)
+int dense_linalg(int type, void *res, int op, void *a, void *b); // codes 11-14, dense.cpp
+
+extern "C" EXPORT int Lib_Eigen_BasicArithmetic(int optype, int type, void *res, int op, void *a, void *b)
 {
     (void)optype;
     set_working_prec();
+    if (op >= 11) return dense_linalg(type, res, op, a, b);
     switch (type) {
     case 1: arb_arith((arb_mat_struct *)res, (arb_mat_struct *)a, (arb_mat_struct *)b, op); break;
     case 0: acb_arith((acb_mat_struct *)res, (acb_mat_struct *)a, (acb_mat_struct *)b, op); break;
     case 16: eigen_arith(*(MatR *)res, *(MatR *)a, *(MatR *)b, op); break;
     default: eigen_arith(*(MatC *)res, *(MatC *)a, *(MatC *)b, op); break;
     }
+    return 0;
 }

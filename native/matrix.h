@@ -4,6 +4,7 @@
 #include <complex>
 #include <Eigen/Dense>
 #include <mpreal.h>
+#include <unsupported/Eigen/MPRealSupport>
 #include "arbprec.h"
 
 typedef Eigen::Matrix<mpfr::mpreal, Eigen::Dynamic, Eigen::Dynamic> MatR;

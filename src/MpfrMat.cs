@@ -5,10 +5,9 @@ namespace ArbPrecNet
     /// <summary>
     /// A native dense matrix (GMITypes code 16) owned through mpPtr and freed by the finalizer.
     /// </summary>
-    public partial class MpfrMat
+    public partial class MpfrMat : RealMatMethods3<Mpfr, Mpfr, MpfrMat, MpfrMat, Mpfr, MpfrMat, MpfrMat, MatResults<MpfrMat>,
+        MatResults<MpfrMatC>, MpfrC, MpfrMatC, MpfrMatC>
     {
-        internal IntPtr mpPtr = IntPtr.Zero;
-
         public MpfrMat()
         {
             ArbPrec.Init();

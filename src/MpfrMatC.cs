@@ -5,10 +5,8 @@ namespace ArbPrecNet
     /// <summary>
     /// A native dense matrix (GMITypes code 15) owned through mpPtr and freed by the finalizer.
     /// </summary>
-    public partial class MpfrMatC
+    public partial class MpfrMatC : CplxMatMethods<MpfrC, MpfrC, MpfrMatC, MpfrMat, MpfrC, MpfrMatC, MpfrMat, MatResults<MpfrMatC>, MpfrMat>
     {
-        internal IntPtr mpPtr = IntPtr.Zero;
-
         public MpfrMatC()
         {
             ArbPrec.Init();
