@@ -84,4 +84,64 @@ public class DenseTests
         Close(Tr(rs), rs);
         Assert.Single(MpfrMatFactory.RandomSelfAdjointPosDef(4).LLT("L", MpfrMatFactory.Ones(4, 1)));
     }
+
+    static MpfrC[,] Diag(object v)
+    {
+        MpfrC[,] a = E(v);
+        var r = new MpfrC[a.Length, a.Length];
+        for (int i = 0; i < a.Length; i++) for (int j = 0; j < a.Length; j++) r[i, j] = i == j ? a[i, 0] : mcplx.t(0);
+        return r;
+    }
+
+    [Fact]
+    public void RealDecompositionsReconstructTheInput()
+    {
+        MpfrMat a = MpfrMatFactory.Random(4, 4), w = MpfrMatFactory.Random(3, 4), p = MpfrMatFactory.RandomSelfAdjointPosDef(4);
+        MpfrMat s = MpfrMatFactory.RandomSymmetric(4), b = MpfrMatFactory.Ones(4, 1);
+        var r = a.PartialPivLU("P,L,U,x", b);
+        Close(a, Mul(r["P"], r["L"], r["U"]));
+        Close(b, Mul(a, r["x"]));
+        r = w.FullPivLU("P L U Q rank", b);
+        Close(w, Mul(r["P"], r["L"], r["U"], r["Q"]));
+        Close(Vals(1, "3"), r["rank"]);
+        Close(a, Mul((r = a.HouseholderQR("Q,R", b))["Q"], r["R"]));
+        Close(Mul(r["Q"], Tr(r["Q"])), MpfrMatFactory.Identity(4, 4));
+        Close(a, Mul((r = a.ColPivHouseholderQR("Q,R,P", b))["Q"], r["R"], r["P"]));
+        Close(w, Mul((r = w.FullPivHouseholderQR("Q,R,P", b))["Q"], r["R"], r["P"]));
+        Close(w, Mul((r = w.COD("Q,T,Z,P", b))["Q"], r["T"], r["Z"], r["P"]));
+        Close(p, Mul((r = p.LLT("L,U", b))["L"], r["U"]));
+        Close(Tr(r["L"]), r["U"]);
+        Close(s, Mul((r = s.LDLT("P,L,D", b))["P"], r["L"], r["D"], Tr(r["L"]), Tr(r["P"])));
+        Close(w, Mul((r = w.JacobiSVD("U,S,V"))["U"], r["S"], Tr(r["V"])));
+        Close(w, Mul((r = w.JacobiSvdThin("U,S,V", b))["U"], r["S"], Tr(r["V"])));
+        Close(a, Mul((r = a.Hessenberg("Q,H"))["Q"], r["H"], Tr(r["Q"])));
+        Close(a, Mul((r = a.Schur("U,T"))["U"], r["T"], Tr(r["U"])));
+        Close(s, Mul((r = s.Tridiag("Q,T,diag,subdiag"))["Q"], r["T"], Tr(r["Q"])));
+        var e = s.SelfAdjointEigenSystem("values,vectors");
+        Close(Mul(s, e["vectors"]), Mul(e["vectors"], Diag(e["values"])));
+        Close(e["values"], r["diag"].SelfAdjointEigenSystemFromTridiag("values", r["subdiag"])["values"]);
+        e = s.GeneralizedSelfAdjointEigenSolver("values,vectors", p);
+        Close(Mul(s, e["vectors"]), Mul(p, e["vectors"], Diag(e["values"])));
+        r = a.RealQZ("Q,S,Z,T", p);
+        Close(a, Mul(r["Q"], r["S"], r["Z"]));
+        Close(p, Mul(r["Q"], r["T"], r["Z"]));
+        Close(Mul(a, (r = a.PseudoEigenSystem("D,V"))["V"]), Mul(r["V"], r["D"]));
+        MatResults<MpfrMatC> c = a.EigenSystem("values,vectors");
+        Close(Mul(a, c["vectors"]), Mul(c["vectors"], Diag(c["values"])));
+        Close(Mul(a, (c = a.GenEigenSystem("values,vectors", p))["vectors"]), Mul(p, c["vectors"], Diag(c["values"])), "1e-60");
+    }
+
+    [Fact]
+    public void ComplexDecompositionsReconstructTheInput()
+    {
+        MpfrMatC a = MpfrMatCFactory.Random(3, 3), p = MpfrMatCFactory.RandomSelfAdjointPosDef(3), b = MpfrMatCFactory.Ones(3, 1);
+        var r = a.PartialPivLU("P,L,U", b);
+        Close(a, Mul(r["P"], r["L"], r["U"]));
+        Close(a, Mul((r = a.HouseholderQR("Q,R", b))["Q"], r["R"]));
+        Close(a, Mul((r = a.JacobiSvdFull("U,S,V", b))["U"], r["S"], Tr(r["V"])));
+        Close(a, Mul((r = a.Schur("U,T"))["U"], r["T"], Tr(r["U"])));
+        Close(p, Mul((r = p.LLT("L,U", b))["L"], r["U"]));
+        Close(Mul(a, (r = a.EigenSystem("values,vectors"))["vectors"]), Mul(r["vectors"], Diag(r["values"])));
+        Close(Mul(p, (r = p.SelfAdjointEigenSystem("values,vectors"))["vectors"]), Mul(r["vectors"], Diag(r["values"])));
+    }
 }
