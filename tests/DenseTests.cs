@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using ArbPrecNet;
@@ -143,5 +144,91 @@ public class DenseTests
         Close(p, Mul((r = p.LLT("L,U", b))["L"], r["U"]));
         Close(Mul(a, (r = a.EigenSystem("values,vectors"))["vectors"]), Mul(r["vectors"], Diag(r["values"])));
         Close(Mul(p, (r = p.SelfAdjointEigenSystem("values,vectors"))["vectors"]), Mul(r["vectors"], Diag(r["values"])));
+    }
+
+    [Fact]
+    public void DetRcondInverseSolveAgreeWithHandValues()
+    {
+        MpfrMat a = MpfrMatFactory.FillLinear(2, 2);   // [[1, 2], [3, 4]]
+        Close(Vals(1, "-2"), a.Det());
+        Close(new[,] { { mcplx.t(mreal.t(1) / 21, 0) } }, a.Rcond());   // 1 / (|A|_1 |A^-1|_1) = 1 / (6 * 3.5)
+        Close(Vals(2, "-2", "1", "1.5", "-0.5"), a.Inverse());
+        Close(Vals(2, "0", "0.5"), a.Solve(MpfrMatFactory.FillLinear(2, 1)));
+        Close(Vals(1, "2"), (mcplx.t(0, 1) * MpfrMatCFactory.FillLinear(2, 2)).Det());
+        MpfrMat singular = MpfrMatFactory.FillLinear(3, 3);
+        Close(Vals(1, "0"), singular.Det());
+        Close(Vals(1, "0"), singular.Rcond());
+    }
+
+    [Fact]
+    public void EigenvaluesOfARealMatrixComeBackComplex()
+    {
+        MatResults<MpfrMatC> e = MpfrMatFactory.FillLinear(2, 2).EigenValues("values");
+        Assert.StartsWith("(", e["values"].ToString());
+        Close(Vals(2, "-0.3722813232690143299253057341094646591101322289913961838499387352829503607287023135136",
+                      "5.372281323269014329925305734109464659110132228991396183849938735282950360728702313514"), SortByReal(e["values"]));
+    }
+
+    static MpfrC[,] SortByReal(object m)
+    {
+        MpfrC[] v = E(m).Cast<MpfrC>().OrderBy(z => z.real, Comparer<Mpfr>.Create((x, y) => x < y ? -1 : x > y ? 1 : 0)).ToArray();
+        var r = new MpfrC[v.Length, 1];
+        for (int i = 0; i < v.Length; i++) r[i, 0] = v[i];
+        return r;
+    }
+
+    [Fact]
+    public void RootsPolynomialAndSolverRoundTrip()
+    {
+        MpfrMat roots = MpfrMatFactory.FillLinear(3, 1);   // 1, 2, 3
+        MpfrMat p = roots.RootsToMonicPolynomial();
+        Close(Vals(4, "-6", "11", "-6", "1"), p);
+        Close(Vals(3, "0", "0", "0"), p.PolyEval(roots));
+        Close(Vals(1, "0,10"), p.PolyEval(mcplx.mat_t(mcplx.t(0, 1))));
+        Close(Vals(3, "1", "2", "3"), SortByReal(p.PolynomialSolver()));
+        MpfrMatC croots = mcplx.t(0, 1) * MpfrMatCFactory.FillLinear(2, 1);   // i, 2i
+        MpfrMatC q = croots.RootsToMonicPolynomial();
+        Close(Vals(3, "-2", "0,-3", "1"), q);
+        Close(Vals(2, "0", "0"), q.PolyEval(q.PolynomialSolver()));
+    }
+
+    [Fact]
+    public void FftForwardThenInverseReturnsTheInput()
+    {
+        MpfrMat x = MpfrMatFactory.FillLinear(4, 1);
+        MpfrMatC f = x.FFTFwd();
+        Close(Vals(4, "10", "-2,2", "-2", "-2,-2"), f);
+        Close(x, f.FFTRealInv());
+        MpfrMatC z = mcplx.t(1, 1) * f;
+        Close(z, z.FFTFwd().FFTCplxInv());
+    }
+
+    [Fact]
+    public void RealAndImagPartsReadAndWrite()
+    {
+        MpfrMatC z = mcplx.t(2, 3) * MpfrMatCFactory.FillLinear(1, 2);
+        Close(Vals(1, "2", "4"), z.real);
+        Close(Vals(1, "3", "6"), z.imag);
+        z.imag = MpfrMatFactory.Ones(1, 2);
+        z.real = MpfrMatFactory.Zeros(1, 2);
+        Close(Vals(1, "0,1", "0,1"), z);
+        var fresh = new MpfrMatC();
+        fresh.imag = MpfrMatFactory.FillLinear(1, 2);
+        Close(Vals(1, "0,1", "0,2"), fresh);
+    }
+
+    [Fact]
+    public void BadInputsAndNamesThrow()
+    {
+        MpfrMat wide = MpfrMatFactory.Random(2, 3), singular = MpfrMatFactory.FillLinear(3, 3), b = MpfrMatFactory.Ones(3, 1);
+        Assert.Throws<ArgumentException>(() => wide.Det());
+        Assert.Throws<ArgumentException>(() => wide.PartialPivLU("L", b));
+        Assert.Throws<ArgumentException>(() => wide.EigenValues("values"));
+        Assert.Throws<ArgumentException>(() => singular.Inverse());
+        Assert.Throws<ArgumentException>(() => singular.Solve(b));
+        Assert.Throws<ArgumentException>(() => singular.PartialPivLU("x", b));
+        Assert.Throws<ArgumentException>(() => MpfrMatFactory.FillLinear(2, 2).LLT("L", b));
+        Assert.Contains("'values'", Assert.Throws<ArgumentException>(() => singular.PartialPivLU("L,values", b)).Message);
+        Assert.Contains("'vectors'", Assert.Throws<ArgumentException>(() => singular.EigenValues("vectors")).Message);
     }
 }
