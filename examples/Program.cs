@@ -48,5 +48,10 @@ class Program
         // ---- sparse matrices (MpfrSpMat) ----
 
         // ---- dense matrices (factories, decompositions, polynomials) ----
+        MpfrMat a = MpfrMatFactory.FillLinear(2, 2);   // [[1, 2], [3, 4]]
+        Console.WriteLine($"det [[1,2],[3,4]] = {a.Det()}");
+        MatResults<MpfrMat> lu = a.PartialPivLU("P,L,U", MpfrMatFactory.Ones(2, 1));
+        Console.Write("LU: U =\n" + lu["U"]);
+        Console.Write("roots of x^3 - 6x^2 + 11x - 6 =\n" + (MpfrMatFactory.FillLinear(3, 1).RootsToMonicPolynomial()).PolynomialSolver());
     }
 }
