@@ -67,5 +67,10 @@ class Program
         new MpfrSpMat(A.SparseLU_Solver(rhs.ToDense())).Print("x with A*x = (1, 1, 1)", 20);
 
         // ---- dense matrices (factories, decompositions, polynomials) ----
+        MpfrMat a = MpfrMatFactory.FillLinear(2, 2);   // [[1, 2], [3, 4]]
+        Console.WriteLine($"det [[1,2],[3,4]] = {a.Det()}");
+        MatResults<MpfrMat> lu = a.PartialPivLU("P,L,U", MpfrMatFactory.Ones(2, 1));
+        Console.Write("LU: U =\n" + lu["U"]);
+        Console.Write("roots of x^3 - 6x^2 + 11x - 6 =\n" + (MpfrMatFactory.FillLinear(3, 1).RootsToMonicPolynomial()).PolynomialSolver());
     }
 }
