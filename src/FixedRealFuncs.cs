@@ -33,6 +33,19 @@ namespace FixedPrecNet
         public static T neginf => t(double.NegativeInfinity);
         public static T nan => t(double.NaN);
 
+        // Arb's constants rounded to T
+        public static T pi => t(aflint.pi);
+        public static T e => t(aflint.e);
+        public static T egamma => t(aflint.egamma);
+        public static T catalan => t(aflint.catalan);
+        public static T khinchin => t(aflint.khinchin);
+        public static T glaisher => t(aflint.glaisher);
+        public static T apery => t(aflint.apery);
+        public static T phi => t(aflint.phi);
+        public static T ln2 => t(aflint.ln2);
+        public static T ln10 => t(aflint.ln10);
+        public static T degree => t(aflint.degree);
+
         public static bool isnan(object x) => t(x).isnan();
         public static bool isinf(object x) => t(x).isinf();
         public static bool isneginf(object x) => t(x).isneginf();

@@ -379,6 +379,12 @@ namespace ArbPrecNet
         internal static extern int Lib_XReal_Arb_Ibetac(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_IbetaPrime(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
+        // the real part of the complex routine, as sph_bessel_kn does
+        public static FixedPrecNet.Extended sph_bessel_jn(FixedPrecNet.Extended n, FixedPrecNet.Extended x, bool scaled = false) => eflintc.sph_bessel_jn((object)n, (object)x, scaled).real;
+        public static FixedPrecNet.Extended sph_bessel_jn(dynamic n, dynamic x, bool scaled = false) => sph_bessel_jn(FixedPrecNet.ereal.t(n), FixedPrecNet.ereal.t(x), scaled);
+        public static FixedPrecNet.Extended sph_bessel_yn(FixedPrecNet.Extended n, FixedPrecNet.Extended x, bool scaled = false) => eflintc.sph_bessel_yn((object)n, (object)x, scaled).real;
+        public static FixedPrecNet.Extended sph_bessel_yn(dynamic n, dynamic x, bool scaled = false) => sph_bessel_yn(FixedPrecNet.ereal.t(n), FixedPrecNet.ereal.t(x), scaled);
+
         /// <summary>
         /// The 1F2 routines take one upper parameter, a1, and two lower parameters, b1 and b2,
         /// before x. Six IntPtr arguments cross here, so the order must match the native export

@@ -648,5 +648,18 @@ namespace ArbPrecNet
         public static FixedPrecNet.ExtendedC pow1p(FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y) { FixedPrecNet.ExtendedC z = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Pow1p(z.mpPtr, x.mpPtr, y.mpPtr); return z; }
         public static FixedPrecNet.ExtendedC pow1p(dynamic x, dynamic y) => pow1p(FixedPrecNet.ecplx.t(x), FixedPrecNet.ecplx.t(y));
 
+        public static FixedPrecNet.ExtendedC sph_bessel_kn(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_kn), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_kn(object n, object x, bool scaled = false) => sph_bessel_kn(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_jn_prime(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_jn_prime), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_jn_prime(object n, object x, bool scaled = false) => sph_bessel_jn_prime(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_yn_prime(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_yn_prime), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_yn_prime(object n, object x, bool scaled = false) => sph_bessel_yn_prime(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_in_prime(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_in_prime), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_in_prime(object n, object x, bool scaled = false) => sph_bessel_in_prime(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_kn_prime(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_kn_prime), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_kn_prime(object n, object x, bool scaled = false) => sph_bessel_kn_prime(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_jn(object n, object x, bool scaled = false) => sph_bessel_jn(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_yn(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_yn), n, x, scaled);
+        public static FixedPrecNet.ExtendedC sph_bessel_yn(object n, object x, bool scaled = false) => sph_bessel_yn(FixedPrecNet.ecplx.t(n), FixedPrecNet.ecplx.t(x), scaled);
     }//eflintc
 }
