@@ -219,6 +219,11 @@ namespace ArbPrecNet
         public static double DRealViaArbS3(cb1SArb3S f, double x, double y, double z) => FixedPrecNet.dreal.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of float (SRealViaArb...) ====
+        // each float read exactly as an Arb, the result's midpoint rounded once to float
+        public static float SRealViaArbS1(cb1SArb1S f, float x) => sflint.t(f(t(x)));
+        public static float SRealViaArbS2(cb1SArb2S f, float x, float y) => sflint.t(f(t(x), t(y)));
+        public static float SRealViaArbS2Bool1(cb1SArb2SBool f, float x, float y, bool flag) => sflint.t(f(t(x), t(y), flag));
+        public static float SRealViaArbS3(cb1SArb3S f, float x, float y, float z) => sflint.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of Extended (ERealViaArb...) ====
         // x read exactly as an Arb, for the adapters of every fixed-precision real

@@ -187,6 +187,17 @@ namespace ArbPrecNet
         public static Complex DCplxViaArbCS3(cb1SArbC3S f, Complex x, Complex y, Complex z) => FixedPrecNet.dcplx.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of SingleC (SCplxViaArbCS...) ====
+        // each SingleC read exactly as an ArbC (ArbCOf), the result's midpoint rounded once to SingleC
+        public static FixedPrecNet.SingleC SCplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.SingleC x)
+            => sflintc.t(f(ArbCOf(x)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, bool flag)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.SingleC SCplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, FixedPrecNet.SingleC z)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS3Int1(cb1SArbC3SInt1 f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, FixedPrecNet.SingleC z, int n)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), ArbCOf(z), n));
 
         // ==== adapters of ExtendedC (ECplxViaArbCS...) ====
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)]

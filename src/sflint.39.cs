@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
-using If = ArbPrecNet.ArbPrec.InterfaceFlags;
 using sreal = FixedPrecNet.sreal; //could use sreal
 using sn = System.Single;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Dynamic;
+using FixedPrecNet;
 
 namespace ArbPrecNet
 {
@@ -218,5 +219,23 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_IbetaPrime(ref float res, ref float a, ref float b, ref float x);
 
+
+        // t(x) and t(typeof(sreal), x): any number as a float, by the real helper of this family
+        public static float t(object x) => sreal.t(x);
+        public static float t(Type helper, object x) => sreal.t(x);
+
+        // the members the sflint files call on this family, written like their siblings
+        public static float bessel_yv(float nu, float x, bool scaled = false)
+            => aflint.SRealViaArbS2Bool1(aflint.bessel_yv, nu, x, scaled);
+        public static float bessel_yv_prime(float nu, float x, bool scaled = false)
+            => aflint.SRealViaArbS2Bool1(aflint.bessel_yv_prime, nu, x, scaled);
+        public static float kelvin_bei(float v, float x, bool scaled = false) => sflintc.kelvin_bei(scplx.t(v), scplx.t(x), scaled).real;
+        public static float agm(float x, float y)
+        {
+            ArbPrec.Init();
+            float res = 0;
+            Lib_SReal_Arb_Agm(ref res, ref x, ref y);
+            return res;
+        }
     }
 }

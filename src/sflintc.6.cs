@@ -25,7 +25,7 @@ namespace ArbPrecNet {
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SCplx_Acb_Hypot(IntPtr res, IntPtr x, IntPtr y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Arb_Arb_Pow_ui(IntPtr res, IntPtr x, int n);
+        internal static extern int Lib_SCplx_Acb_Pow_si(IntPtr res, IntPtr x, int n);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SCplx_Acb_Pow(IntPtr res, IntPtr x, IntPtr y);
 
@@ -95,7 +95,7 @@ namespace ArbPrecNet {
             // The power goes into a new value, so the base x is left unchanged.
             SingleC z = new();
             // n is passed through to the native call exactly as given.
-            Lib_Arb_Arb_Pow_ui(z.mpPtr, x.mpPtr, n);
+            Lib_SCplx_Acb_Pow_si(z.mpPtr, x.mpPtr, n);
             return z;
         }
 

@@ -54,11 +54,13 @@ namespace ArbPrecNet
         /// The base b is the last argument, after x. Swapping them compiles silently and computes a
         /// different logarithm.
         /// </summary>
-        /// <summary>
-        /// This entry carries the Lib_Arb_Arb prefix instead of Lib_SCplx_Acb. Its res and x must
-        /// therefore be whatever object type that native export expects, not necessarily the same
-        /// kind used by the neighbouring entries.
-        /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Logbase(IntPtr res, IntPtr x, IntPtr b);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log10(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log2(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log1p(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log10p1(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log2p1(IntPtr res, IntPtr x);
         /// <summary>
         /// x is the base and y the exponent. Power is not symmetric, so for example x=2, y=3 gives
         /// 8 while the swapped call gives 9.
@@ -85,6 +87,10 @@ namespace ArbPrecNet
         /// The inverse trigonometric and inverse hyperbolic entries return int again, so their
         /// callers can read a status that the direct hyperbolic entries do not give.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Asin(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acos(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Atan(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acsc(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Acoth(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Gamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Rgamma(IntPtr res, IntPtr x);
@@ -141,10 +147,15 @@ namespace ArbPrecNet
         /// RC takes two inputs, RF, RG and RD take three, and RJ takes four. A wrong count fails
         /// only as an unbalanced or misread stack on the native side.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Elliptic_RC(IntPtr res, IntPtr x, IntPtr y);
         /// <summary>
         /// The Theta1Q to Theta4Q entries take the nome as q after x. The QTau variants below take
         /// z and tau instead, so the two sets are not interchangeable even though the types match.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta2Q(IntPtr res, IntPtr x, IntPtr q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta4Q(IntPtr res, IntPtr x, IntPtr q);
         /// <summary>
         /// QfromK, TfromUQ and the SnTQ, CnTQ and DnTQ entries form a chain. Their q and t
         /// arguments are the values these functions produce, passed back in as plain pointers.
@@ -188,6 +199,7 @@ namespace ArbPrecNet
         /// LerchPhi takes s, z, a, while LerchZeta below takes lambda1, alpha, s, with s last. The
         /// two orders differ, so do not copy a call from one to the other.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
         /// <summary>
         /// The order s then z is shared by Polygamma, Polylog, ClausenSin, ClausenCos,
         /// BoseEinstein, FermiDirac, LegendreChi, InverseTanIntegral and ExpIntegralE. HurwitzZeta
@@ -207,6 +219,7 @@ namespace ArbPrecNet
         /// Unlike UnitRoot_ui and ZetaZero_ui, these _ui entries take a value pointer before the
         /// index n. The same int range rules apply to n.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
         /// <summary>
         /// Harmonic2 takes z then r. The one-argument Harmonic above is a separate export, not a
         /// default-argument form of this one.
@@ -242,6 +255,11 @@ namespace ArbPrecNet
         /// GammaUpper, GammaQ, GammaLower, GammaP and GammaPPrime all take s before z, and the
         /// order is easy to reverse by mistake.
         /// </summary>
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaUpper(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaQ(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaLower(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaP(IntPtr res, IntPtr s, IntPtr z);
+        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaPPrime(IntPtr res, IntPtr s, IntPtr z);
         /// <summary>
         /// HermiteH, ChebyshevT and ChebyshevU take the degree n as a pointer, not an int, unlike
         /// the _ui entries. n therefore needs a native object of its own.
@@ -287,5 +305,48 @@ namespace ArbPrecNet
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hypgeom1F2(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
+
+        // t(x) and t(typeof(scplx), x): any number as a SingleC, by the complex helper of this family
+        public static SingleC t(object x) => scplx.t(x);
+        public static SingleC t(Type helper, object x) => scplx.t(x);
+
+        // the members the sflint files call on this family, written like those of ExtendedC
+        public static SingleC bose_einstein(dynamic s, dynamic z) => bose_einstein(scplx.t(s), scplx.t(z));
+        public static SingleC fermi_dirac(SingleC s, SingleC z) => SingleC.From(p => Lib_SCplx_Acb_FermiDirac(p, s.mpPtr, z.mpPtr));
+        public static SingleC fermi_dirac(dynamic s, dynamic z) => fermi_dirac(scplx.t(s), scplx.t(z));
+        public static SingleC legendre_chi(SingleC s, SingleC z) => SingleC.From(p => Lib_SCplx_Acb_LegendreChi(p, s.mpPtr, z.mpPtr));
+        public static SingleC legendre_chi(dynamic s, dynamic z) => legendre_chi(scplx.t(s), scplx.t(z));
+        public static SingleC inverse_tan_integral(SingleC s, SingleC z) => SingleC.From(p => Lib_SCplx_Acb_InverseTanIntegral(p, s.mpPtr, z.mpPtr));
+        public static SingleC inverse_tan_integral(dynamic s, dynamic z) => inverse_tan_integral(scplx.t(s), scplx.t(z));
+        public static SingleC sph_bessel_jn(SingleC n, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_jn), n, x, scaled);
+        public static SingleC sph_bessel_jn(dynamic n, dynamic x, bool scaled = false) => sph_bessel_jn(scplx.t(n), scplx.t(x), scaled);
+        public static SingleC sph_bessel_yn(SingleC n, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_yn), n, x, scaled);
+        public static SingleC sph_bessel_yn(dynamic n, dynamic x, bool scaled = false) => sph_bessel_yn(scplx.t(n), scplx.t(x), scaled);
+        public static SingleC sph_bessel_in(SingleC n, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_in), n, x, scaled);
+        public static SingleC sph_bessel_in(dynamic n, dynamic x, bool scaled = false) => sph_bessel_in(scplx.t(n), scplx.t(x), scaled);
+        public static SingleC sph_bessel_kn_prime(SingleC n, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_kn_prime), n, x, scaled);
+        public static SingleC sph_bessel_kn_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_kn_prime(scplx.t(n), scplx.t(x), scaled);
+        public static SingleC kelvin_kei_prime(SingleC v, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_kei_prime), v, x, scaled);
+        public static SingleC kelvin_kei_prime(dynamic v, dynamic x, bool scaled = false) => kelvin_kei_prime(scplx.t(v), scplx.t(x), scaled);
+        public static SingleC spherical_y(SingleC n, SingleC m, SingleC theta, SingleC phi)
+            => SingleC.From(p => Lib_SCplx_Acb_SphericalY(p, n.mpPtr, m.mpPtr, theta.mpPtr, phi.mpPtr));
+        // the typed forms that the dynamic overloads of these files convert to
+        public static SingleC sph_bessel_in_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_in_prime(scplx.t(n), scplx.t(x), scaled);
+        public static SingleC sph_bessel_kn(SingleC n, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_kn), n, x, scaled);
+        public static SingleC kelvin_bei(SingleC v, SingleC x, bool scaled = false)
+            => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.kelvin_bei), v, x, scaled);
+        public static SingleC lommel_s1(SingleC mu, SingleC nu, SingleC x)
+            => aflintc.SCplxViaArbCS3(new cb1SArbC3S(aflintc.lommel_s1), mu, nu, x);
+        public static SingleC bernpoly(SingleC x, int n) => SingleC.From(p => Lib_SCplx_Acb_BernoulliPoly_ui(p, x.mpPtr, n));
+        public static SingleC elliptic_rc(SingleC x, SingleC y) => SingleC.From(p => Lib_SCplx_Acb_Elliptic_RC(p, x.mpPtr, y.mpPtr));
+        public static SingleC gamma_p_prime(SingleC s, SingleC z) => SingleC.From(p => Lib_SCplx_Acb_GammaPPrime(p, s.mpPtr, z.mpPtr));
+        public static SingleC gegenbauer_c(SingleC n, SingleC m, SingleC x) => SingleC.From(p => Lib_SCplx_Acb_GegenbauerC(p, n.mpPtr, m.mpPtr, x.mpPtr));
+        public static SingleC jacobi_cd(SingleC x, SingleC k) => SingleC.From(p => Lib_SCplx_Acb_JacobiCD(p, x.mpPtr, k.mpPtr));
     }
 }
