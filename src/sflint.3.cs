@@ -57,11 +57,11 @@ namespace ArbPrecNet
         }
 	    public static bool fitsint64(float x)
         {
-           return sfloat16.fitsint32(x);
+           return sfloat16.fitsint64(x);
         }
 	    public static bool fitsint64(object x)
         {
-           return sfloat16.fitsint32((dynamic)x);
+           return sfloat16.fitsint64((dynamic)x);
         }
 		public static float nearbyint(float x)
 		{

@@ -80,6 +80,8 @@ namespace FixedPrecNet
         public static bool isunordered(object x, object y) => isunordered(t(x), t(y));
         public static bool fitsint32(float x) => MathF.Round(x) >= int.MinValue && MathF.Round(x) < 2147483648.0f;
         public static bool fitsint32(object x) => fitsint32(t(x));
+        public static bool fitsint64(float x) => MathF.Round(x) >= long.MinValue && MathF.Round(x) < 9223372036854775808.0f;
+        public static bool fitsint64(object x) => fitsint64(t(x));
 
         // rounding (rint and nearbyint round half to even, round half away from zero)
         public static float nearbyint(float x) => MathF.Round(x);
