@@ -40,6 +40,8 @@ class Program
         Console.WriteLine($"dflintc erf(1+i) = {dflintc.fmt(dflintc.erf(new System.Numerics.Complex(1, 1)))}");
 
         // ---- single precision (sflint, sflintc) ----
+        Console.WriteLine($"sflint gamma(0.5) = {sflint.fmt(sflint.gamma(0.5f))}, pi = {sflint.fmt(sflint.pi)}");
+        Console.WriteLine($"sflintc gamma(1+i) = {sflintc.fmt(sflintc.gamma(FixedPrecNet.scplx.t(1, 1)))}");
 
         // ---- Extended (eflint, eflintc) ----
         FixedPrecNet.Extended g = eflint.gamma(FixedPrecNet.ereal.t("0.5"));
