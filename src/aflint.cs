@@ -244,6 +244,17 @@ namespace ArbPrecNet
             => ERealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Quadruple (QRealViaArb...) ====
+        static FixedPrecNet.Quadruple QRealOf(Arb a) => FixedViaArb<FixedPrecNet.Quadruple>(qflint.Lib_QReal_Set_Arb, a);
+        public static FixedPrecNet.Quadruple QRealViaArbS1(cb1SArb1S f, FixedPrecNet.Quadruple x)
+            => QRealOf(f(ArbOf(x)));
+        public static FixedPrecNet.Quadruple QRealViaArbS1Bool1(Func<Arb, bool, Arb> f, FixedPrecNet.Quadruple x, bool flag)
+            => QRealOf(f(ArbOf(x), flag));
+        public static FixedPrecNet.Quadruple QRealViaArbS2(cb1SArb2S f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y)
+            => QRealOf(f(ArbOf(x), ArbOf(y)));
+        public static FixedPrecNet.Quadruple QRealViaArbS2Bool1(cb1SArb2SBool f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y, bool flag)
+            => QRealOf(f(ArbOf(x), ArbOf(y), flag));
+        public static FixedPrecNet.Quadruple QRealViaArbS3(cb1SArb3S f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y, FixedPrecNet.Quadruple z)
+            => QRealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Octuple (ORealViaArb...) ====
 

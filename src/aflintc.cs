@@ -214,6 +214,22 @@ namespace ArbPrecNet
             => ECplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_PcfU(IntPtr res, IntPtr a, IntPtr x);
+        /// <summary>Parabolic cylinder function U(a,x) (qflintc.pcfu).</summary>
+        public static ArbC pcfu(ArbC a, ArbC x) => Eval(r => Lib_Acb_PcfU(r, a.mpPtr, x.mpPtr));
+        static FixedPrecNet.QuadrupleC QCplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.QuadrupleC, FixedPrecNet.Quadruple>(qflintc.Lib_QCplx_Set_Acb, a);
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.QuadrupleC x)
+            => QCplxOf(f(ArbCOf(x)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS1Bool1(cb1SArbC1SBool f, FixedPrecNet.QuadrupleC x, bool flag)
+            => QCplxOf(f(ArbCOf(x), flag));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, bool flag)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, FixedPrecNet.QuadrupleC z)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS3Int1(cb1SArbC3SInt1 f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, FixedPrecNet.QuadrupleC z, int n)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z), n));
 
         // ==== adapters of OctupleC (OCplxViaArbCS...) ====
 

@@ -11,6 +11,7 @@ namespace ArbPrecNet
 
 	public partial class qflint
 	{
+		public static Quadruple ibeta_prime( Quadruple a, Quadruple b, Quadruple x ) { Quadruple z = new Quadruple(); Lib_QReal_Arb_IbetaPrime( z.mpPtr, a.mpPtr, b.mpPtr, x.mpPtr ); return z; }
 		public static Quadruple ibeta_prime( dynamic a, dynamic b, dynamic x )
 		{
 			// The dynamic overload converts each argument with qreal.t first, so the call resolves

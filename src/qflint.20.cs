@@ -5,13 +5,22 @@ namespace ArbPrecNet
     public partial class qflint : qflintc
     {
         /// <summary>
-        /// Converts both arguments with qreal.t and rebinds at run time to the Quadruple overload,
-        /// which is not shown in this file.
+        /// Converts both arguments with qreal.t and rebinds at run time to the Quadruple overload
+        /// below.
         /// </summary>
         public static Quadruple sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false)
         {
             return sph_bessel_jn_prime(qreal.t(n), qreal.t(x), scaled);
         }
+
+        /// <summary>
+        /// Non-integer order gives NaN; at x == 0, order 1 gives 1/3, other nonnegative orders zero,
+        /// odd negative orders -inf and even negative orders NaN.
+        /// </summary>
+        public static Quadruple sph_bessel_jn_prime(Quadruple n, Quadruple x, bool scaled = false) =>
+            qreal.isinteger(n) ? qreal.isnan(x) ? nan : qreal.isinf(x) ? zero : qreal.isneginf(x) ? zero :
+            x == 0.0 ? n == 1 ? 1 / qreal.t(3) : n >= 0 ? zero : (lrint(n) % 2 != 0) ? neginf : nan :
+            qflintc.sph_bessel_jn_prime(n, x, scaled).real : nan;
 
         /// <summary>
         /// Non-integer order always gives NaN. At x == 0, order -2 gives -1/3, any other negative

@@ -2,9 +2,6 @@ using System.Numerics;
 using FixedPrecNet;
 using static ArbPrecNet.aflintc;
 
-using cb1SArbC1S = ArbPrecNet.aflintc.dlgt1SArbC1S;
-using cb1SArbC2S = ArbPrecNet.aflintc.dlgt1SArbC2S;
-
 namespace ArbPrecNet
 {
  public partial class qflintc

@@ -73,6 +73,7 @@ namespace ArbPrecNet
             // Overloaded to allow non-complex argument
             return qflintc.elliptic_pi(qcplx.t(n), qcplx.t(k));
         }
+        public static QuadrupleC m_elliptic_pi_inc(QuadrupleC n, QuadrupleC phi, QuadrupleC m) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_MEllipticPiInc(res.mpPtr, n.mpPtr, phi.mpPtr, m.mpPtr); return res; }
         public static QuadrupleC m_elliptic_pi_inc(dynamic n, dynamic phi, dynamic m)
         {
             // Overloaded to allow non-complex argument

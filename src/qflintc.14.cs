@@ -11,6 +11,7 @@ namespace ArbPrecNet
         /// </summary>
         /// <param name="z">The complex argument z.</param>
         /// <param name="tau">The complex argument tau.</param>
+        public static QuadrupleC JacobiTheta3Tau(QuadrupleC z, QuadrupleC tau) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_Theta3QTau(res.mpPtr, z.mpPtr, tau.mpPtr); return res; }
         public static QuadrupleC JacobiTheta3Tau(dynamic z, dynamic tau)
         {
 

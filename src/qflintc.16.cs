@@ -35,6 +35,7 @@ namespace ArbPrecNet
 
         
 
+        public static System.Tuple<QuadrupleC, QuadrupleC> elliptic_invariants_from_tau(QuadrupleC tau) => new System.Tuple<QuadrupleC, QuadrupleC>(EllipticInvariantG2(tau), EllipticInvariantG3(tau));
         public static System.Tuple<QuadrupleC, QuadrupleC> elliptic_invariants_from_tau(dynamic tau)
         {
             // qcplx.t converts the loosely typed argument into a QuadrupleC so that the overload

@@ -9,6 +9,9 @@ namespace ArbPrecNet
 {
     public partial class qflintc
     {
+        /// <summary>r exp(i phi).</summary>
+        public static QC rect(FixedPrecNet.Quadruple r, FixedPrecNet.Quadruple phi) => r * expj(qc.t(phi));
+
         public static QC rect(dynamic r, dynamic phi)
         {
             // Both parts are converted to qr before the call, so the overload chosen at run time

@@ -26,6 +26,7 @@ namespace ArbPrecNet
 
         // #specfun-special-legendre-chilm
 
+        public static QuadrupleC legendre_chi(QuadrupleC s, QuadrupleC z) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_LegendreChi(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
         public static QuadrupleC legendre_chi(dynamic s, dynamic z)
         {
             // The dynamic arguments are converted to complex values before the call, so overload

@@ -9,6 +9,7 @@ namespace ArbPrecNet
         /// call is then also bound at runtime, so it reaches the QuadrupleC overload only when
         /// qcplx.t returns a QuadrupleC.
         /// </summary>
+        public static QuadrupleC airy_ai_prime(QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS1Bool1(aflintc.airy_ai_prime, x, scaled);
         public static QuadrupleC airy_ai_prime(object x, bool scaled = false) {
             return airy_ai_prime(qcplx.t((dynamic)x), scaled);
 	    }

@@ -10,6 +10,7 @@ namespace ArbPrecNet
         /// qcplx.t, then the typed overload does the work. Because the parameters are dynamic,
         /// overload choice happens at run time.
         /// </summary>
+        public static QuadrupleC exp_integral_en(QuadrupleC s, QuadrupleC z) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_ExpIntegralE(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
         public static QuadrupleC exp_integral_en(dynamic s, dynamic z)
         {
             return exp_integral_en(qcplx.t(s), qcplx.t(z));

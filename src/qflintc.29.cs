@@ -5,6 +5,7 @@ namespace ArbPrecNet
     public partial class qflintc
     {
         // Ported functions
+        public static FixedPrecNet.QuadrupleC pcfu(FixedPrecNet.QuadrupleC a, FixedPrecNet.QuadrupleC x) { return aflintc.QCplxViaArbCS2(new cb1SArbC2S(aflintc.pcfu), a, x); }
         public static FixedPrecNet.QuadrupleC pcfu(dynamic a, dynamic x)
         {
             // Converts each dynamic argument to QuadrupleC through qcplx.t, so the call binds to

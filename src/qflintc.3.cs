@@ -27,6 +27,7 @@ namespace ArbPrecNet
               internal static extern int Lib_QCplx_Acb_Log2p1(IntPtr res, IntPtr x);
   
               /// <param name="x">Quadruple complex</param>
+              public static QuadrupleC exprel(QuadrupleC x) { QuadrupleC result = new QuadrupleC(); Lib_QCplx_Acb_ExpRel(result.mpPtr, x.mpPtr); return result; }
               public static QuadrupleC exprel(dynamic x) { return qflintc.exprel(qcplx.t(x)); } 
               /// <summary>
               /// The result is allocated here so the native routine has a target to fill, and it is

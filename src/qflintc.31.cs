@@ -6,6 +6,8 @@ namespace ArbPrecNet
 {
     public partial class qflintc
     {
+        public static QuadrupleC legendre_plm(QuadrupleC n, QuadrupleC m, QuadrupleC x, int type = 1) => aflintc.QCplxViaArbCS3Int1(new cb1SArbC3SInt1(aflintc.legendre_plm), n, m, x, type);
+
         public static QuadrupleC legendre_plm(object n, object m, object x, int type = 1)
         {
             // Each argument is cast to dynamic so the overload of qcplx.t is chosen at run time

@@ -4,6 +4,8 @@ namespace ArbPrecNet
 {
     public partial class qflintc
     {
+        public static QuadrupleC lommel_s1(QuadrupleC mu, QuadrupleC nu, QuadrupleC x) => aflintc.QCplxViaArbCS3(new cb1SArbC3S(aflintc.lommel_s1), mu, nu, x);
+
         public static QuadrupleC lommel_s1(dynamic mu, dynamic nu, dynamic x)
         {
             return qflintc.lommel_s1(qcplx.t(mu), qcplx.t(nu), qcplx.t(x));

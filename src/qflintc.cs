@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using FixPrecNet;
+using FixedPrecNet;
 using System.Numerics;
 
 namespace ArbPrecNet
@@ -537,5 +537,30 @@ namespace ArbPrecNet
         internal static extern int Lib_QCplx_Acb_Hypgeom1F2(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
+
+        // t(typeof(qcplx), x): x converted by the complex helper of this family
+        public static QuadrupleC t(Type helper, object x) => qcplx.t(x);
+
+        public static QuadrupleC expj(dynamic x) => expj(qcplx.t(x));
+        public static QuadrupleC expjpi(QuadrupleC x) { QuadrupleC z = new QuadrupleC(); Lib_QCplx_Acb_Expjpi(z.mpPtr, x.mpPtr); return z; }
+        public static QuadrupleC expjpi(dynamic x) => expjpi(qcplx.t(x));
+
+        public static QuadrupleC lambert_wk(QuadrupleC x, int branch) { QuadrupleC z = new QuadrupleC(); Lib_QCplx_Acb_LambertW_ui(z.mpPtr, x.mpPtr, branch); return z; }
+        public static QuadrupleC lambert_wk(dynamic x, int branch) => lambert_wk(qcplx.t(x), branch);
+
+        public static QuadrupleC clausen_sin(QuadrupleC s, QuadrupleC z) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_ClausenSin(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
+        public static QuadrupleC clausen_sin(dynamic s, dynamic z) => clausen_sin(qcplx.t(s), qcplx.t(z));
+        public static QuadrupleC clausen_cos(QuadrupleC s, QuadrupleC z) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_ClausenCos(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
+        public static QuadrupleC clausen_cos(dynamic s, dynamic z) => clausen_cos(qcplx.t(s), qcplx.t(z));
+
+        public static QuadrupleC sph_bessel_jn(QuadrupleC n, QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS2Bool1(aflintc.sph_bessel_jn, n, x, scaled);
+        public static QuadrupleC sph_bessel_jn_prime(QuadrupleC n, QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS2Bool1(aflintc.sph_bessel_jn_prime, n, x, scaled);
+        public static QuadrupleC sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_jn_prime(qcplx.t(n), qcplx.t(x), scaled);
+        public static QuadrupleC sph_bessel_yn_prime(QuadrupleC n, QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS2Bool1(aflintc.sph_bessel_yn_prime, n, x, scaled);
+        public static QuadrupleC sph_bessel_yn_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_yn_prime(qcplx.t(n), qcplx.t(x), scaled);
+        public static QuadrupleC sph_bessel_in_prime(QuadrupleC n, QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS2Bool1(aflintc.sph_bessel_in_prime, n, x, scaled);
+        public static QuadrupleC sph_bessel_in_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_in_prime(qcplx.t(n), qcplx.t(x), scaled);
+        public static QuadrupleC sph_bessel_kn_prime(QuadrupleC n, QuadrupleC x, bool scaled = false) => aflintc.QCplxViaArbCS2Bool1(aflintc.sph_bessel_kn_prime, n, x, scaled);
+        public static QuadrupleC sph_bessel_kn_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_kn_prime(qcplx.t(n), qcplx.t(x), scaled);
     }
 }
