@@ -2,10 +2,11 @@ namespace ArbPrecNet
 {
     public partial class qflint
     {
+        public static FixedPrecNet.Quadruple elliptic_e(FixedPrecNet.Quadruple k) { FixedPrecNet.Quadruple res = new FixedPrecNet.Quadruple(); Lib_QReal_Arb_EllipticE(res.mpPtr, k.mpPtr); return res; }
+
         /// <summary>
-        /// Converts a loosely typed k with qreal.t and forwards to the Quadruple overload, which is
-        /// not in this file; the call binds at run time, so a type that qreal.t rejects fails only
-        /// when called.
+        /// Converts a loosely typed k with qreal.t and forwards to the Quadruple overload above; the
+        /// call binds at run time, so a type that qreal.t rejects fails only when called.
         /// </summary>
         public static FixedPrecNet.Quadruple elliptic_e(dynamic k)
         {

@@ -10,6 +10,7 @@ namespace ArbPrecNet
         internal static extern void Lib_QReal_Arb_Theta1Q(IntPtr res, IntPtr x, IntPtr q);
 
         // Carlson RJ(x, y, z, w)
+        public static FixedPrecNet.Quadruple elliptic_rj(FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y, FixedPrecNet.Quadruple z, FixedPrecNet.Quadruple w) { FixedPrecNet.Quadruple res = new FixedPrecNet.Quadruple(); Lib_QReal_Arb_Elliptic_RJ(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr, w.mpPtr); return res; }
         public static FixedPrecNet.Quadruple elliptic_rj(dynamic x, dynamic y, dynamic z, dynamic w)
         {
             // The dynamic overload converts each argument through qreal.t so the call binds to the

@@ -7,6 +7,7 @@ namespace ArbPrecNet {
     public partial class qflint
     {
 #endif // BUILD_TYPE_EXPORTED
+        public static Quadruple trigamma(Quadruple x) { QuadrupleC res = qflintc.trigamma((object)x); return res.real; }
         public static Quadruple trigamma(dynamic x) { return qflint.trigamma(qreal.t(x)); } 
         public static Quadruple digamma(Quadruple x) { Quadruple res = new Quadruple(); Lib_QReal_Arb_Digamma(res.mpPtr, x.mpPtr); return res; }
         public static Quadruple digamma(dynamic x) { return qflint.digamma(qreal.t(x)); }

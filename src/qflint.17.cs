@@ -6,6 +6,8 @@ namespace ArbPrecNet {
     public partial class qflint
 
     {
+        public static Quadruple inverse_tan_integral(Quadruple s, Quadruple z) => qflintc.inverse_tan_integral((object)s, (object)z).real;
+
         public static Quadruple inverse_tan_integral(dynamic s, dynamic z)
         {
             // Dynamic overloads convert each argument with qreal.t and then call the typed

@@ -4,6 +4,8 @@ using QuadrupleC = FixedPrecNet.QuadrupleC;
 namespace ArbPrecNet {
     public partial class qflint {
 
+        public static Quadruple riemann_xi(Quadruple x) => qflintc.riemann_xi(qcplx.t(x)).real;
+
         /// <summary>
         /// x is converted with qreal.t and passed to the Quadruple overload.
         /// </summary>

@@ -10,6 +10,7 @@ namespace ArbPrecNet
         /// <summary>
         /// https://en.wikipedia.org/wiki/Kelvin_functions
         /// </summary>
+        public static Quadruple kelvin_bei_prime(Quadruple v, Quadruple x, bool scaled = false) => qflintc.kelvin_bei_prime(qcplx.t(v), qcplx.t(x), scaled).real;
         public static Quadruple kelvin_bei_prime(dynamic v, dynamic x, bool scaled = false) => kelvin_bei_prime(qreal.t(v), qreal.t(x), scaled);
 
         /// <summary>

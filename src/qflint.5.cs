@@ -7,6 +7,7 @@ namespace ArbPrecNet {
 		#region wrappers - mathematical functions
 
 		//Standard Square Root
+		public static Quadruple sqrt(Quadruple x) { Quadruple res = new Quadruple(); Lib_QReal_Arb_Sqrt(res.mpPtr, x.mpPtr); return res; }
 		public static Quadruple sqrt(dynamic x) { return (Quadruple)sqrt(qreal.t(x)); }
 
 		//Some functions operating on Quadruple
