@@ -47,6 +47,9 @@ class Program
         Console.WriteLine($"ExtendedC gamma(1+i) = {eflintc.gamma(FixedPrecNet.ecplx.t(1, 1))}");
 
         // ---- Quadruple (qflint, qflintc) ----
+        FixedPrecNet.Quadruple qj = qflint.bessel_jv(FixedPrecNet.qreal.t(0), FixedPrecNet.qreal.t(1));
+        Console.WriteLine($"Quadruple J0(1) = {qj}");
+        Console.WriteLine($"QuadrupleC zeta(1/2+i) = {qflintc.zeta(FixedPrecNet.qcplx.t(0.5, 1))}");
 
         // ---- Octuple (oflint, oflintc) ----
 
