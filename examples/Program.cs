@@ -40,6 +40,8 @@ class Program
         Console.WriteLine($"dflintc erf(1+i) = {dflintc.fmt(dflintc.erf(new System.Numerics.Complex(1, 1)))}");
 
         // ---- single precision (sflint, sflintc) ----
+        Console.WriteLine($"sflint gamma(0.5) = {sflint.fmt(sflint.gamma(0.5f))}, pi = {sflint.fmt(sflint.pi)}");
+        Console.WriteLine($"sflintc gamma(1+i) = {sflintc.fmt(sflintc.gamma(FixedPrecNet.scplx.t(1, 1)))}");
 
         // ---- Extended (eflint, eflintc) ----
         FixedPrecNet.Extended g = eflint.gamma(FixedPrecNet.ereal.t("0.5"));
@@ -47,12 +49,17 @@ class Program
         Console.WriteLine($"ExtendedC gamma(1+i) = {eflintc.gamma(FixedPrecNet.ecplx.t(1, 1))}");
 
         // ---- Quadruple (qflint, qflintc) ----
+        FixedPrecNet.Quadruple qj = qflint.bessel_jv(FixedPrecNet.qreal.t(0), FixedPrecNet.qreal.t(1));
+        Console.WriteLine($"Quadruple J0(1) = {qj}");
+        Console.WriteLine($"QuadrupleC zeta(1/2+i) = {qflintc.zeta(FixedPrecNet.qcplx.t(0.5, 1))}");
 
         // ---- Octuple (oflint, oflintc) ----
         Console.WriteLine($"Octuple gamma(1/2)^2 = {oflint.gamma(FixedPrecNet.oreal.t("0.5")) * oflint.gamma(0.5)}");
         Console.WriteLine($"OctupleC zeta(1/2+i) = {oflintc.zeta(FixedPrecNet.ocplx.t("0.5", 1))}");
 
         // ---- Mpfr functions (mflint, mflintc) ----
+        Console.WriteLine($"Mpfr gamma(1/2)   = {mflint.gamma(mreal.t(1) / 2)}");
+        Console.WriteLine($"MpfrC zeta(1/2+i) = {mflintc.zeta(mcplx.t(0.5, 1))}");
 
         // ---- sparse matrices (MpfrSpMat) ----
         // The tridiagonal system [2 -1 0; -1 2 -1; 0 -1 2] x = (1, 1, 1), solved with SparseLU.
@@ -67,5 +74,10 @@ class Program
         new MpfrSpMat(A.SparseLU_Solver(rhs.ToDense())).Print("x with A*x = (1, 1, 1)", 20);
 
         // ---- dense matrices (factories, decompositions, polynomials) ----
+        MpfrMat a = MpfrMatFactory.FillLinear(2, 2);   // [[1, 2], [3, 4]]
+        Console.WriteLine($"det [[1,2],[3,4]] = {a.Det()}");
+        MatResults<MpfrMat> lu = a.PartialPivLU("P,L,U", MpfrMatFactory.Ones(2, 1));
+        Console.Write("LU: U =\n" + lu["U"]);
+        Console.Write("roots of x^3 - 6x^2 + 11x - 6 =\n" + (MpfrMatFactory.FillLinear(3, 1).RootsToMonicPolynomial()).PolynomialSolver());
     }
 }

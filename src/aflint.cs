@@ -219,6 +219,11 @@ namespace ArbPrecNet
         public static double DRealViaArbS3(cb1SArb3S f, double x, double y, double z) => FixedPrecNet.dreal.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of float (SRealViaArb...) ====
+        // each float read exactly as an Arb, the result's midpoint rounded once to float
+        public static float SRealViaArbS1(cb1SArb1S f, float x) => sflint.t(f(t(x)));
+        public static float SRealViaArbS2(cb1SArb2S f, float x, float y) => sflint.t(f(t(x), t(y)));
+        public static float SRealViaArbS2Bool1(cb1SArb2SBool f, float x, float y, bool flag) => sflint.t(f(t(x), t(y), flag));
+        public static float SRealViaArbS3(cb1SArb3S f, float x, float y, float z) => sflint.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of Extended (ERealViaArb...) ====
         // x read exactly as an Arb, for the adapters of every fixed-precision real
@@ -244,6 +249,17 @@ namespace ArbPrecNet
             => ERealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Quadruple (QRealViaArb...) ====
+        static FixedPrecNet.Quadruple QRealOf(Arb a) => FixedViaArb<FixedPrecNet.Quadruple>(qflint.Lib_QReal_Set_Arb, a);
+        public static FixedPrecNet.Quadruple QRealViaArbS1(cb1SArb1S f, FixedPrecNet.Quadruple x)
+            => QRealOf(f(ArbOf(x)));
+        public static FixedPrecNet.Quadruple QRealViaArbS1Bool1(Func<Arb, bool, Arb> f, FixedPrecNet.Quadruple x, bool flag)
+            => QRealOf(f(ArbOf(x), flag));
+        public static FixedPrecNet.Quadruple QRealViaArbS2(cb1SArb2S f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y)
+            => QRealOf(f(ArbOf(x), ArbOf(y)));
+        public static FixedPrecNet.Quadruple QRealViaArbS2Bool1(cb1SArb2SBool f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y, bool flag)
+            => QRealOf(f(ArbOf(x), ArbOf(y), flag));
+        public static FixedPrecNet.Quadruple QRealViaArbS3(cb1SArb3S f, FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y, FixedPrecNet.Quadruple z)
+            => QRealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Octuple (ORealViaArb...) ====
         static FixedPrecNet.Octuple ORealOf(Arb a) => FixedViaArb<FixedPrecNet.Octuple>(oflint.Lib_OReal_Set_Arb, a);
@@ -259,5 +275,10 @@ namespace ArbPrecNet
             => ORealOf(f(ArbOf(x), ArbOf(y), ArbOf(z)));
 
         // ==== adapters of Mpfr (MpfrViaArb..., MRealViaArb...) ====
+        // f evaluated on the exact Arb values of the Mpfr arguments, rounded to Mpfr.
+        public static Mpfr MRealViaArbS1(cb1SArb1S f, Mpfr x) => mreal.t(f(t(x)));
+        public static Mpfr MRealViaArbS2(cb1SArb2S f, Mpfr x, Mpfr y) => mreal.t(f(t(x), t(y)));
+        public static Mpfr MRealViaArbS3(cb1SArb3S f, Mpfr x, Mpfr y, Mpfr z) => mreal.t(f(t(x), t(y), t(z)));
+        public static Mpfr MpfrViaArbS2Bool1(cb1SArb2SBool f, Mpfr x, Mpfr y, bool flag) => mreal.t(f(t(x), t(y), flag));
     }
 }

@@ -187,6 +187,17 @@ namespace ArbPrecNet
         public static Complex DCplxViaArbCS3(cb1SArbC3S f, Complex x, Complex y, Complex z) => FixedPrecNet.dcplx.t(f(t(x), t(y), t(z)));
 
         // ==== adapters of SingleC (SCplxViaArbCS...) ====
+        // each SingleC read exactly as an ArbC (ArbCOf), the result's midpoint rounded once to SingleC
+        public static FixedPrecNet.SingleC SCplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.SingleC x)
+            => sflintc.t(f(ArbCOf(x)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, bool flag)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.SingleC SCplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, FixedPrecNet.SingleC z)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
+        public static FixedPrecNet.SingleC SCplxViaArbCS3Int1(cb1SArbC3SInt1 f, FixedPrecNet.SingleC x, FixedPrecNet.SingleC y, FixedPrecNet.SingleC z, int n)
+            => sflintc.t(f(ArbCOf(x), ArbCOf(y), ArbCOf(z), n));
 
         // ==== adapters of ExtendedC (ECplxViaArbCS...) ====
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)]
@@ -214,6 +225,22 @@ namespace ArbPrecNet
             => ECplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of QuadrupleC (QCplxViaArbCS...) ====
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_PcfU(IntPtr res, IntPtr a, IntPtr x);
+        /// <summary>Parabolic cylinder function U(a,x) (qflintc.pcfu).</summary>
+        public static ArbC pcfu(ArbC a, ArbC x) => Eval(r => Lib_Acb_PcfU(r, a.mpPtr, x.mpPtr));
+        static FixedPrecNet.QuadrupleC QCplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.QuadrupleC, FixedPrecNet.Quadruple>(qflintc.Lib_QCplx_Set_Acb, a);
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS1(cb1SArbC1S f, FixedPrecNet.QuadrupleC x)
+            => QCplxOf(f(ArbCOf(x)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS1Bool1(cb1SArbC1SBool f, FixedPrecNet.QuadrupleC x, bool flag)
+            => QCplxOf(f(ArbCOf(x), flag));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS2(cb1SArbC2S f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS2Bool1(cb1SArbC2SBool f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, bool flag)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), flag));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS3(cb1SArbC3S f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, FixedPrecNet.QuadrupleC z)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
+        public static FixedPrecNet.QuadrupleC QCplxViaArbCS3Int1(cb1SArbC3SInt1 f, FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, FixedPrecNet.QuadrupleC z, int n)
+            => QCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z), n));
 
         // ==== adapters of OctupleC (OCplxViaArbCS...) ====
         static FixedPrecNet.OctupleC OCplxOf(ArbC a) => FixedViaArbC<FixedPrecNet.OctupleC, FixedPrecNet.Octuple>(oflintc.Lib_OCplx_Set_Acb, a);
@@ -229,5 +256,12 @@ namespace ArbPrecNet
             => OCplxOf(f(ArbCOf(x), ArbCOf(y), ArbCOf(z)));
 
         // ==== adapters of MpfrC (MCplxViaArbCS...) ====
+        // f evaluated on the exact ArbC values of the MpfrC arguments, rounded to MpfrC.
+        public static MpfrC MCplxViaArbCS1(cb1SArbC1S f, MpfrC x) => mcplx.t(f(t(x)));
+        public static MpfrC MCplxViaArbCS1Bool1(cb1SArbC1SBool f, MpfrC x, bool flag) => mcplx.t(f(t(x), flag));
+        public static MpfrC MCplxViaArbCS2(cb1SArbC2S f, MpfrC x, MpfrC y) => mcplx.t(f(t(x), t(y)));
+        public static MpfrC MCplxViaArbCS2Bool1(cb1SArbC2SBool f, MpfrC x, MpfrC y, bool flag) => mcplx.t(f(t(x), t(y), flag));
+        public static MpfrC MCplxViaArbCS3(cb1SArbC3S f, MpfrC x, MpfrC y, MpfrC z) => mcplx.t(f(t(x), t(y), t(z)));
+        public static MpfrC MCplxViaArbCS3Int1(cb1SArbC3SInt1 f, MpfrC x, MpfrC y, MpfrC z, int n) => mcplx.t(f(t(x), t(y), t(z), n));
     }
 }
