@@ -7,6 +7,9 @@ using System.Text.RegularExpressions;
 using ArbPrecNet;
 using Xunit;
 
+// Tests run one at a time: Print is read from the console, which other tests also write to.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // Reference values computed with mpmath at 400 bits.
 public class SparseTests
 {
