@@ -51,6 +51,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_AiryBiPrime(IntPtr res, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_AiryGi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_AiryHi(IntPtr res, IntPtr x);
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_AiryHiPrime(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselJ(IntPtr res, IntPtr nu, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselY(IntPtr res, IntPtr nu, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselI(IntPtr res, IntPtr nu, IntPtr x, bool scaled);
@@ -115,6 +116,7 @@ namespace ArbPrecNet
         /// <summary>Scorer functions Gi, Hi.</summary>
         public static ArbC airy_gi(ArbC x) => Eval(r => Lib_Acb_AiryGi(r, x.mpPtr));
         public static ArbC airy_hi(ArbC x) => Eval(r => Lib_Acb_AiryHi(r, x.mpPtr));
+        public static ArbC airy_hi_prime(ArbC x) => Eval(r => Lib_Acb_AiryHiPrime(r, x.mpPtr));
         /// <summary>Bessel functions and derivatives, scaled as in aflint.bessel_jv.</summary>
         public static ArbC bessel_jv(ArbC nu, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselJ(r, nu.mpPtr, x.mpPtr, scaled));
         public static ArbC bessel_yv(ArbC nu, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselY(r, nu.mpPtr, x.mpPtr, scaled));

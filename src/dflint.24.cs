@@ -17,6 +17,12 @@ namespace ArbPrecNet
     {
         #region public enhanced methods in dflint
 
+        public static dcplx sph_hankel_h1(int n, dreal x)
+        {
+            return (dcplx)dflintc.sph_bessel_jn((dreal)n, x, false) +
+                   FixedPrecNet.dcplx.onej * (dcplx)dflintc.sph_bessel_yn((dreal)n, x, false);
+        }
+
         public static dcplx sph_hankel_h1(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)
         {
             // Routes a loosely typed argument through a dynamic conversion to a double, so the

@@ -21,6 +21,7 @@ namespace ArbPrecNet
         internal static extern Int32 Lib_FReal_Arb_HypgeomU   (ref double res, ref double a, ref double b, ref double x  );
 
 
+        public static double kelvin_ker_prime (double v, double x, bool scaled = false) => aflintc.DCplxViaArbCS2Bool1 (aflintc.kelvin_ker_prime, v, x, scaled ).Real;
         public static double kelvin_ker_prime (dynamic v, dynamic x, bool scaled = false) => kelvin_ker_prime (FixedPrecNet.dreal.t (v), FixedPrecNet.dreal.t (x), scaled );
         // Would've been faster to implement these on the double type rather than on dcplx, but this will do for now.
         public static double kelvin_kei_prime (  double v, double x, bool scaled = false) => dflintc.kelvin_kei_prime (FixedPrecNet.dcplx.t (v), FixedPrecNet.dcplx.t (x), scaled ).Real;

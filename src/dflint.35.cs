@@ -9,6 +9,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_IbetaPrime(ref double res, ref double a, ref double b, ref double x);
 
+        public static double ibetac(double a, double b, double x) { ArbPrec.Init(); double res = 0; Lib_FReal_Arb_Ibetac(ref res, ref a, ref b, ref x); return res; }
         public static double ibetac(dynamic a, dynamic b, dynamic x)
         {
             // Each argument is converted to double first, so overload resolution binds to the

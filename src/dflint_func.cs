@@ -5,6 +5,7 @@ namespace ArbPrecNet
  public partial class dflint
 {
 
+  public static double sph_bessel_in(double n, double x, bool scaled = false) => aflintc.DCplxViaArbCS2Bool1(aflintc.sph_bessel_in, n, x, scaled).Real;
   public static double sph_bessel_in(dynamic n,dynamic x,bool scaled = false)
   { double r = /*scast*/sph_bessel_in(dflint.t(n),dflint.t(x),scaled) ; return r;}
 

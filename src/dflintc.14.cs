@@ -6,7 +6,7 @@ namespace ArbPrecNet
 {
     public partial class dflintc
     {
-        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Theta4Tau(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, EntryPoint = "Lib_FCplx_Acb_Theta4QTau")] internal static extern int Lib_FCplx_Acb_Theta4Tau(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_QfromK(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_TfromUQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_SnTQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
@@ -19,6 +19,8 @@ namespace ArbPrecNet
         */
 
 
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Theta3QTau(System.IntPtr res, System.IntPtr z, System.IntPtr tau);
+        public static System.Numerics.Complex JacobiTheta3Tau(System.Numerics.Complex z, System.Numerics.Complex tau) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Theta3QTau(r, p[0], p[1]), z, tau);
         public static Complex JacobiTheta3Tau(dynamic z, dynamic tau)
         {
             // The dynamic overload converts both arguments with dcplx.t and then binds to the

@@ -14,6 +14,8 @@ namespace ArbPrecNet
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp10m1(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Exp2m1(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_ExpRel(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Expj(System.IntPtr res, System.IntPtr x);
+        public static System.Numerics.Complex expj(System.Numerics.Complex x) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Expj(r, p[0]), x);
         /// <summary>
         /// Converts z1 to a complex value and evaluates expj on it.
         /// </summary>

@@ -16,9 +16,10 @@ namespace ArbPrecNet
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Harmonic(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Harmonic2(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_BarnesG(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_InverseTanIntegral(System.IntPtr res, System.IntPtr s, System.IntPtr z);
+        public static System.Numerics.Complex inverse_tan_integral(System.Numerics.Complex s, System.Numerics.Complex z) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_InverseTanIntegral(r, p[0], p[1]), s, z);
         /// <summary>
-        /// Converts both dynamic arguments to Complex so the call binds to the Complex overload; no
-        /// such overload is shown in this file.
+        /// Converts both dynamic arguments to Complex so the call binds to the Complex overload.
         /// </summary>
         public static Complex inverse_tan_integral(dynamic s, dynamic z)
         {

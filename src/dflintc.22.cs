@@ -11,9 +11,11 @@ public partial class dflintc {
   [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_ZetaZero_ui(System.IntPtr res, int n);
   [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom0F1(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
   [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom0F1r(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
+  [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_DirichletEta(System.IntPtr res, System.IntPtr tau);
+  public static System.Numerics.Complex dirichlet_eta(System.Numerics.Complex tau) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_DirichletEta(r, p[0]), tau);
   /// <summary>
   /// Converts the loosely typed argument to a Complex first, so the native call only ever sees
-  /// Complex input; the Complex overload is not shown in this class part.
+  /// Complex input.
   /// </summary>
   public static Complex dirichlet_eta(dynamic tau) {
     return dirichlet_eta(FixedPrecNet.dcplx.t(tau));

@@ -16,6 +16,8 @@ namespace ArbPrecNet
     [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_GammaQ(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
     [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_GammaLower(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
 
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom1F1r(System.IntPtr res, System.IntPtr a, System.IntPtr b, System.IntPtr x);
+        public static System.Numerics.Complex hyperg_1f1r(System.Numerics.Complex a, System.Numerics.Complex b, System.Numerics.Complex x) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Hypgeom1F1r(r, p[0], p[1], p[2]), a, b, x);
         /// <summary>
         /// Each argument is converted by FixedPrecNet.dcplx.t and the call is forwarded, so these
         /// dynamic overloads accept any value that conversion accepts.

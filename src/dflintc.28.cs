@@ -14,6 +14,8 @@ namespace ArbPrecNet
        /// </summary>
        [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Lib_FCplx_Acb_Hypgeom2F1r")]
         static extern internal Int32 Lib_FCplx_Acb_Hypgeom2F1r(IntPtr res, IntPtr a, IntPtr b, IntPtr c, IntPtr x);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Hypgeom2F1(System.IntPtr res, System.IntPtr a, System.IntPtr b, System.IntPtr c, System.IntPtr z);
+        public static System.Numerics.Complex hyperg_2f1(System.Numerics.Complex a, System.Numerics.Complex b, System.Numerics.Complex c, System.Numerics.Complex z) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Hypgeom2F1(r, p[0], p[1], p[2], p[3]), a, b, c, z);
         public static Complex hyperg_2f1(dynamic a, dynamic b, dynamic c, dynamic z)
         {
             // dcplx.t converts each loosely typed argument to Complex before the call goes to the

@@ -10,6 +10,8 @@ namespace ArbPrecNet
   public partial class dflintc
   {
     // beta_lower with dynamic args (convert dynamic to dcplx then call complex version)
+    [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_BetaLower(System.IntPtr res, System.IntPtr a, System.IntPtr b, System.IntPtr x);
+    public static System.Numerics.Complex beta_lower(System.Numerics.Complex a, System.Numerics.Complex b, System.Numerics.Complex x) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_BetaLower(r, p[0], p[1], p[2]), a, b, x);
     public static System.Numerics.Complex beta_lower(dynamic a, dynamic b, dynamic x)
     {
       // Each untyped argument becomes a dcplx first, so overload resolution reaches the Complex

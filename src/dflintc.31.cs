@@ -7,6 +7,7 @@ namespace ArbPrecNet
     public partial class dflintc
     {
 
+        public static Complex airy_hi_prime(Complex x) => DCplxViaArbCS1(aflintc.airy_hi_prime, x);
         /// <summary>
         /// Because x is dynamic, this call binds at run time, so the overload taken depends on what
         /// Cplx.t actually returns.

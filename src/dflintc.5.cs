@@ -75,6 +75,8 @@ namespace ArbPrecNet
             nint res, 
             nint x);
         
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Tan(System.IntPtr res, System.IntPtr x);
+        public static System.Numerics.Complex tan(System.Numerics.Complex x) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Tan(r, p[0]), x);
         /// <summary>
         /// The dynamic overloads first turn a loosely typed argument into a Complex through dcplx.t
         /// and then call the typed overload, so conversion failures arise in dcplx.t, not in the

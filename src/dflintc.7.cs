@@ -12,6 +12,8 @@ namespace ArbPrecNet
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Atanh(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Acsch(System.IntPtr res, System.IntPtr x1);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Asech(System.IntPtr res, System.IntPtr x1);
+        [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_Acsc(System.IntPtr res, System.IntPtr x);
+        public static System.Numerics.Complex acsc(System.Numerics.Complex x) => fcplx_t.Eval((r, p) => Lib_FCplx_Acb_Acsc(r, p[0]), x);
         /// <summary>
         /// Converts the dynamic argument with dcplx.t and reuses the Complex overload, so
         /// conversion rules and failures come from dcplx.t, not from this class.

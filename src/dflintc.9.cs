@@ -5,6 +5,7 @@ namespace ArbPrecNet
         /*
         *        BEGIN ULP REQUIRED FUNCTIONS
         */
+        public static global::System.Numerics.Complex gamma_delta_ratio(global::System.Numerics.Complex a, global::System.Numerics.Complex delta) => aflintc.DCplxViaArbCS2(aflintc.gamma_delta_ratio, a, delta);
         public static global::System.Numerics.Complex gamma_delta_ratio(object a, object delta)
         {
             // Both arguments are converted to complex through runtime dynamic dispatch, so an

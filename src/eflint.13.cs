@@ -5,6 +5,7 @@ namespace ArbPrecNet
 {
     public partial class eflint
     {
+        static public Extended elliptic_pi(Extended n, Extended k) { Extended res = new Extended(); Lib_XReal_Arb_EllipticPi(res.mpPtr, n.mpPtr, k.mpPtr); return res; }
         /// <summary>
         /// Binding is done at run time; an argument ereal.t cannot convert fails only when the call
         /// runs.

@@ -4,6 +4,7 @@ namespace ArbPrecNet
 {
     public partial class eflint
     {
+        public static Extended jacobi_sc(Extended x, Extended k) { Extended res = new Extended(); Lib_XReal_Arb_JacobiSC(res.mpPtr, x.mpPtr, k.mpPtr); return res; }
         /// <summary>
         /// The cast makes the call return Extended rather than dynamic. Both arguments go through
         /// ereal.t first, so the call binds to the typed jacobi_sc overload at run time.

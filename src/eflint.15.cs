@@ -7,6 +7,7 @@ namespace ArbPrecNet
 {
 public partial class eflint
 {
+    public static Extended digamma(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Digamma(res.mpPtr, x.mpPtr); return res; }
     /// <summary>
     /// Returns the digamma function $\psi(x)$.
     /// </summary>

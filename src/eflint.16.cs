@@ -9,6 +9,7 @@ namespace ArbPrecNet
   {
     #region --[Functions: eflint (Extended)]--
 
+    public static Extended inverse_tan_integral(Extended s, Extended z) => eflintc.inverse_tan_integral(ecplx.t(s), ecplx.t(z)).real;
     /// <summary>
     /// Both arguments are converted with ereal.t before the typed overload is called, so any type
     /// ereal.t accepts can be passed.

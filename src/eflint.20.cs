@@ -8,6 +8,7 @@ namespace ArbPrecNet
 
 	public partial class eflint
 	{
+		public static Extended sph_bessel_in(Extended n, Extended x, bool scaled = false) => aflintc.ECplxViaArbCS2Bool1(aflintc.sph_bessel_in, ecplx.t(n), ecplx.t(x), scaled).real;
 		/// <summary>
 		/// Converts loosely typed order and argument to the extended real type so the call binds to
 		/// the Extended overload; conversion failures surface from ereal.t.

@@ -6,6 +6,7 @@ namespace ArbPrecNet;
 
 public partial class eflint
 {
+    public static Extended gamma_p_prime(Extended s, Extended z) { Extended res = new Extended(); Lib_XReal_Arb_GammaPPrime(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
     /// <summary>
     /// Both arguments are converted separately, so s and z may be of different loose types.
     /// </summary>

@@ -4,6 +4,7 @@ using System.Numerics;
 
 namespace ArbPrecNet {
     public partial class eflint {
+        public static ExtendedC spherical_y(Extended n, Extended m, Extended theta, Extended phi) { ExtendedC res = new ExtendedC(); ExtendedC cn = ecplx.t(n), cm = ecplx.t(m), ct = ecplx.t(theta), cp = ecplx.t(phi); eflintc.Lib_XCplx_Acb_SphericalY(res.mpPtr, cn.mpPtr, cm.mpPtr, ct.mpPtr, cp.mpPtr); return res; }
         /// <summary>
         /// Spherical harmonic for arguments of any type convertible to <c>ereal</c>.
         /// </summary>

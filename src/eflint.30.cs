@@ -5,6 +5,7 @@ namespace ArbPrecNet
 {
     public partial class eflint
     {
+		public static Extended struve_m(Extended v, Extended x) => aflint.ERealViaArbS2(aflint.struve_m, v, x);
 		/// <summary>
 		/// Converts each dynamic argument with Typ.t and calls the Extended overload of struve_m,
 		/// so conversion happens once here and the typed overload holds the actual evaluation path.

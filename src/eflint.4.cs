@@ -6,6 +6,7 @@ namespace ArbPrecNet
 {
 	public partial class eflint
 	{
+		public static Extended rsqrt(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Rsqrt(res.mpPtr, x.mpPtr); return res; }
 		public static Extended rsqrt(dynamic x)
 		{
 			// Converts x to the real-number type first so overload resolution picks the typed

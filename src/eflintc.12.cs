@@ -4,6 +4,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
+        public static ExtendedC jacobi_theta3(ExtendedC x, ExtendedC q) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_Theta3Q(res.mpPtr, x.mpPtr, q.mpPtr); return res; }
         public static ExtendedC jacobi_theta3(object x, object q)
         {
             // Casting to dynamic defers the choice of ecplx.t overload to run time, so the

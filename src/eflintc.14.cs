@@ -21,6 +21,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
+        public static ExtendedC jacobi_nc(ExtendedC x, ExtendedC k) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_JacobiNC(res.mpPtr, x.mpPtr, k.mpPtr); return res; }
         public static ExtendedC jacobi_nc(Object x, Object k)
         {
             // Casting to dynamic picks the ecplx.t overload from each argument's run-time type, so

@@ -9,6 +9,7 @@ public partial class eflintc
     /*********************
         * Derivative of the Weierstrass P function
         ****/
+    public static ExtendedC weierstrass_pprime_t(ExtendedC z, ExtendedC tau) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_WeierstrassPPrime(res.mpPtr, z.mpPtr, tau.mpPtr); return res; }
     public static ExtendedC weierstrass_pprime_t(dynamic z, dynamic tau)
     {
         // Both arguments are converted with ecplx.t before the call, so loosely typed inputs reach

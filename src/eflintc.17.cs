@@ -7,6 +7,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
+        public static ExtendedC clausen_sin(ExtendedC s, ExtendedC z) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_ClausenSin(res.mpPtr, s.mpPtr, z.mpPtr); return res; }
         /// <summary>
         ///    Sets res to the clausen function clausen(s,z) as defined in
         ///   https://dlmf.nist.gov/25.12,

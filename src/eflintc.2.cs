@@ -9,6 +9,7 @@ namespace ArbPrecNet {
 	public partial class eflintc {
 
 		//--- Z = R * e^(jPHI)
+		public static ecplx rect(Extended r, Extended phi) => r * expj(FixedPrecNet.ecplx.t(phi));
 		public static ecplx rect(dynamic r, dynamic phi) {
             // Both inputs are converted first so the typed rect overload is chosen rather than
             // this dynamic one again.

@@ -5,6 +5,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
+static public FixedPrecNet.ExtendedC bessel_kv(FixedPrecNet.ExtendedC nu, FixedPrecNet.ExtendedC x, bool scaled = false) { return aflintc.ECplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.bessel_kv), nu, x, scaled); }
 /// <summary>
 /// The dynamic overloads pass both arguments through ecplx.t before calling again, so overload
 /// choice happens at run time and conversion errors appear then rather than at compile time. Each

@@ -21,10 +21,11 @@ namespace ArbPrecNet
     [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal extern static int Lib_XCplx_Acb_ExpIntegralE(IntPtr res, IntPtr s, IntPtr z);
 
+    public static ExtendedC erfi (ExtendedC x) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_Erfi(res.mpPtr, x.mpPtr); return res; }
     public static ExtendedC erfi (dynamic x)
     {
-      // The dynamic overload only converts to ecplx and calls again; the typed erfi overload lives
-      // in another part of this class, and resolution must pick it over this one or the call
+      // The dynamic overload only converts to ecplx and calls again; the typed erfi overload is the
+      // one above, and resolution must pick it over this one or the call
       // recurses.
       return eflintc.erfi(eflintc.t(typeof(ecplx), x));
     }

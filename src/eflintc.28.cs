@@ -10,6 +10,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
+        public static FixedPrecNet.ExtendedC hyperg_2f1r(FixedPrecNet.ExtendedC a, FixedPrecNet.ExtendedC b, FixedPrecNet.ExtendedC c, FixedPrecNet.ExtendedC x) { var res = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Hypgeom2F1r(res.mpPtr, a.mpPtr, b.mpPtr, c.mpPtr, x.mpPtr); return res; }
         public static FixedPrecNet.ExtendedC hyperg_2f1r(dynamic a, dynamic b, dynamic c, dynamic x)
         {
            // Each argument is converted to ExtendedC first, so any type ecplx.t accepts can be

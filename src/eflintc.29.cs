@@ -4,6 +4,7 @@ namespace ArbPrecNet
 
 	public partial class eflintc
 	{
+		public static ExtendedC struve_l(ExtendedC v, ExtendedC x) => aflintc.ECplxViaArbCS2(aflintc.struve_l, v, x);
 		public static ExtendedC struve_l(object v, object x) 
 		  { 
 			return struve_l(t(typeof(ecplx), v), t(typeof(ecplx), x));  

@@ -22,6 +22,7 @@ namespace ArbPrecNet {
     internal static extern int Lib_XCplx_Acb_CosPi(IntPtr res, IntPtr x);
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
     internal static extern int Lib_XCplx_Acb_TanPi(IntPtr res, IntPtr x);
+        public static ExtendedC tan(ExtendedC x) { ExtendedC z = new ExtendedC(); Lib_XCplx_Acb_Tan(z.mpPtr, x.mpPtr); return z; }
     /// <summary>
     /// ecplx.t turns the loosely typed argument into an ExtendedC, and the call then binds to the
     /// ExtendedC overload instead of recursing into this one.

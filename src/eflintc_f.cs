@@ -18,6 +18,7 @@ namespace ArbPrecNet
         /// <param name="z">z</param>
         /// <param name="w">w</param>
         #endregion Documentation
+        public static FixedPrecNet.ExtendedC elliptic_rj(FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, FixedPrecNet.ExtendedC z, FixedPrecNet.ExtendedC w) { var res = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Elliptic_RJ(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr, w.mpPtr); return res; }
         public static FixedPrecNet.ExtendedC elliptic_rj(dynamic x, dynamic y, dynamic z, dynamic w)
         {
             FixedPrecNet.ExtendedC res;

@@ -48,6 +48,16 @@ namespace ArbPrecNet
             Lib_FCplx_Clear(mpPtr);
         }
 
+        // Evaluates a native FCplx entry: the result first, then the arguments in order.
+        internal static Complex Eval(Action<IntPtr, IntPtr[]> f, params Complex[] args)
+        {
+            fcplx_t res = new fcplx_t();
+            fcplx_t[] a = Array.ConvertAll(args, z => new fcplx_t(z));
+            f(res.mpPtr, Array.ConvertAll(a, z => z.mpPtr));
+            GC.KeepAlive(a);
+            return new Complex(res.real, res.imag);
+        }
+
         public fcplx_t()
         {
             Init();

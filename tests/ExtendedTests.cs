@@ -18,6 +18,7 @@ public class ExtendedTests
         Assert.True(ereal.t((Octuple)1 / 3) == (Extended)1 / 3);
         Assert.Equal("(1, 0.100000000000000000001)", ecplx.t(1, "0.1").ToString());
         Assert.Equal("(0.100000000000000000001, 0)", ecplx.t(ereal.t("0.1")).ToString());
+        Assert.Equal("3.14159265358979323851", ereal.pi.ToString());   // pi to its last bit, not a double's
     }
 
     // got within ulps units in the last place (2^-63 relative) of the reference value
@@ -48,5 +49,14 @@ public class ExtendedTests
         Assert.Equal("7", ereal.fma(2, 3, 1).ToString());
         Assert.True(ereal.isnan(eflint.log((Extended)(-1))));
         Assert.True(eflint.erf(0.5) == eflint.erf(ereal.t(0.5)) && eflint.polylog(2, "0.5") == eflint.polylog((Extended)2, ereal.t("0.5")));
+    }
+
+    [Fact]
+    public void BesselAiryStruveKelvin()
+    {
+        Near("0.513016136561827751665691848627", eflint.bessel_jv(ereal.t(0.5), (Extended)2));
+        Near("0.135292416312881415524147423515", eflint.airy_ai((Extended)1));
+        Near("0.710243185937890888738526677812", eflintc.struve_l(ecplx.t(0), ecplx.t(1)).real);
+        Near("0.98438178121308688396555565914", eflint.kelvin_ber((Extended)0, (Extended)1));
     }
 }
