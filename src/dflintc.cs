@@ -36,6 +36,12 @@ namespace ArbPrecNet
          return new Complex(z.real, z.imag);
       }
 
+      // any other number, as the dynamic overloads call t(x)
+      public static Complex t(object x)
+      {
+         return dcplx.t(x);
+      }
+
       // t(typeof(dcplx), x) turns any number into a Complex
       public static Complex t(Type type, object x)
       {

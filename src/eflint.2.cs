@@ -8,6 +8,9 @@ namespace ArbPrecNet
     public partial class eflint
     {
         // t() converts the input to this context
+        // any other number, as the dynamic overloads call t(x)
+        public static Extended t(object x) => ereal.t(x);
+
         public static Extended t(Arb x)
         {
             // The result starts as a fresh value; the native call writes the converted input into

@@ -7,7 +7,7 @@ namespace ArbPrecNet
 {
     public partial class eflintc
     {
-        public static ExtendedC jacobi_ds(dynamic x, dynamic k) { return (ExtendedC)jacobi_ds(x.t(typeof(ecplx)), k.t(typeof(ecplx))); }
+        public static ExtendedC jacobi_ds(dynamic x, dynamic k) { return (ExtendedC)jacobi_ds(t(typeof(ecplx), x), t(typeof(ecplx), k)); }
         public static ExtendedC jacobi_cs(ExtendedC x, ExtendedC k)
         {
             ExtendedC res = new ExtendedC();
@@ -20,14 +20,14 @@ namespace ArbPrecNet
         /// The converted arguments keep the call dynamic, so the typed overload is picked at run
         /// time and the cast gives back a static type.
         /// </summary>
-        public static ExtendedC jacobi_cs(dynamic x, dynamic k) { return (ExtendedC)jacobi_cs(x.t(typeof(ecplx)), k.t(typeof(ecplx))); }
+        public static ExtendedC jacobi_cs(dynamic x, dynamic k) { return (ExtendedC)jacobi_cs(t(typeof(ecplx), x), t(typeof(ecplx), k)); }
         public static ExtendedC jacobi_cd(ExtendedC x, ExtendedC k)
         {
             ExtendedC res = new ExtendedC();
             Lib_XCplx_Acb_JacobiCD(res.mpPtr, x.mpPtr, k.mpPtr);
             return res;
         }
-        public static ExtendedC jacobi_cd(dynamic x, dynamic k) { return (ExtendedC)jacobi_cd(x.t(typeof(ecplx)), k.t(typeof(ecplx))); }
+        public static ExtendedC jacobi_cd(dynamic x, dynamic k) { return (ExtendedC)jacobi_cd(t(typeof(ecplx), x), t(typeof(ecplx), k)); }
 
 
         // input: roots e1, e2
@@ -43,13 +43,13 @@ namespace ArbPrecNet
             var g3 = (4 * e1 * e2 * e3);    // g3 = 4*e1*e2*e3
             return new Tuple<ExtendedC, ExtendedC>(g2, g3);
         }
-        public static Tuple<ExtendedC, ExtendedC> elliptic_invariants_from_roots(dynamic e1, dynamic e2) { return (Tuple<ExtendedC, ExtendedC>)elliptic_invariants_from_roots(e1.t(typeof(ecplx)), e2.t(typeof(ecplx))); }
+        public static Tuple<ExtendedC, ExtendedC> elliptic_invariants_from_roots(dynamic e1, dynamic e2) { return (Tuple<ExtendedC, ExtendedC>)elliptic_invariants_from_roots(t(typeof(ecplx), e1), t(typeof(ecplx), e2)); }
 
         public static Tuple<ExtendedC, ExtendedC> elliptic_invariants_from_tau(ExtendedC tau)
         {
             return new Tuple<ExtendedC, ExtendedC>(EllipticInvariantG2(tau), EllipticInvariantG3(tau));
         }
-        public static Tuple<ExtendedC, ExtendedC> elliptic_invariants_from_tau(dynamic tau) { return (Tuple<ExtendedC, ExtendedC>)elliptic_invariants_from_tau(tau.t(typeof(ecplx))); }
+        public static Tuple<ExtendedC, ExtendedC> elliptic_invariants_from_tau(dynamic tau) { return (Tuple<ExtendedC, ExtendedC>)elliptic_invariants_from_tau(t(typeof(ecplx), tau)); }
 
         public static Tuple<ExtendedC, ExtendedC, ExtendedC> elliptic_roots_from_tau(ExtendedC tau)
         {
