@@ -153,6 +153,7 @@ static void hankel(acb_t r, int sign, const acb_t nu, const acb_t z, int scaled,
     if (scaled) { acb_mul_onei(y, z); if (sign > 0) acb_neg(y, y); mul_exp(r, r, y, prec); }
     acb_clear(y);
 }
+static void f_hankel_h1(acb_t r, const acb_t nu, const acb_t x, const acb_t c, int sc, slong p) { hankel(r, 1, nu, x, sc, p); }
 static void f_hankel_h2(acb_t r, const acb_t nu, const acb_t x, const acb_t c, int sc, slong p) { hankel(r, -1, nu, x, sc, p); }
 
 /* spherical f_n(z) = sqrt(pi/(2z)) F_(n+1/2)(z), f_n'(z) = sqrt(pi/(2z)) (F' - F/(2z));
@@ -531,7 +532,7 @@ E1(AiryGi, f_airy_gi) E1(AiryGiPrime, f_airy_gi_prime) E1(AiryHi, f_airy_hi) E1(
 E2B(BesselJ, f_bessel_j) E2B(BesselY, f_bessel_y) E2B(BesselI, f_bessel_i) E2B(BesselK, f_bessel_k)
 E2B(BesselJPrime, f_bessel_j_prime) E2B(BesselYPrime, f_bessel_y_prime)
 E2B(BesselIPrime, f_bessel_i_prime) E2B(BesselKPrime, f_bessel_k_prime)
-E2B(BesselPoly, f_bessel_j) E2B(BesselTheta, f_bessel_theta) E2B(HankelH2, f_hankel_h2)
+E2B(BesselPoly, f_bessel_j) E2B(BesselTheta, f_bessel_theta) E2B(HankelH1, f_hankel_h1) E2B(HankelH2, f_hankel_h2)
 E2B(SphHankelH1, f_sph_h1) E2B(SphHankelH2, f_sph_h2)
 E2B(SphBesselJ, f_sph_j) E2B(SphBesselY, f_sph_y) E2B(SphBesselI, f_sph_i) E2B(SphBesselK, f_sph_k)
 E2B(SphBesselJPrime, f_sph_j_prime) E2B(SphBesselYPrime, f_sph_y_prime)

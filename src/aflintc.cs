@@ -62,6 +62,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselKPrime(IntPtr res, IntPtr nu, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselPoly(IntPtr res, IntPtr n, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_BesselTheta(IntPtr res, IntPtr n, IntPtr x, bool scaled);
+        [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_HankelH1(IntPtr res, IntPtr v, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_HankelH2(IntPtr res, IntPtr v, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_SphHankelH1(IntPtr res, IntPtr n, IntPtr x, bool scaled);
         [DllImport("ArbPrecNetGCCK8", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_Acb_SphHankelH2(IntPtr res, IntPtr n, IntPtr x, bool scaled);
@@ -129,6 +130,7 @@ namespace ArbPrecNet
         public static ArbC besselpoly(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselPoly(r, n.mpPtr, x.mpPtr, scaled));
         public static ArbC besseltheta(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselTheta(r, n.mpPtr, x.mpPtr, scaled));
         /// <summary>Hankel H2 and spherical Hankel functions; scaled multiplies H1 by exp(-ix), H2 by exp(ix).</summary>
+        public static ArbC hankel_h1(ArbC v, ArbC x, bool scaled) => Eval(r => Lib_Acb_HankelH1(r, v.mpPtr, x.mpPtr, scaled));
         public static ArbC hankel_h2(ArbC v, ArbC x, bool scaled) => Eval(r => Lib_Acb_HankelH2(r, v.mpPtr, x.mpPtr, scaled));
         public static ArbC sph_hankel_h1(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_SphHankelH1(r, n.mpPtr, x.mpPtr, scaled));
         public static ArbC sph_hankel_h2(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_SphHankelH2(r, n.mpPtr, x.mpPtr, scaled));

@@ -22,6 +22,12 @@ public partial class dflintc
     internal static extern void Lib_FCplx_Acb_EllipticEInc(IntPtr res, IntPtr phi, IntPtr k);
 
     /// <summary>
+    /// Function computes the incomplete elliptic integral `D(φ,k) = (F(φ,k) - E(φ,k)) / k²`.
+    /// </summary>
+    public static Complex elliptic_d_inc(Complex phi, Complex k) =>
+      (elliptic_f(phi, k) - elliptic_e_inc(phi, k)) / (k * k);
+
+    /// <summary>
     /// Function computes the incomplete elliptic integral `D(φ,k)`.
     /// The arguments are converted by `FixedPrecNet.dcplx.t(...)` and
     /// the matching overload is chosen at run time.

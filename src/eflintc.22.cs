@@ -17,6 +17,12 @@ namespace ArbPrecNet {
         }
 
     public static FixedPrecNet.ExtendedC
+        hankel_h1( FixedPrecNet.ExtendedC v, FixedPrecNet.ExtendedC x,
+            bool scaled = false ) {
+            return aflintc.ECplxViaArbCS2Bool1( aflintc.hankel_h1, v, x, scaled );
+        }
+
+    public static FixedPrecNet.ExtendedC
         hankel_h2( FixedPrecNet.ExtendedC v, FixedPrecNet.ExtendedC x,
             bool scaled = false ) {
             // Arguments pass to aflintc.hankel_h2 in order v then x, with scaled unchanged.
