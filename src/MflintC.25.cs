@@ -27,6 +27,7 @@ namespace ArbPrecNet {
         /// <param name="a">a.</param>
         /// <param name="x">x.</param>
         /// <returns>Returns an MpfrC object.</returns>
+        public static MpfrC pcfw(MpfrC a, MpfrC x) => aflintc.MCplxViaArbCS2(new cb1SArbC2S(aflintc.pcfw), a, x);
         public static MpfrC pcfw(dynamic a, dynamic x) {
             // The arguments are dynamic, so this call is bound at run time on the actual types
             // mcplx.t returns. The result is therefore dynamic, hence the cast back to MpfrC.

@@ -70,9 +70,9 @@ namespace ArbPrecNet
             Lib_Mpfr_Remquo(rem.mpPtr, x.mpPtr, y.mpPtr, ref i);
             return new Tuple<Mpfr, int>(rem, i);
         }
-        public static Tuple<Mpfr, int> remquo(dynamic x)
+        public static Tuple<Mpfr, int> remquo(dynamic x, dynamic y)
         {
-            return remquo(t(x));
+            return remquo(t(x), t(y));
         }
         public static Mpfr epsilon()
         {

@@ -52,6 +52,13 @@ namespace ArbPrecNet
 
 		#region Mpfr: High level procedures
 
+		public static Mpfr fma(Mpfr x, Mpfr y, Mpfr z)
+		{
+			Mpfr res = new Mpfr();
+			Lib_Mpfr_Fma(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
+			return res;
+		}
+		
 		public static Mpfr fma(dynamic x, dynamic y, dynamic z)
 		{
 			// Each argument goes through mflint.t before the call, so the call binds at runtime to

@@ -9,6 +9,13 @@ namespace ArbPrecNet
         /// Because x and q are dynamic, the call below is bound at run time, so the overload chosen
         /// depends on the run-time types t returns.
         /// </summary>
+        public static Mpfr jacobi_theta2(Mpfr x, Mpfr q)
+        {
+            Mpfr res = new Mpfr();
+            Lib_Mpfr_Arb_Theta2Q(res.mpPtr, x.mpPtr, q.mpPtr);
+            return res;
+        }
+        
         public static Mpfr jacobi_theta2(dynamic x, dynamic q)
         {
             return jacobi_theta2(t(x), t(q));

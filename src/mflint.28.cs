@@ -6,6 +6,12 @@ public partial class mflint {
    /// Converts each argument with t and then calls the typed Mpfr overload; a value t cannot
    /// convert fails at run time, since dynamic binding gives no compile-time check.
    /// </summary>
+   public static Mpfr lerch_phi(Mpfr s, Mpfr z, Mpfr a)
+   {
+      Mpfr res = new Mpfr();
+      Lib_Mpfr_Arb_LerchPhi(res.mpPtr, s.mpPtr, z.mpPtr, a.mpPtr);
+      return res;
+   }
    public static Mpfr lerch_phi(dynamic s, dynamic z, dynamic a)
    {
       return mflint.lerch_phi(mflint.t(s), mflint.t(z), mflint.t(a));

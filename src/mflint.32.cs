@@ -26,6 +26,7 @@ namespace ArbPrecNet
 
         // given [ 1.1.8.2 Input variables ] Typ C : mreal
         // given [ 1.1.8.2 Input variables ] Typ C : mreal
+        public static Mpfr dirichlet_lambda(Mpfr x) => mflintc.dirichlet_lambda(mflintc.t(x)).real;
         public static Mpfr dirichlet_lambda(dynamic x) 
         {
             // The dynamic overload converts x to mreal first, so the call binds to a typed

@@ -14,6 +14,7 @@ namespace ArbPrecNet {
         /// The first derivative of the modified Bessel function of the second kind for
         /// the given order nu, and the given argument x
         /// </returns>
+        public static Mpfr bessel_kv_prime(Mpfr nu, Mpfr x, bool scaled = false) => aflint.MpfrViaArbS2Bool1(aflint.bessel_kv_prime, nu, x, scaled);
         public static Mpfr bessel_kv_prime(dynamic nu, dynamic x, bool scaled = false) {
             // Both arguments are converted to mreal at run time through dynamic binding, and then
             // the typed overload is chosen. An argument that cannot be converted fails at run

@@ -24,6 +24,7 @@ namespace ArbPrecNet {
         /// Dynamic overloads convert the input to a complex high-precision value first, then
         /// dispatch to the typed overload.
         /// </summary>
+        public static MpfrC airy_ai_prime(MpfrC x, bool scaled = false) => MCplxViaArbCS1Bool1(aflintc.airy_ai_prime, x, scaled);
         public static MpfrC airy_ai_prime(dynamic x, bool scaled = false) => airy_ai_prime(mcplx.t(x), scaled);
         public static MpfrC airy_bi(MpfrC x, bool scaled = false) => MCplxViaArbCS1Bool1(aflintc.airy_bi, x, scaled);
         public static MpfrC airy_bi(dynamic x, bool scaled = false) => airy_bi(mcplx.t(x), scaled);

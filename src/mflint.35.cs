@@ -18,6 +18,13 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll",CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_Mpfr_Arb_HermiteH(IntPtr res, IntPtr n, IntPtr x);
 
+        public static Mpfr hyperg_1f1(Mpfr a, Mpfr b, Mpfr x)
+        {
+            Mpfr rv = new Mpfr();
+            Lib_Mpfr_Arb_Hypgeom1F1(rv.mpPtr, a.mpPtr, b.mpPtr, x.mpPtr);
+            return rv;
+        }
+        
         public static Mpfr hyperg_1f1(dynamic a, dynamic b, dynamic x)
             => mflint.hyperg_1f1(t(a), t(b), t(x));
 

@@ -33,6 +33,8 @@ namespace ArbPrecNet
 
 
 		//Evaluates the parabolic cylinder function D_v(x) for arbitrary real v and x, taking dynamic arguments
+		public static Mpfr pcfv(Mpfr a, Mpfr x) => aflint.MRealViaArbS2(new cb1SArb2S(aflint.pcfv), a, x);
+		
 		public static Mpfr pcfv(dynamic a, dynamic x)
 		{
 

@@ -6,6 +6,7 @@ namespace ArbPrecNet
         /// Each argument of any numeric type goes through mreal.t before the call, so the Mpfr
         /// overload does the work and dynamic dispatch picks it once all three are Mpfr.
         /// </summary>
+        public static Mpfr legendre_qlm(Mpfr n, Mpfr m, Mpfr x) => aflint.MRealViaArbS3(new cb1SArb3S(aflint.legendre_qlm), n, m, x);
         public static Mpfr legendre_qlm(dynamic n,dynamic m,dynamic x) => legendre_qlm(mreal.t(n),mreal.t(m),mreal.t(x));
         public static Mpfr toroidal_plm(Mpfr l, Mpfr m, Mpfr x) => aflint.MRealViaArbS3(new cb1SArb3S(aflint.toroidal_plm), l, m, x);
         public static Mpfr toroidal_plm(dynamic l, dynamic m, dynamic x) => toroidal_plm(mreal.t(l), mreal.t(m), mreal.t(x));

@@ -7,6 +7,13 @@ namespace ArbPrecNet
         /// Converts any numeric input through t() and dispatches to the Mpfr overload, which lives
         /// outside this region despite the W -1 heading.
         /// </summary>
+        public static Mpfr lambert_w0(Mpfr x)
+        {
+            Mpfr res = new Mpfr();
+            mflint.Lib_Mpfr_Arb_LambertW0(res.mpPtr, x.mpPtr);
+            return res;
+        }
+        
         public static Mpfr lambert_w0(dynamic x)
         {
             return lambert_w0(t(x));

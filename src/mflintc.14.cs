@@ -14,6 +14,12 @@ namespace ArbPrecNet
 		/// Both arguments are converted with t before the call. Because they are dynamic, the
 		/// overload is picked at run time from the converted values.
 		/// </summary>
+		public static MpfrC WeierstrassPInv(MpfrC z, MpfrC tau)
+		{
+			MpfrC res = new MpfrC();
+			Lib_Mpfc_Acb_WeierstrassPInv(res.mpPtr, z.mpPtr, tau.mpPtr);
+			return res;
+		}
 		public static MpfrC WeierstrassPInv(dynamic z, dynamic tau)
         {
 			return WeierstrassPInv(t(z), t(tau));

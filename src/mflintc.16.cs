@@ -11,6 +11,12 @@ namespace ArbPrecNet
         /// Arguments are bound at run time, so the MpfrC overload is chosen only when both
         /// converted values are MpfrC at run time.
         /// </summary>
+        public static MpfrC bose_einstein(MpfrC s, MpfrC z)
+        {
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_BoseEinstein(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
+        }
         public static MpfrC bose_einstein(dynamic s, dynamic z)
         {
             return bose_einstein(t(s), t(z));

@@ -15,6 +15,7 @@ using uint64_t = System.UInt64;
 namespace ArbPrecNet {
     public partial class mflintc {
         // I don't see the point in the following function.
+        public static MpfrC rect(Mpfr r, Mpfr phi) => r * expj(t(phi));
         public static MpfrC rect(dynamic r, dynamic phi)
         {
             return rect(mreal.t(r), mreal.t(phi));

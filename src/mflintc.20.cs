@@ -10,6 +10,12 @@ namespace ArbPrecNet
 {
     public partial class mflintc
     {
+        public static MpfrC gamma_upper(MpfrC s, MpfrC z)
+        {
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_GammaUpper(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
+        }
         public static MpfrC gamma_upper(object s, object z)
         {
             // Both arguments go through t at run time, so the overload of t is chosen by each

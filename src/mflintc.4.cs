@@ -9,6 +9,12 @@ namespace ArbPrecNet
         /// <summary>
         /// Compute x^y - 1.
         /// </summary>
+        public static MpfrC powm1(MpfrC x, MpfrC y)
+        {
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_Powm1(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
+        }
         public static MpfrC powm1(dynamic x, dynamic y)
         {
             return (powm1(t(x), t(y)));

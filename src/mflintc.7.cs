@@ -32,6 +32,13 @@ namespace ArbPrecNet
         /// is forwarded to the MpfrC overload of agm. Dispatch is resolved at run time by the
         /// dynamic binder.
         /// </summary>
+        public static MpfrC agm(MpfrC x, MpfrC y)
+        {
+        	MpfrC rop = new MpfrC();
+        	Lib_Mpfc_Acb_Agm(rop.mpPtr, x.mpPtr, y.mpPtr);
+        	return rop;
+        }
+        
         public static MpfrC agm(dynamic x, dynamic y)
 		{
 			return agm(t(x), t(y));

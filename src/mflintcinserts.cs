@@ -5,6 +5,7 @@ namespace ArbPrecNet {
         /// Both untyped arguments are converted to complex numbers before delegating to the typed
         /// overload; every dynamic overload below follows the same pattern.
         /// </summary>
+        public static MpfrC bessel_kv_prime(MpfrC nu, MpfrC x, bool scaled = false) => MCplxViaArbCS2Bool1(aflintc.bessel_kv_prime, nu, x, scaled);
         public static MpfrC bessel_kv_prime(dynamic nu ,dynamic x ,bool scaled=false) => bessel_kv_prime(mcplx.t(nu), mcplx.t(x), scaled);
         /// <summary>
         /// Typed overloads pass the matching aflintc routine to MCplxViaArbCS2Bool1 and forward
