@@ -129,7 +129,7 @@ namespace ArbPrecNet
         public static ArbC bessel_kv_prime(ArbC nu, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselKPrime(r, nu.mpPtr, x.mpPtr, scaled));
         public static ArbC besselpoly(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselPoly(r, n.mpPtr, x.mpPtr, scaled));
         public static ArbC besseltheta(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_BesselTheta(r, n.mpPtr, x.mpPtr, scaled));
-        /// <summary>Hankel H2 and spherical Hankel functions; scaled multiplies H1 by exp(-ix), H2 by exp(ix).</summary>
+        /// <summary>Hankel H1, H2 and spherical Hankel functions; scaled multiplies H1 by exp(-ix), H2 by exp(ix).</summary>
         public static ArbC hankel_h1(ArbC v, ArbC x, bool scaled) => Eval(r => Lib_Acb_HankelH1(r, v.mpPtr, x.mpPtr, scaled));
         public static ArbC hankel_h2(ArbC v, ArbC x, bool scaled) => Eval(r => Lib_Acb_HankelH2(r, v.mpPtr, x.mpPtr, scaled));
         public static ArbC sph_hankel_h1(ArbC n, ArbC x, bool scaled) => Eval(r => Lib_Acb_SphHankelH1(r, n.mpPtr, x.mpPtr, scaled));
