@@ -72,6 +72,10 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// Three pointers here; the order is result, then x, then b, and it must match the native
+        /// prototype exactly, because the marshaller passes them by position with no names.
+        /// </summary>
 
 
 
@@ -82,6 +86,10 @@ namespace ArbPrecNet
        
 
 
+        /// <summary>
+        /// The exponent is a signed Int32 here, matching the _si suffix, so negative integer powers
+        /// can be passed directly without going through a complex value.
+        /// </summary>
 
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -113,6 +121,11 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// The hyperbolic functions from here down to Coth are declared void, so no status value
+        /// comes back from them, unlike the circular functions above. Any code that wraps these
+        /// must not expect a return value to check.
+        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_XCplx_Acb_Csch(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -271,6 +284,10 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_XCplx_Acb_Theta4QTau(IntPtr res, IntPtr z, IntPtr tau);
 
+        /// <summary>
+        /// Converts k to q, so the result of this call can serve as the q input to the theta,
+        /// TfromUQ and SnTQ/CnTQ/DnTQ calls below.
+        /// </summary>
 
 
 

@@ -36,12 +36,21 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// Constant setters take only a destination and write into memory the caller already owns. They
+    /// allocate nothing, so res must already point at an initialised native number.
+    /// </summary>
 
 
 
 
 
 
+    /// <summary>
+    /// Predicate entries return a native int instead of bool, because a plain int marshals with no
+    /// conversion under Cdecl. Callers should treat any nonzero value as true instead of comparing
+    /// with 1.
+    /// </summary>
 
 
 
@@ -95,10 +104,25 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// This returns a 32-bit int directly, unlike Round, which writes a native number to res.
+    /// </summary>
+
+    /// <summary>
+    /// This is the 64-bit counterpart of Lround: a C# long, fixed at eight bytes.
+    /// </summary>
+
+    /// <summary>
+    /// The integer result is returned by value and nothing is written through x.
+    /// </summary>
 
 
-
-
+    /// <summary>
+    /// The exponent comes back through a ref int, so the caller must pass an assignable int
+    /// variable. The marshaller pins it and hands native code its address for the length of the
+    /// call. The value read after the call is whatever the native side wrote, and the result
+    /// mantissa goes to res.
+    /// </summary>
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Logb", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Logb(IntPtr res, IntPtr x);
@@ -226,6 +250,18 @@ public partial class mflint
     internal static extern int Lib_Mpfr_Exp10m1(IntPtr res, IntPtr x);
 
 
+    /// <summary>
+    /// Names containing Arb mark exports that follow the same pointer layout as the others. From
+    /// the managed side they are called no differently.
+    /// </summary>
+
+
+
+
+    /// <summary>
+    /// The base comes last, after the argument, so a call written as log of x to base b passes x
+    /// before b.
+    /// </summary>
 
 
 
@@ -234,11 +270,14 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// The exponent is a by-value int. The general Pow above takes a native number pointer for the
+    /// exponent instead.
+    /// </summary>
 
-
-
-
-
+    /// <summary>
+    /// The period count n is a by-value 32-bit int, while the rate x is a native number.
+    /// </summary>
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Hypot", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern void Lib_Mpfr_Hypot(IntPtr res, IntPtr x, IntPtr y);
@@ -295,6 +334,10 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// The operand order is fixed by the native export. The names x and y carry no guarantee about
+    /// which one is the numerator, so callers should keep whichever order existing callers use.
+    /// </summary>
 
 
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Asec", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -476,7 +519,14 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// The index n is a signed 32-bit int on the managed side even though the export name ends in
+    /// _ui. A negative value is passed through as is.
+    /// </summary>
 
+    /// <summary>
+    /// The polynomial variable x comes before the degree n in the parameter list.
+    /// </summary>
 
 
 
@@ -500,6 +550,9 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom0F1r", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
 
+    /// <summary>
+    /// The zero index n goes by value as a 32-bit int, and the computed zero is written to res.
+    /// </summary>
 
 
 
@@ -510,10 +563,24 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom1F1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
+    /// <summary>
+    /// This has the same argument shape as Hypgeom1F1. The trailing r in the name marks a distinct
+    /// export only.
+    /// </summary>
 
 
+    /// <summary>
+    /// The degree n is a native number pointer here, not an int, so it must be initialised like any
+    /// other operand.
+    /// </summary>
 
+    /// <summary>
+    /// The order is n, m, x. All three are native numbers.
+    /// </summary>
 
+    /// <summary>
+    /// The s and z parameters share a type, so the parameter names are the only cue to ordering.
+    /// </summary>
 
 
 
@@ -548,8 +615,15 @@ public partial class mflint
 
 
 
+    /// <summary>
+    /// The Coulomb functions take l, eta, then x.
+    /// </summary>
 
 
+    /// <summary>
+    /// The Gauss form takes three parameters a, b, c before x, making five pointers in total with
+    /// res.
+    /// </summary>
 
 
 

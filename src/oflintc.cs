@@ -57,6 +57,18 @@ namespace ArbPrecNet
         internal static extern Int32 Lib_OCplx_Acb_Exp(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Expj(IntPtr res, IntPtr x);
+        /// <summary>
+        /// This and the next entry declare the return as int rather than Int32. In C# int is an
+        /// alias of Int32, so the marshalled signature is identical to the other entries.
+        /// </summary>
+        /// <summary>
+        /// Three pointers: the result, the value x and the base b. The marshaller cannot tell x
+        /// from b, so their order here must follow the native signature.
+        /// </summary>
+        /// <summary>
+        /// The exponent is a plain Int32 passed by value, not a pointer to a complex object. A
+        /// caller with a complex exponent has to use the IntPtr overload below instead.
+        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Powm1(IntPtr res, IntPtr x, IntPtr y);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -139,6 +151,15 @@ namespace ArbPrecNet
         internal static extern void Lib_OCplx_Acb_MEllipticK(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_MEllipticE( IntPtr res, IntPtr x);
+        /// <summary>
+        /// The argument order is res, n, m. The elliptic entries that follow put their pointers in
+        /// different orders, so each must be checked against its own native signature and not
+        /// copied from a neighbour.
+        /// </summary>
+        /// <summary>
+        /// Four pointers in the order res, n, phi, m. The marshaller only sees position and type,
+        /// so the names here document the native order and enforce nothing.
+        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_EllipticE(IntPtr res, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -217,6 +238,14 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// Returns Int32, in contrast to the void modular group just above. Callers can read the
+        /// returned value here, and the declaration gives that value no meaning of its own.
+        /// </summary>
+        /// <summary>
+        /// The parameter named lambda1 comes first and s comes last. This is the reverse of where s
+        /// sits in LerchPhi above, so the two calls cannot share argument-building code unchanged.
+        /// </summary>
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Trigamma(IntPtr res, IntPtr x);
@@ -339,6 +368,10 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_CoulombHneg(IntPtr res, IntPtr l, IntPtr eta, IntPtr x);
 
+        /// <summary>
+        /// Five pointers in the order res, a, b, c, x. The r variant below takes the same order, so
+        /// the two can be swapped without reordering the arguments.
+        /// </summary>
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_GegenbauerC(IntPtr res, IntPtr n, IntPtr m, IntPtr x);

@@ -8,6 +8,9 @@ namespace ArbPrecNet
         //=============================
         // TRIGONOMETRY
         //=============================
+        /// <summary>
+        /// The pi variants take x as a multiple of pi, so an x of 1 means an angle of pi radians.
+        /// </summary>
       
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_QReal_Arb_SincPi", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_SincPi(IntPtr res, IntPtr x);

@@ -69,6 +69,10 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// The operand comes before the base: x, then b. Swapping the two at a call site still
+        /// compiles, because both are IntPtr, but it silently computes a different value.
+        /// </summary>
 
 
 
@@ -80,8 +84,19 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// The exponent is a plain 32-bit int (the size alias), not a handle. Exponents outside the
+        /// Int32 range must go through Lib_QReal_Arb_Pow, which takes a handle instead.
+        /// </summary>
 
+        /// <summary>
+        /// n is marshalled through the size alias as a 32-bit signed value, and x is a handle.
+        /// </summary>
 
+        /// <summary>
+        /// Base first, exponent second. Both are handles of the same type, so the compiler cannot
+        /// catch a reversed order.
+        /// </summary>
 
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_Pow1p", CallingConvention = CallingConvention.Cdecl)]
@@ -112,6 +127,12 @@ namespace ArbPrecNet
 
 
 
+        /// <summary>
+        /// From here to the end of the region the hyperbolic functions are declared void, unlike
+        /// the circular functions above, which return int. No status is read back for them. If the
+        /// native export returns a value, declaring it void simply discards it. Changing any of
+        /// these declarations to int requires the native side to actually return one.
+        /// </summary>
 
 
 
@@ -194,6 +215,12 @@ namespace ArbPrecNet
 
         #endregion
         #region QReal : Elliptic functions and integrals
+        /// <summary>
+        /// This group, whose names carry the M prefix, takes a parameter named m. The group
+        /// starting at Lib_QReal_Arb_EllipticK takes one named k instead. The two groups are
+        /// separate native entries, so do not pass the same handle to both expecting the same
+        /// result. All of them are declared void, so no status comes back.
+        /// </summary>
 
 
         /// <summary>
@@ -263,12 +290,21 @@ namespace ArbPrecNet
 
         #endregion
         #region QReal : Theta functions
+        /// <summary>
+        /// The theta functions take the argument x first and q second, and are declared void like
+        /// the elliptic group.
+        /// </summary>
 
 
 
 
         #endregion
         #region QReal : Jacobi elliptic functions
+        /// <summary>
+        /// All twelve Jacobi functions share the shape (res, x, k) and return nothing. Only the
+        /// entry point name selects the function, so a wrong EntryPoint string resolves to a
+        /// different function instead of failing.
+        /// </summary>
 
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_JacobiCN", CallingConvention = CallingConvention.Cdecl)]
         internal extern static void Lib_QReal_Arb_JacobiCN(IntPtr res, IntPtr x, IntPtr k);
@@ -519,6 +555,9 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_IbetaPrime", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_IbetaPrime(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
+        /// <summary>
+        /// One upper parameter (a1) and two lower parameters (b1, b2) come before x.
+        /// </summary>
 
 
         #endregion
