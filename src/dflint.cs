@@ -165,14 +165,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_FReal_Arb_Elliptic_RD(ref double res, ref double x, ref double y, ref double z);
         /// <summary>
-        /// Carlson RJ takes four arguments (x, y, z, w), where RF, RG and RD take three. Every one
-        /// is passed by reference, so literals must first be stored in locals.
-        /// </summary>
-        /// <summary>
-        /// q is the nome argument, going by the name. All four theta functions share the (x, q)
-        /// order.
-        /// </summary>
-        /// <summary>
         /// The twelve Jacobi elliptic functions share the signature (res, x, k), so only the entry
         /// name selects which ratio is computed.
         /// </summary>
@@ -246,14 +238,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_AiryBiPrimeZero(ref double res, int n);
         /// <summary>
-        /// n is a ref double rather than an int, so a non-integer degree can be passed through;
-        /// what the native side does with it is not checked here.
-        /// </summary>
-        /// <summary>
-        /// Order is (n, m, x). GegenbauerC uses the same shape, while JacobiP adds a second
-        /// parameter as (n, a, b, x).
-        /// </summary>
-        /// <summary>
         /// The incomplete gamma family all use (s, z). Upper with Lower, and Q with P, are
         /// complementary pairs, so swapping entry names gives a plausible but wrong number with no
         /// error.
@@ -270,9 +254,6 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Erfc(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Erfinv(ref double res, ref double x);
-        /// <summary>
-        /// ExpIntegralE takes (s, z), while the single-argument integrals below take only x.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_ExpIntegralEi(ref double res, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -323,10 +304,6 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Ibeta(ref double res, ref double a, ref double b, ref double x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Ibetac(ref double res, ref double a, ref double b, ref double x);
-        /// <summary>
-        /// 1F2 takes one numerator and two denominator parameters before x. As with 0F1, 1F1 and
-        /// 2F1, the "r" form is the regularised variant bound to its own export.
-        /// </summary>
     
         // conversions: t(x) and t(typeof(dreal), x) turn any number into a double
         public static double t(object x) { return FixedPrecNet.dreal.t(x); }

@@ -66,21 +66,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Log10(IntPtr res, IntPtr x);
 
-        /// <summary>
-        /// The two-operand routines in this group all take res, then x, then y. Pow_si and
-        /// Compound_si take a 32-bit Int32 exponent instead of a handle, so a value that does not
-        /// fit in Int32 must be handled before the call.
-        /// </summary>
-        /// <summary>
-        /// n is a plain Int32 passed by value. An overload taking a 64-bit count would need a
-        /// separate native export, because changing this type alone would misalign the arguments
-        /// under Cdecl.
-        /// </summary>
 
-        /// <summary>
-        /// The circular functions follow the res, x layout. The Pi variants are separate exports,
-        /// so callers must not pre-multiply x themselves when using them.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_SincPi(IntPtr res, IntPtr x);
 
@@ -101,20 +87,7 @@ namespace ArbPrecNet
         internal static extern void Lib_XReal_Arb_Sech(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_XReal_Arb_Coth(IntPtr res, IntPtr x);
-        /// <summary>
-        /// The inverse functions return int again. They keep the res-first layout, except Atan2,
-        /// which takes two operands.
-        /// </summary>
-        /// <summary>
-        /// Atan2 receives x before y, in that parameter order. A call site written as atan2(y, x)
-        /// must map its arguments onto these names deliberately, because the compiler cannot catch
-        /// a swap of two IntPtr values.
-        /// </summary>
 
-        /// <summary>
-        /// The gamma family returns int. RisingFactorial and Beta take two handle operands, in the
-        /// order x then y.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Rgamma(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -242,20 +215,7 @@ namespace ArbPrecNet
         internal static extern int Lib_XReal_Arb_Polylog(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_XReal_Arb_Dilog(IntPtr res, IntPtr x);
-        /// <summary>
-        /// Bernoulli, Euler, Bell, Partitions and Primorial take only an Int32 count and no input
-        /// handle. res is the sole object the caller must prepare.
-        /// </summary>
-        /// <summary>
-        /// BernoulliPoly takes the handle x before the Int32 n, which is the reverse of the
-        /// Bernoulli_ui layout above.
-        /// </summary>
 
-        /// <summary>
-        /// Each r-suffixed hypergeometric routine is a separate export from its plain counterpart,
-        /// with an identical signature. Mixing them up is caught by neither the compiler nor the
-        /// marshaller.
-        /// </summary>
         /// <summary>
         /// Each Airy-zero routine selects a zero by the Int32 index n. No handle input is involved,
         /// so only res needs preparing.
@@ -385,10 +345,5 @@ namespace ArbPrecNet
         public static FixedPrecNet.Extended sph_bessel_yn(FixedPrecNet.Extended n, FixedPrecNet.Extended x, bool scaled = false) => eflintc.sph_bessel_yn((object)n, (object)x, scaled).real;
         public static FixedPrecNet.Extended sph_bessel_yn(dynamic n, dynamic x, bool scaled = false) => sph_bessel_yn(FixedPrecNet.ereal.t(n), FixedPrecNet.ereal.t(x), scaled);
 
-        /// <summary>
-        /// The 1F2 routines take one upper parameter, a1, and two lower parameters, b1 and b2,
-        /// before x. Six IntPtr arguments cross here, so the order must match the native export
-        /// exactly.
-        /// </summary>
     }
 }

@@ -72,10 +72,6 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// Three pointers here; the order is result, then x, then b, and it must match the native
-        /// prototype exactly, because the marshaller passes them by position with no names.
-        /// </summary>
 
 
 

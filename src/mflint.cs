@@ -36,21 +36,12 @@ public partial class mflint
 
 
 
-    /// <summary>
-    /// Constant setters take only a destination and write into memory the caller already owns. They
-    /// allocate nothing, so res must already point at an initialised native number.
-    /// </summary>
 
 
 
 
 
 
-    /// <summary>
-    /// Predicate entries return a native int instead of bool, because a plain int marshals with no
-    /// conversion under Cdecl. Callers should treat any nonzero value as true instead of comparing
-    /// with 1.
-    /// </summary>
 
 
 
@@ -104,17 +95,8 @@ public partial class mflint
 
 
 
-    /// <summary>
-    /// This returns a 32-bit int directly, unlike Round, which writes a native number to res.
-    /// </summary>
 
-    /// <summary>
-    /// This is the 64-bit counterpart of Lround: a C# long, fixed at eight bytes.
-    /// </summary>
 
-    /// <summary>
-    /// The integer result is returned by value and nothing is written through x.
-    /// </summary>
 
 
     /// <summary>
@@ -250,18 +232,6 @@ public partial class mflint
     internal static extern int Lib_Mpfr_Exp10m1(IntPtr res, IntPtr x);
 
 
-    /// <summary>
-    /// Names containing Arb mark exports that follow the same pointer layout as the others. From
-    /// the managed side they are called no differently.
-    /// </summary>
-
-
-
-
-    /// <summary>
-    /// The base comes last, after the argument, so a call written as log of x to base b passes x
-    /// before b.
-    /// </summary>
 
 
 
@@ -270,10 +240,10 @@ public partial class mflint
 
 
 
-    /// <summary>
-    /// The exponent is a by-value int. The general Pow above takes a native number pointer for the
-    /// exponent instead.
-    /// </summary>
+
+
+
+
 
     /// <summary>
     /// The period count n is a by-value 32-bit int, while the rate x is a native number.
@@ -519,14 +489,7 @@ public partial class mflint
 
 
 
-    /// <summary>
-    /// The index n is a signed 32-bit int on the managed side even though the export name ends in
-    /// _ui. A negative value is passed through as is.
-    /// </summary>
 
-    /// <summary>
-    /// The polynomial variable x comes before the degree n in the parameter list.
-    /// </summary>
 
 
 
@@ -550,9 +513,6 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom0F1r", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Hypgeom0F1r(IntPtr res, IntPtr a, IntPtr x);
 
-    /// <summary>
-    /// The zero index n goes by value as a 32-bit int, and the computed zero is written to res.
-    /// </summary>
 
 
 
@@ -563,20 +523,9 @@ public partial class mflint
     [System.Runtime.InteropServices.DllImport(dllName: "ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Hypgeom1F1", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
     internal static extern int Lib_Mpfr_Arb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
-    /// <summary>
-    /// This has the same argument shape as Hypgeom1F1. The trailing r in the name marks a distinct
-    /// export only.
-    /// </summary>
 
 
-    /// <summary>
-    /// The degree n is a native number pointer here, not an int, so it must be initialised like any
-    /// other operand.
-    /// </summary>
 
-    /// <summary>
-    /// The order is n, m, x. All three are native numbers.
-    /// </summary>
 
     /// <summary>
     /// The s and z parameters share a type, so the parameter names are the only cue to ordering.
@@ -615,9 +564,6 @@ public partial class mflint
 
 
 
-    /// <summary>
-    /// The Coulomb functions take l, eta, then x.
-    /// </summary>
 
 
     /// <summary>

@@ -128,39 +128,5 @@ namespace ArbPrecNet
         public static Mpfr acoth( Mpfr x )
         { Mpfr z = new Mpfr(); Lib_Mpfr_Arb_Acoth(z.mpPtr, x.mpPtr);  return(z); }
 
-        /// <summary>
-        /// These entry points share one native DLL, and the Cdecl convention must match how the DLL
-        /// exports them, or the stack is left unbalanced after each call. The first argument is the
-        /// destination Mpfr the result is written into and the second is the operand; the managed
-        /// wrappers pass z.mpPtr first and x.mpPtr second, so swapping them would overwrite the
-        /// input. The int returned here is discarded by the asec wrapper, so the only result a
-        /// caller sees is the value stored in z.
-        /// </summary>
-        /// <summary>
-        /// Like asec, this goes through the Arb-backed route. The wrapper ignores the int status
-        /// and returns z at the working precision it was created with.
-        /// </summary>
-        /// <summary>
-        /// Declared void, so the wrapper gets no status back. The result precision comes from the
-        /// freshly constructed z, not from x.
-        /// </summary>
-        /// <summary>
-        /// The wrapper passes a new Mpfr as the result pointer on every call, so x is never aliased
-        /// with the output.
-        /// </summary>
-        /// <summary>
-        /// Same shape as asinh and acosh: result pointer first, operand second, and no value
-        /// returned to the wrapper.
-        /// </summary>
-        /// <summary>
-        /// This is an Arb-backed routine with an int return that the acsch wrapper drops.
-        /// </summary>
-        /// <summary>
-        /// This is an Arb-backed routine. The asech wrapper discards the int return and hands back
-        /// z.
-        /// </summary>
-        /// <summary>
-        /// The acoth wrapper calls this with a new result Mpfr and ignores the int return.
-        /// </summary>
     }
 }

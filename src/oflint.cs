@@ -108,16 +108,9 @@ namespace ArbPrecNet
     internal static extern int Lib_OReal_Arb_Log10(IntPtr res, IntPtr x);
     
     
-    /// <summary>
-    /// This computes ln(1 + x), which stays accurate for tiny x. The real result needs x &gt; -1.
-    /// </summary>
     
     
     
-    /// <summary>
-    /// This computes ln(1 - e^x). The real result needs x &lt; 0, and it tends to minus infinity as
-    /// x approaches 0.
-    /// </summary>
 
     #endregion
 
@@ -308,14 +301,7 @@ namespace ArbPrecNet
     #endregion
 
     #region Lambert's W function
-    /// <summary>
-    /// This gives the principal branch. Its real values exist for x ≥ -1/e, about -0.3679.
-    /// </summary>
     
-    /// <summary>
-    /// This gives the lower branch. It is real only for -1/e ≤ x &lt; 0, and it equals -1 at x =
-    /// -1/e.
-    /// </summary>
     #endregion
 
     #region Arithmetic-geometric mean
@@ -476,22 +462,12 @@ namespace ArbPrecNet
     internal static extern int Lib_OReal_Arb_Dilog(IntPtr res, IntPtr x);
     
     
-    /// <summary>
-    /// This computes the n-th Bernoulli number. For example, n = 2 gives 1/6, and odd n &gt; 1
-    /// gives 0.
-    /// </summary>
     
     
-    /// <summary>
-    /// This computes the n-th Euler number. For example, n = 2 gives -1, and odd n gives 0.
-    /// </summary>
     #endregion
 
     #region Barnes G-function
     
-    /// <summary>
-    /// This computes ln G(x), for arguments where G itself would overflow.
-    /// </summary>
     #endregion
 
     #region Other special functions
@@ -583,9 +559,6 @@ namespace ArbPrecNet
     
     
     
-    /// <summary>
-    /// This is the inverse of erf, defined for -1 &lt; x &lt; 1.
-    /// </summary>
     
     /// <summary>
     /// This is the inverse of erfc, defined for 0 &lt; x &lt; 2.
@@ -673,10 +646,6 @@ namespace ArbPrecNet
     internal static extern int Lib_OReal_Arb_JacobiP(IntPtr res, IntPtr n, IntPtr a, IntPtr b, IntPtr x);
     
     
-    /// <summary>
-    /// The regularized forms Ibeta and Ibetac sum to 1. For example, a = b = 1 makes Ibeta(x) equal
-    /// to x.
-    /// </summary>
     
     
     

@@ -58,14 +58,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern Int32 Lib_OCplx_Acb_Expj(IntPtr res, IntPtr x);
         /// <summary>
-        /// This and the next entry declare the return as int rather than Int32. In C# int is an
-        /// alias of Int32, so the marshalled signature is identical to the other entries.
-        /// </summary>
-        /// <summary>
-        /// Three pointers: the result, the value x and the base b. The marshaller cannot tell x
-        /// from b, so their order here must follow the native signature.
-        /// </summary>
-        /// <summary>
         /// The exponent is a plain Int32 passed by value, not a pointer to a complex object. A
         /// caller with a complex exponent has to use the IntPtr overload below instead.
         /// </summary>
@@ -152,11 +144,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_OCplx_Acb_MEllipticE( IntPtr res, IntPtr x);
         /// <summary>
-        /// The argument order is res, n, m. The elliptic entries that follow put their pointers in
-        /// different orders, so each must be checked against its own native signature and not
-        /// copied from a neighbour.
-        /// </summary>
-        /// <summary>
         /// Four pointers in the order res, n, phi, m. The marshaller only sees position and type,
         /// so the names here document the native order and enforce nothing.
         /// </summary>
@@ -238,10 +225,6 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// Returns Int32, in contrast to the void modular group just above. Callers can read the
-        /// returned value here, and the declaration gives that value no meaning of its own.
-        /// </summary>
         /// <summary>
         /// The parameter named lambda1 comes first and s comes last. This is the reverse of where s
         /// sits in LerchPhi above, so the two calls cannot share argument-building code unchanged.

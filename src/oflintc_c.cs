@@ -7,10 +7,6 @@ namespace ArbPrecNet
 {
     public partial class oflintc
     {
-        /// <summary>
-        /// Every native entry point takes the result pointer first and the argument second, and
-        /// uses Cdecl, so these signatures must match the exports in ArbPrecNetGCCK8.dll exactly.
-        /// </summary>
         /// <summary>Computes the exponential integral of$z$, $E_n(z)$.</summary>	
         public static OctupleC exp_integral_en(dynamic s, dynamic z)
         {

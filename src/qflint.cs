@@ -69,10 +69,6 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// The operand comes before the base: x, then b. Swapping the two at a call site still
-        /// compiles, because both are IntPtr, but it silently computes a different value.
-        /// </summary>
 
 
 
@@ -84,14 +80,7 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// The exponent is a plain 32-bit int (the size alias), not a handle. Exponents outside the
-        /// Int32 range must go through Lib_QReal_Arb_Pow, which takes a handle instead.
-        /// </summary>
 
-        /// <summary>
-        /// n is marshalled through the size alias as a 32-bit signed value, and x is a handle.
-        /// </summary>
 
         /// <summary>
         /// Base first, exponent second. Both are handles of the same type, so the compiler cannot
@@ -215,12 +204,6 @@ namespace ArbPrecNet
 
         #endregion
         #region QReal : Elliptic functions and integrals
-        /// <summary>
-        /// This group, whose names carry the M prefix, takes a parameter named m. The group
-        /// starting at Lib_QReal_Arb_EllipticK takes one named k instead. The two groups are
-        /// separate native entries, so do not pass the same handle to both expecting the same
-        /// result. All of them are declared void, so no status comes back.
-        /// </summary>
 
 
         /// <summary>
@@ -290,10 +273,6 @@ namespace ArbPrecNet
 
         #endregion
         #region QReal : Theta functions
-        /// <summary>
-        /// The theta functions take the argument x first and q second, and are declared void like
-        /// the elliptic group.
-        /// </summary>
 
 
 
@@ -555,9 +534,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8", EntryPoint = "Lib_QReal_Arb_IbetaPrime", CallingConvention = CallingConvention.Cdecl)]
         internal extern static int Lib_QReal_Arb_IbetaPrime(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 
-        /// <summary>
-        /// One upper parameter (a1) and two lower parameters (b1, b2) come before x.
-        /// </summary>
 
 
         #endregion

@@ -8,11 +8,6 @@ namespace ArbPrecNet
     public partial class qflint
     {
 
-        /// <summary>
-        /// Each native entry point takes the output handle first, then the inputs. The calling
-        /// convention must match the native export, or the stack is left unbalanced after each
-        /// call.
-        /// </summary>
 
 
 

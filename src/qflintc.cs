@@ -93,10 +93,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_ExpRel(IntPtr res, IntPtr x);
 
-        /// <summary>
-        /// x comes before b. Both are IntPtr, so passing them the other way round compiles and runs
-        /// without complaint; only this declared order guards it.
-        /// </summary>
 
 
 
@@ -273,10 +269,6 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// These take two to five pointers of the same type, and the x, y, z, w order is positional
-        /// only. Reordering the arguments at a call site compiles but passes different values.
-        /// </summary>
 
 
 
@@ -340,10 +332,6 @@ namespace ArbPrecNet
         internal static extern void Lib_QCplx_Acb_JacobiCS(IntPtr res, IntPtr x, IntPtr k);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_JacobiCD(IntPtr res, IntPtr x, IntPtr k);
-        /// <summary>
-        /// The Weierstrass entries take z then tau. The invariants, roots, DedekindEta, KleinJ and
-        /// the modular functions below take tau alone.
-        /// </summary>
 
 
 
@@ -358,10 +346,6 @@ namespace ArbPrecNet
 
 
 
-        /// <summary>
-        /// LerchPhi takes s first, while LerchZeta below puts s last after lambda1 and alpha.
-        /// Mixing up the two orders compiles because every parameter is an IntPtr.
-        /// </summary>
 
 
         /// <summary>
@@ -403,11 +387,6 @@ namespace ArbPrecNet
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_LegendreChi(IntPtr res, IntPtr s, IntPtr z);
-        /// <summary>
-        /// BernoulliPoly_ui and EulerPoly_ui take the integer degree last, as an int. HermiteH,
-        /// ChebyshevT and the other polynomial entries further down take the degree first, as a
-        /// pointer.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_BarnesG(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -427,9 +406,6 @@ namespace ArbPrecNet
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_DirichletXi(IntPtr res, IntPtr tau);
-        /// <summary>
-        /// Like UnitRoot_ui, this takes no complex input, only res and a 32-bit int.
-        /// </summary>
 
         /// <summary>
         /// Each r-suffixed hypergeometric entry has the same signature as its plain counterpart. At
@@ -519,10 +495,6 @@ namespace ArbPrecNet
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_JacobiP(IntPtr res, IntPtr n, IntPtr a, IntPtr b, IntPtr x);
-        /// <summary>
-        /// theta comes before phi, and n and m lead. All four are IntPtr, so a swapped angle still
-        /// compiles.
-        /// </summary>
         /// <summary>
         /// BetaLower, Ibeta, Ibetac and IbetaPrime share one signature, with a and b before x.
         /// </summary>

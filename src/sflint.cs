@@ -206,10 +206,6 @@ namespace ArbPrecNet
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_SReal_Arb_Hyp2f1", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_Hypgeom2F1(ref float res, ref float a, ref float b, ref float c, ref float x);
-        /// <summary>
-        /// This one is bound through EntryPoint to "Lib_SReal_Arb_Hyp2f1r" for the same reason. It
-        /// must be kept in step with the native export name, not with the managed name.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_SReal_Arb_BetaLower(ref float res, ref float a, ref float b, ref float x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

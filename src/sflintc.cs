@@ -61,14 +61,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log1p(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log10p1(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Log2p1(IntPtr res, IntPtr x);
-        /// <summary>
-        /// x is the base and y the exponent. Power is not symmetric, so for example x=2, y=3 gives
-        /// 8 while the swapped call gives 9.
-        /// </summary>
-        /// <summary>
-        /// Powm1, Pow1p and Pow1pm1 keep the same x-then-y order as Pow. Only the adjusted term in
-        /// each name differs.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CotPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_CscPi(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_SecPi(IntPtr res, IntPtr x);
@@ -157,13 +149,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta3Q(IntPtr res, IntPtr x, IntPtr q);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern void Lib_SCplx_Acb_Theta4Q(IntPtr res, IntPtr x, IntPtr q);
         /// <summary>
-        /// QfromK, TfromUQ and the SnTQ, CnTQ and DnTQ entries form a chain. Their q and t
-        /// arguments are the values these functions produce, passed back in as plain pointers.
-        /// </summary>
-        /// <summary>
-        /// Order is t then q, matching the output of TfromUQ followed by QfromK.
-        /// </summary>
-        /// <summary>
         /// The twelve Jacobi entries all share the x, k order and are void. Each name's two letters
         /// select the ratio, so a typo binds to a different export with the same signature.
         /// </summary>
@@ -200,11 +185,6 @@ namespace ArbPrecNet
         /// two orders differ, so do not copy a call from one to the other.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
-        /// <summary>
-        /// The order s then z is shared by Polygamma, Polylog, ClausenSin, ClausenCos,
-        /// BoseEinstein, FermiDirac, LegendreChi, InverseTanIntegral and ExpIntegralE. HurwitzZeta
-        /// uses s then a.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Trilog(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Dilog(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_ClausenSin(IntPtr res, IntPtr s, IntPtr z);
@@ -220,10 +200,6 @@ namespace ArbPrecNet
         /// index n. The same int range rules apply to n.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_BernoulliPoly_ui(IntPtr res, IntPtr x, int n);
-        /// <summary>
-        /// Harmonic2 takes z then r. The one-argument Harmonic above is a separate export, not a
-        /// default-argument form of this one.
-        /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Zeta(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Zetam1(IntPtr res, IntPtr x);
         /// <summary>
@@ -260,10 +236,6 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaLower(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaP(IntPtr res, IntPtr s, IntPtr z);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_GammaPPrime(IntPtr res, IntPtr s, IntPtr z);
-        /// <summary>
-        /// HermiteH, ChebyshevT and ChebyshevU take the degree n as a pointer, not an int, unlike
-        /// the _ui entries. n therefore needs a native object of its own.
-        /// </summary>
         /// <summary>
         /// LaguerreL and GegenbauerC take n, m, x in that order, with the evaluation point always
         /// last.

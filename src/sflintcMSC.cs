@@ -25,10 +25,6 @@ namespace ArbPrecNet
 
     #region Jacobi polys
 
-    /// <summary>
-    /// The native symbol is resolved from this library name at first call; Cdecl must match how the
-    /// native side was built, or the stack is left unbalanced.
-    /// </summary>
 
 
     /// <summary>
