@@ -89,7 +89,7 @@ EXPORT void Lib_Mpfr_Clear(mpfr_ptr x) { if (x) { mpfr_clear(x); free(x); } }
 EXPORT int Lib_Mpfr_SizeInBase10(const char *template, mpfr_srcptr x) { return mpfr_snprintf(NULL, 0, template, x); }
 EXPORT int Lib_Mpfr_Get_Str(char *sb, unsigned int digits, const char *template, mpfr_srcptr x) { return mpfr_snprintf(sb, digits, template, x); }
 EXPORT int Lib_Mpfr_EQ(mpfr_srcptr x, mpfr_srcptr y) { return mpfr_equal_p(x, y); }
-EXPORT int Lib_Mpfr_NE(mpfr_srcptr x, mpfr_srcptr y) { return mpfr_lessgreater_p(x, y); }
+EXPORT int Lib_Mpfr_NE(mpfr_srcptr x, mpfr_srcptr y) { return !mpfr_equal_p(x, y); }
 EXPORT int Lib_Mpfr_LE(mpfr_srcptr x, mpfr_srcptr y) { return mpfr_lessequal_p(x, y); }
 EXPORT int Lib_Mpfr_LT(mpfr_srcptr x, mpfr_srcptr y) { return mpfr_less_p(x, y); }
 EXPORT int Lib_Mpfr_GE(mpfr_srcptr x, mpfr_srcptr y) { return mpfr_greaterequal_p(x, y); }

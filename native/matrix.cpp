@@ -113,7 +113,8 @@ extern "C" EXPORT char *Lib_Eigen_ToString(int type, void *p)
 extern "C" EXPORT void Lib_Eigen_FreeString(char *s) { free(s); }
 
 // Codes 7 add, 8 subtract, 9 multiply, 10 divide; a 1x1 second operand acts as a scalar on
-// every coefficient of the first.
+// every coefficient of the first, and for 10 a 1x1 first operand is divided by every coefficient
+// of the second.
 template <class M>
 static void eigen_arith(M &r, const M &a, const M &b, int op)
 {
@@ -122,7 +123,11 @@ static void eigen_arith(M &r, const M &a, const M &b, int op)
     case 7: if (scalar) r = a.array() + b(0, 0); else r = a + b; break;
     case 8: if (scalar) r = a.array() - b(0, 0); else r = a - b; break;
     case 9: if (scalar) r = a * b(0, 0); else r = a * b; break;
-    case 10: if (scalar) r = a / b(0, 0); else r = a.cwiseQuotient(b); break;
+    case 10:
+        if (scalar) r = a / b(0, 0);
+        else if (a.rows() == 1 && a.cols() == 1) r = M::Constant(b.rows(), b.cols(), a(0, 0)).cwiseQuotient(b);
+        else r = a.cwiseQuotient(b);
+        break;
     }
 }
 

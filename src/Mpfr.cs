@@ -68,9 +68,9 @@ namespace ArbPrecNet
             int bDig = Lib_Mpfr_SizeInBase10(tstr, mpPtr);
             StringBuilder strb = new StringBuilder(bDig + 20);
 
-            // The hex form needs fewer characters than decimal, so both the buffer headroom and
-            // the limit are smaller.
-            int ret = Lib_Mpfr_Get_Str(strb, ArbPrec.GetDps() + 10, tstr, mpPtr);
+            // The hex form has as many digits as the template asks for, so the limit is the decimal
+            // precision plus 20, room for the sign, "0x", point and exponent.
+            int ret = Lib_Mpfr_Get_Str(strb, ArbPrec.GetDps() + 20, tstr, mpPtr);
             return strb.ToString();
         }
 

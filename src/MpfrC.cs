@@ -181,7 +181,7 @@ namespace ArbPrecNet
             MpfrMatC M1_ = mcplx.mat_t(M1);
             // The first two arguments are the same in every matrix overload. Only the opcode after
             // the result pointer differs: 7 for +, 8 for -, 9 for * and 10 for /. The matrix is
-            // passed before the scalar matrix.
+            // passed before the scalar matrix, but for / the scalar comes first.
             Interop.Lib_Eigen_BasicArithmetic(1, 15, nR.mpPtr, 7, M1_.mpPtr, M2.mpPtr);
             return nR;
         }
@@ -220,7 +220,7 @@ namespace ArbPrecNet
             MpfrMatC M2 = mcplx.mat_t(m2);
             MpfrMatC M1_ = mcplx.mat_t(M1);
             Interop.Lib_Eigen_BasicArithmetic(1, 15, nR.mpPtr, 8, M1_.mpPtr, M2.mpPtr);
-            return nR;
+            return -nR;
         }
         public static MpfrMatC operator -(MpfrC m2, MpfrMatC M1)
         {
@@ -291,7 +291,7 @@ namespace ArbPrecNet
             MpfrMatC nR = new MpfrMatC();
             MpfrMatC M2 = mcplx.mat_t(m2);
             MpfrMatC M1_ = mcplx.mat_t(M1);
-            Interop.Lib_Eigen_BasicArithmetic(1, 15, nR.mpPtr, 10, M1_.mpPtr, M2.mpPtr);
+            Interop.Lib_Eigen_BasicArithmetic(1, 15, nR.mpPtr, 10, M2.mpPtr, M1_.mpPtr);
             return nR;
         }
     }

@@ -72,6 +72,8 @@ public class CoreTests
         Assert.EndsWith("p-1", q.AsBinaryString());
         Assert.Equal("0xc.f3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3cf3d00000000000000p-4", q.AsHexString());
         Assert.Equal("Mpfr('0.5')", mreal.t(0.5).__repr__());
+        Assert.EndsWith("p+1000", mreal.t("1e302").AsHexString());
+        Assert.EndsWith("p-136", mreal.t("-1e-40").AsHexString());
     }
 
     [Fact]
@@ -87,6 +89,9 @@ public class CoreTests
         Assert.Equal("(3, 3)", (mcplx.t(1, 2) + mcplx.t(2, 1)).ToString());
         Assert.True(mcplx.t(new Complex(1, 2)) == mcplx.t(1, 2));
         Assert.True(mcplx.t(1, 2) != mcplx.t(1, 3));
+        Mpfr nan = mreal.t(double.NaN);
+        Assert.False(nan == nan);
+        Assert.True(nan != nan && nan != mreal.t(1));
     }
 
     [Fact]
@@ -106,6 +111,10 @@ public class CoreTests
         Assert.Equal("-1.25\n", (mreal.t(0.25) - mreal.mat_t(mreal.t("1.5"))).ToString());
         Assert.Equal("(0.75, 1.5)\n", (mcplx.t(1, 2) * mreal.mat_t(mreal.t("0.75"))).ToString());
         Assert.Equal("(-0.5, 2)\n", (mcplx.t(1, 2) - mcplx.mat_t(mcplx.t(1.5, 0))).ToString());
+        Assert.Equal("(-4, 2)\n", (mcplx.t(1, 2) - mreal.mat_t(mreal.t(5))).ToString());
+        Assert.Equal("(0.25, 0.5)\n", (mcplx.t(1, 2) / mreal.mat_t(mreal.t(4))).ToString());
+        Assert.Equal("(0, 2)  (-1, 2)\n", (mcplx.t(1, 2) - MpfrMatFactory.FillLinear(1, 2)).ToString());
+        Assert.Equal("(1, 2)  (0.5, 1)\n", (mcplx.t(1, 2) / MpfrMatFactory.FillLinear(1, 2)).ToString());
         Assert.StartsWith("6.0", (aflint.t(2) * aflint.mat_t(aflint.t(3))).ToString().Trim());
         Assert.StartsWith("-1.0", (aflint.t(2) - aflint.mat_t(aflint.t(3))).ToString().Trim());
         Assert.StartsWith("(5.0", (aflintc.t(2, 1) + aflintc.mat_t(aflintc.t(3, 0))).ToString().Trim());
