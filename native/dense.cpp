@@ -8,7 +8,6 @@
 #include <functional>
 #include "matrix.h"
 #include <unsupported/Eigen/Polynomials>
-#include <unsupported/Eigen/FFT>
 
 using mpfr::mpreal;
 typedef std::complex<mpreal> cplx;
@@ -233,7 +232,7 @@ static int decompose(Results &r, int op, const Mat<S> &A, const Mat<S> &B, bool 
         } else if (op == 112 || op == 113 || op == 115) { // A*V = V*D
             Eigen::EigenSolver<Mat<S>> d(A, op != 112);
             if (d.info() != Eigen::Success) return 2;
-            r.set("values", [&] { return Mat<cplx>(d.eigenvalues()); });
+            if (op != 115) r.set("values", [&] { return Mat<cplx>(d.eigenvalues()); });
             if (op == 113) r.set("vectors", [&] { return Mat<cplx>(d.eigenvectors()); });
             if (op == 115) {
                 r.set("D", [&] { return Mat<S>(d.pseudoEigenvalueMatrix()); });
@@ -314,10 +313,23 @@ template <class S>
 static Eigen::Matrix<S, Eigen::Dynamic, 1> vec(const Mat<S> &x) { return x.reshaped(); }
 static Mat<cplx> to_cplx(void *x, int kind) { return kind == 16 ? Mat<cplx>(((MatR *)x)->cast<cplx>()) : *(MatC *)x; }
 
+// The discrete Fourier transform at the working precision (Eigen's FFT makes its twiddle factors
+// in double): sign -1 forward, +1 inverse, which also divides by n.
+static Eigen::Matrix<cplx, Eigen::Dynamic, 1> dft(const Eigen::Matrix<cplx, Eigen::Dynamic, 1> &v, int sign)
+{
+    Eigen::Index n = v.size();
+    std::vector<cplx> w(n);
+    for (Eigen::Index k = 0; k < n; k++) { mpreal t = 2 * sign * mpfr::const_pi() * k / n; w[k] = cplx(mpfr::cos(t), mpfr::sin(t)); }
+    Eigen::Matrix<cplx, Eigen::Dynamic, 1> f = Eigen::Matrix<cplx, Eigen::Dynamic, 1>::Zero(n);
+    for (Eigen::Index k = 0; k < n; k++)
+        for (Eigen::Index j = 0; j < n; j++) f(k) += v(j) * w[j * k % n];
+    if (sign > 0) f /= cplx(mpreal(n));
+    return f;
+}
+
 extern "C" EXPORT void Lib_Eigen_PolyFFT(int op, int type, void *res, int rkind, void *a, void *b, int bkind)
 {
     set_working_prec();
-    Eigen::FFT<mpreal> fft;
     if (type == 16) {
         const MatR &p = *(MatR *)a;
         Eigen::Matrix<mpreal, Eigen::Dynamic, 1> v = vec<mpreal>(p), c;
@@ -328,7 +340,7 @@ extern "C" EXPORT void Lib_Eigen_PolyFFT(int op, int type, void *res, int rkind,
             else { MatC x = *(MatC *)b; for (auto &e : x.reshaped()) e = Eigen::poly_eval(v.cast<cplx>().eval(), e); store(res, rkind, x); }
             return;
         case 3: { Eigen::PolynomialSolver<mpreal, Eigen::Dynamic> s(v); store(res, rkind, s.roots()); return; }
-        case 4: { Eigen::Matrix<cplx, Eigen::Dynamic, 1> f; fft.fwd(f, v); store(res, rkind, f); return; }
+        case 4: store(res, rkind, dft(v.cast<cplx>(), -1)); return;
         }
     }
     Eigen::Matrix<cplx, Eigen::Dynamic, 1> v = vec<cplx>(to_cplx(a, type)), c;
@@ -336,11 +348,8 @@ extern "C" EXPORT void Lib_Eigen_PolyFFT(int op, int type, void *res, int rkind,
     case 1: Eigen::roots_to_monicPolynomial(v, c); store(res, rkind, c); return;
     case 2: { MatC x = to_cplx(b, bkind); for (auto &e : x.reshaped()) e = Eigen::poly_eval(v, e); store(res, rkind, x); return; }
     case 3: { Eigen::PolynomialSolver<cplx, Eigen::Dynamic> s(v); store(res, rkind, s.roots()); return; }
-    case 4: fft.fwd(c, v); store(res, rkind, c); return;
-    case 5:
-        if (rkind == 16) { Eigen::Matrix<mpreal, Eigen::Dynamic, 1> x; fft.inv(x, v); store(res, rkind, x); }
-        else { fft.inv(c, v); store(res, rkind, c); }
-        return;
+    case 4: store(res, rkind, dft(v, -1)); return;
+    case 5: store(res, rkind, dft(v, 1)); return;
     }
 }
 

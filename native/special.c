@@ -19,7 +19,7 @@ static void mul_exp(acb_t r, const acb_t x, const acb_t s, slong prec)
 /* s = -|Re z| (part 0) or -|Im z| (part 1), the exponents of the scaled forms */
 static void neg_abs_part(acb_t s, const acb_t z, int part)
 {
-    acb_zero(s); arb_abs(acb_realref(s), part ? acb_imagref(z) : acb_realref(z)); acb_neg(s, s);
+    arb_abs(acb_realref(s), part ? acb_imagref(z) : acb_realref(z)); arb_zero(acb_imagref(s)); acb_neg(s, s);
 }
 
 /* r = x * c with c = exp(i pi t) */

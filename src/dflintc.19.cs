@@ -57,7 +57,7 @@ namespace ArbPrecNet
 
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_FCplx_Acb_LerchPhi(IntPtr res, IntPtr z, IntPtr s, IntPtr a);
+        internal static extern int Lib_FCplx_Acb_LerchPhi(IntPtr res, IntPtr s, IntPtr z, IntPtr a);
 
         public static Complex lerch_phi(Complex z, Complex s, Complex a)
         {
@@ -70,7 +70,7 @@ namespace ArbPrecNet
 
             // The int returned by the native call is discarded; only the value written into res
             // reaches the caller.
-            Lib_FCplx_Acb_LerchPhi(res.mpPtr, a_z.mpPtr, a_s.mpPtr, a_a.mpPtr);
+            Lib_FCplx_Acb_LerchPhi(res.mpPtr, a_s.mpPtr, a_z.mpPtr, a_a.mpPtr);
 
             return new Complex(res.real, res.imag);
         }

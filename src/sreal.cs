@@ -157,7 +157,7 @@ namespace FixedPrecNet
         public static Tuple<float, int> remquo(object x, object y) => remquo(t(x), t(y));
         public static float epsilon() => MathF.ScaleB(1.0f, -23);
         /// <summary>The spacing of the floats at |x|.</summary>
-        public static float ulp(float x) => float.IsFinite(x) ? MathF.BitIncrement(MathF.Abs(x)) - MathF.Abs(x) : float.NaN;
+        public static float ulp(float x) => float.IsFinite(x) ? MathF.Abs(x) == float.MaxValue ? float.MaxValue - MathF.BitDecrement(float.MaxValue) : MathF.BitIncrement(MathF.Abs(x)) - MathF.Abs(x) : float.NaN;
         public static float ulp(object x) => ulp(t(x));
         public static float maxvalue() => float.MaxValue;
         public static float lowestvalue() => float.MinValue;

@@ -201,6 +201,10 @@ public class DenseTests
         Close(x, f.FFTRealInv());
         MpfrMatC z = mcplx.t(1, 1) * f;
         Close(z, z.FFTFwd().FFTCplxInv());
+        // sizes other than powers of two, to the working precision
+        const string h = "0.8660254037844386467637231707529361834714026269051903140279034897259665084544";   // sqrt(3) / 2
+        Close(Vals(3, "6", "-1.5," + h, "-1.5,-" + h), MpfrMatFactory.FillLinear(3, 1).FFTFwd());
+        Close(MpfrMatFactory.FillLinear(5, 1), MpfrMatFactory.FillLinear(5, 1).FFTFwd().FFTRealInv());
     }
 
     [Fact]
@@ -230,5 +234,6 @@ public class DenseTests
         Assert.Throws<ArgumentException>(() => MpfrMatFactory.FillLinear(2, 2).LLT("L", b));
         Assert.Contains("'values'", Assert.Throws<ArgumentException>(() => singular.PartialPivLU("L,values", b)).Message);
         Assert.Contains("'vectors'", Assert.Throws<ArgumentException>(() => singular.EigenValues("vectors")).Message);
+        Assert.Contains("'values'", Assert.Throws<ArgumentException>(() => singular.PseudoEigenSystem("values,D,V")).Message);
     }
 }

@@ -50,6 +50,7 @@ public class DoubleTests
         Near(1.2020569031595942, dflint.zeta(3.0));
         Near(0.5822405264650125, dflint.polylog(2.0, 0.5));
         Near(new Complex(0.49801566811835607, -0.15494982830181067), dflintc.gamma(I1));
+        Near(new Complex(0.5440127520966659, 0.05951790907036719), dflintc.lerch_phi(new Complex(0.5, 0.2), 2, 1.5));   // Phi(z, s, a)
     }
 
     [Fact]
@@ -147,6 +148,8 @@ public class DoubleTests
     {
         Near(0.5130161365618278, dflint.bessel_jv(0.5, 2.0));
         Near(0.13529241631288141, dflint.airy_ai(1.0));
+        Near(0.5916138272343635, dflint.airy_bi(1.2, true));   // Bi(x) exp(-2/3 x^1.5)
+        Near(0.5083950891644868, dflint.airy_bi_prime(1.2, true));
         Near(0.5686566270482879, dflint.struve_h(0.0, 1.0));
         Near(0.9843817812130868, dflint.kelvin_ber(0.0, 1.0));
         Near(0.6185123212891975, dflint.coulomb_f(1.0, 0.5, 2.0));

@@ -90,6 +90,7 @@ public class SingleTests
         Assert.Equal(Tuple.Create(-1f, 4), sflint.remquo(7f, 2f));
         Assert.Equal(1f + sflint.epsilon(), sflint.nextafter(1f, 2f));
         Assert.Equal(MathF.ScaleB(1f, -23), sflint.ulp(1f));
+        Assert.Equal(MathF.ScaleB(1f, 104), sflint.ulp(float.MaxValue));
         Assert.True(sflint.fitsint64(3e9f) && !sflint.fitsint32(3e9f));
     }
 
