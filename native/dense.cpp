@@ -340,7 +340,6 @@ extern "C" EXPORT void Lib_Eigen_PolyFFT(int op, int type, void *res, int rkind,
             else { MatC x = *(MatC *)b; for (auto &e : x.reshaped()) e = Eigen::poly_eval(v.cast<cplx>().eval(), e); store(res, rkind, x); }
             return;
         case 3: { Eigen::PolynomialSolver<mpreal, Eigen::Dynamic> s(v); store(res, rkind, s.roots()); return; }
-        case 4: store(res, rkind, dft(v.cast<cplx>(), -1)); return;
         }
     }
     Eigen::Matrix<cplx, Eigen::Dynamic, 1> v = vec<cplx>(to_cplx(a, type)), c;
