@@ -139,7 +139,7 @@ namespace FixedPrecNet
         public static Tuple<double, int> remquo(object x, object y) => remquo(t(x), t(y));
         public static double epsilon() => Math.ScaleB(1.0, -52);
         /// <summary>The spacing of the doubles at |x|.</summary>
-        public static double ulp(double x) => double.IsFinite(x) ? Math.BitIncrement(Math.Abs(x)) - Math.Abs(x) : double.NaN;
+        public static double ulp(double x) => double.IsFinite(x) ? Math.Abs(x) == double.MaxValue ? double.MaxValue - Math.BitDecrement(double.MaxValue) : Math.BitIncrement(Math.Abs(x)) - Math.Abs(x) : double.NaN;
         public static double ulp(object x) => ulp(t(x));
         public static double maxvalue() => double.MaxValue;
         public static double lowestvalue() => double.MinValue;

@@ -110,6 +110,7 @@ public class DoubleTests
         Assert.Equal(2.0, dflint.rint(2.5));
         Assert.Equal(-3.0, dflint.round(-2.5));
         Assert.True(dflint.fitsint64(1e10) && !dflint.fitsint32(1e10));
+        Assert.Equal(Math.ScaleB(1.0, 971), dflint.ulp(-double.MaxValue));
     }
 
     [Fact]
