@@ -24,7 +24,7 @@ namespace ArbPrecNet
         internal static extern void Lib_FCplx_Clear(IntPtr x);
 
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_FCplx_Set2", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern void Lib_FLib_FCplx_Set2Cplx_Real(IntPtr res, ref double re, ref double im);
+        internal static extern void Lib_FCplx_Set2(IntPtr res, ref double re, ref double im);
 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_FCplx_Real(ref double res, IntPtr z);
@@ -70,7 +70,7 @@ namespace ArbPrecNet
             var im = z.Imaginary;
             // The double parts are copied into locals because the native setter takes them by
             // reference.
-            Lib_FLib_FCplx_Set2Cplx_Real(mpPtr, ref re, ref im);
+            Lib_FCplx_Set2(mpPtr, ref re, ref im);
         }
 
         public double real
