@@ -1,5 +1,4 @@
 using System;
-using FixedPrecValue = System.UInt64;
 
 
 namespace ArbPrecNet

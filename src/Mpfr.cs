@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Numerics;
 
 using System.Runtime.CompilerServices;
-using INT = System.Numerics.BigInteger;
-using REAL = ArbPrecNet.Mpfr;
 
 
 namespace ArbPrecNet
