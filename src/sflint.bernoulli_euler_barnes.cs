@@ -32,9 +32,8 @@ namespace ArbPrecNet
         //Inverse tangent holomorphic integral
         public static float inverse_tan_integral (dynamic s, dynamic z) 
         {  
-           // Resolves to whichever overload sreal.t returns; no float overload of
-           // inverse_tan_integral appears here, so the call binds at run time and fails there if
-           // none matches.
+           // The call binds at run time to the overload that matches what sreal.t returns, the
+           // float one.
            return inverse_tan_integral(sreal.t(s), sreal.t(z)); 
         }
 
@@ -45,13 +44,13 @@ namespace ArbPrecNet
             // before first use on any path.
             ArbPrec.Init();
 
-            // Copies into locals because the native call takes every operand by reference; the
-            // caller's values are never passed directly.
-            float _s = s, _a = a, _res = 0;
+            // The native call takes every operand by reference; s and a are value-parameter
+            // copies, so the caller's values stay unchanged.
+            float _res = 0;
 
             // The native int return status is discarded, so a failed evaluation returns the
             // initial 0 rather than raising.
-            Lib_SReal_Arb_HurwitzZeta(ref _res, ref _s, ref _a);
+            Lib_SReal_Arb_HurwitzZeta(ref _res, ref s, ref a);
 
             return _res;
         }
@@ -97,9 +96,9 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
 
-            float _x = x, _res = 0;
+            float _res = 0;
             
-            Lib_SReal_Arb_BernoulliPoly_ui(ref _res, ref _x, n);
+            Lib_SReal_Arb_BernoulliPoly_ui(ref _res, ref x, n);
 
             return _res;
         }
@@ -140,9 +139,9 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
 
-            float _x = x, _res = 0;
+            float _res = 0;
             
-            Lib_SReal_Arb_BarnesG(ref _res, ref _x);
+            Lib_SReal_Arb_BarnesG(ref _res, ref x);
 
             return _res;
         }
@@ -157,9 +156,9 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
 
-            float _x = x, _res = 0;
+            float _res = 0;
             
-            Lib_SReal_Arb_LogBarnesG(ref _res, ref _x);
+            Lib_SReal_Arb_LogBarnesG(ref _res, ref x);
 
             return _res;
         }

@@ -57,8 +57,8 @@ namespace ArbPrecNet
                 }
             }
             // Every input not caught above reaches the complex backend, and only the real part of
-            // its result is returned, narrowed to float.
-            return (float)(sflintc.sph_bessel_kn(n, x, scaled).real);
+            // its result is returned.
+            return sflintc.sph_bessel_kn(n, x, scaled).real;
         }
 
         public static float sph_bessel_kn(dynamic n, dynamic x, bool scaled = false)
@@ -142,7 +142,7 @@ namespace ArbPrecNet
                     }
                 }
             }
-            return (float)(sflintc.sph_bessel_jn_prime(n, x, scaled).real);
+            return sflintc.sph_bessel_jn_prime(n, x, scaled).real;
         }
 
         public static float sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false)
@@ -196,7 +196,7 @@ namespace ArbPrecNet
                     }
                 }
             }
-            return (float)(sflintc.sph_bessel_yn_prime(n, x, scaled).real);
+            return sflintc.sph_bessel_yn_prime(n, x, scaled).real;
         }
     }
 }

@@ -2,13 +2,10 @@ using System;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
 using sreal = FixedPrecNet.sreal; //could use sreal
-using sn = System.Single;
 
-using Sum = FixedPrecNet.sreal;
 using static ArbPrecNet.aflint;
 using static ArbPrecNet.ArbPrec;
 
-using Ceb0 = System.Single;
 namespace ArbPrecNet
 {
     public partial class sflint

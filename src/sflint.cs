@@ -216,11 +216,10 @@ namespace ArbPrecNet
         internal static extern int Lib_SReal_Arb_IbetaPrime(ref float res, ref float a, ref float b, ref float x);
 
 
-        // t(x) and t(typeof(sreal), x): any number as a float, by the real helper of this family
+        // t(x) and t(typeof(sreal), x): convert any number to float via sreal.t
         public static float t(object x) => sreal.t(x);
         public static float t(Type helper, object x) => sreal.t(x);
 
-        // the members the sflint files call on this family, written like their siblings
         public static float bessel_yv(float nu, float x, bool scaled = false)
             => aflint.SRealViaArbS2Bool1(aflint.bessel_yv, nu, x, scaled);
         public static float bessel_yv_prime(float nu, float x, bool scaled = false)

@@ -1,9 +1,5 @@
 using FixedPrecNet;
 
-using sarb = ArbPrecNet.ArbPrec;
-using flintm = ArbPrecNet.sflint;
-using flintc = ArbPrecNet.sflintc;
-
 namespace ArbPrecNet
 {
 
@@ -13,52 +9,52 @@ namespace ArbPrecNet
         {
             // The dynamic casts defer the choice of the sreal.t overload to run time, so any
             // argument type that overload resolution accepts works; others throw at run time.
-            return (float)flintm.hyperg_0f1(sreal.t((dynamic)a), sreal.t((dynamic)x));
+            return (float)sflint.hyperg_0f1(sreal.t((dynamic)a), sreal.t((dynamic)x));
         }
 
         public static float hyperg_0f1r(object a, object x)
         {
-            return (float)flintm.hyperg_0f1r(sreal.t((dynamic)a), sreal.t((dynamic)x));
+            return (float)sflint.hyperg_0f1r(sreal.t((dynamic)a), sreal.t((dynamic)x));
         }
 
         public static float dirichlet_eta(object x)
         {
-            return (float)flintm.dirichlet_eta(sreal.t((dynamic)x));
+            return (float)sflint.dirichlet_eta(sreal.t((dynamic)x));
         }
 
         public static float dirichlet_etam1(object x)
         {
-            return (float)flintm.dirichlet_etam1(sreal.t((dynamic)x));
+            return (float)sflint.dirichlet_etam1(sreal.t((dynamic)x));
         }
 
 
         public static float dirichlet_beta(object x)
         {
-            return (float)flintm.dirichlet_beta(sreal.t((dynamic)x));
+            return (float)sflint.dirichlet_beta(sreal.t((dynamic)x));
         }
 
         public static float dirichlet_lambda(object x)
         {
-            return (float)flintm.dirichlet_lambda(sreal.t((dynamic)x));
+            return (float)sflint.dirichlet_lambda(sreal.t((dynamic)x));
         }
 
         //# Region Real
 
         public static float dirichlet_etam1(float x)
         {
-            // Evaluates through the complex-valued flintc path and keeps only the real part; any
+            // Evaluates through the complex-valued sflintc path and keeps only the real part; any
             // imaginary component is discarded.
-            return flintc.dirichlet_etam1((object)x).real;
+            return sflintc.dirichlet_etam1((object)x).real;
         }
 
         public static float dirichlet_beta(float x)
         {
-            return flintc.dirichlet_beta((object)x).real;
+            return sflintc.dirichlet_beta((object)x).real;
         }
 
         public static float dirichlet_lambda(float x)
         {
-            return flintc.dirichlet_lambda((object)x).real;
+            return sflintc.dirichlet_lambda((object)x).real;
         }
     }
 
@@ -72,7 +68,7 @@ namespace ArbPrecNet
             float res = 0.0f;
             // The status code is ignored, so on failure the caller gets whatever the native call
             // left in res, starting from 0.
-            int code = Lib_SReal_Arb_Bell_ui(ref res, n);
+            Lib_SReal_Arb_Bell_ui(ref res, n);
             return res;
         }
 
@@ -80,7 +76,7 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
             float res = 0.0f;
-            int code = Lib_SReal_Arb_Partitions_ui(ref res, n);
+            Lib_SReal_Arb_Partitions_ui(ref res, n);
             return res;
         }
 
@@ -88,7 +84,7 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
             float res = 0.0f;
-            int code = Lib_SReal_Arb_Primorial_ui(ref res, n);
+            Lib_SReal_Arb_Primorial_ui(ref res, n);
             return res;
         }
 
@@ -98,7 +94,7 @@ namespace ArbPrecNet
             float res = 0.0f;
             // a and x are passed by ref only because the native signature takes pointers; the
             // caller's values are copies.
-            int code = Lib_SReal_Arb_Hypgeom0F1(ref res, ref a, ref x);
+            Lib_SReal_Arb_Hypgeom0F1(ref res, ref a, ref x);
             return res;
         }
 
@@ -106,7 +102,7 @@ namespace ArbPrecNet
         {
             ArbPrec.Init();
             float res = 0.0f;
-            int code = Lib_SReal_Arb_Hypgeom0F1r(ref res, ref a, ref x);
+            Lib_SReal_Arb_Hypgeom0F1r(ref res, ref a, ref x);
             return res;
         }
 

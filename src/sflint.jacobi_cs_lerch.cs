@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
 using ArbPrecNet;
-using sfloat = System.Single;
 
 
 namespace ArbPrecNet
@@ -16,22 +15,22 @@ namespace ArbPrecNet
      /// single-precision value is passed by address under the Cdecl convention.
      /// </summary>
      [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-     internal static extern void Lib_SReal_Arb_JacobiCS(ref sfloat res, ref sfloat x, ref sfloat k);
+     internal static extern void Lib_SReal_Arb_JacobiCS(ref float res, ref float x, ref float k);
 
      [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-     internal static extern void Lib_SReal_Arb_JacobiCD(ref sfloat res, ref sfloat x, ref sfloat k);
+     internal static extern void Lib_SReal_Arb_JacobiCD(ref float res, ref float x, ref float k);
 
      [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-     internal static extern int Lib_SReal_Arb_LerchPhi(ref sfloat res,ref sfloat s,ref sfloat z,ref sfloat a);
+     internal static extern int Lib_SReal_Arb_LerchPhi(ref float res,ref float s,ref float z,ref float a);
 
      [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-     internal static extern int Lib_SReal_Arb_Polygamma(ref sfloat res,ref sfloat s,ref sfloat z);
+     internal static extern int Lib_SReal_Arb_Polygamma(ref float res,ref float s,ref float z);
 
-     public static sfloat jacobi_ds(dynamic x,dynamic k)
+     public static float jacobi_ds(dynamic x,dynamic k)
      {
         return sflint.jacobi_ds(FixedPrecNet.sreal.t(x),FixedPrecNet.sreal.t(k));
      }
-     public static sfloat jacobi_cs(sfloat x,sfloat k)
+     public static float jacobi_cs(float x,float k)
      {
         // The native library is initialised before each call, so any overload may be the first one
         // used.
@@ -39,42 +38,42 @@ namespace ArbPrecNet
 
         // A ref argument must be definitely assigned, so the result starts at zero before the
         // native routine overwrites it.
-        sfloat res = 0f;
+        float res = 0f;
         Lib_SReal_Arb_JacobiCS(ref res, ref x, ref k);
         return res;
      }
-     public static sfloat jacobi_cs(dynamic x,dynamic k)
+     public static float jacobi_cs(dynamic x,dynamic k)
      {
-        // The arguments are converted to single precision first, so the sfloat overload is chosen
+        // The arguments are converted to single precision first, so the float overload is chosen
         // rather than this dynamic one calling itself again.
         return sflint.jacobi_cs(FixedPrecNet.sreal.t(x),FixedPrecNet.sreal.t(k));
      }
-     public static sfloat jacobi_cd(sfloat x,sfloat k)
+     public static float jacobi_cd(float x,float k)
      {
         ArbPrecNet.ArbPrec.Init();
 
-        sfloat res = 0f;
+        float res = 0f;
         Lib_SReal_Arb_JacobiCD(ref res, ref x, ref k);
         return res;
      }
-     public static sfloat jacobi_cd(dynamic x,dynamic k)
+     public static float jacobi_cd(dynamic x,dynamic k)
      {
         return sflint.jacobi_cd(FixedPrecNet.sreal.t(x),FixedPrecNet.sreal.t(k));
      }
-     public static sfloat lerch_phi(sfloat s,sfloat z,sfloat a)
+     public static float lerch_phi(float s,float z,float a)
      {
         ArbPrecNet.ArbPrec.Init();
 
-        sfloat res = 0f;
+        float res = 0f;
         Lib_SReal_Arb_LerchPhi(ref res, ref s, ref z, ref a);
         return res;
      }
 
-     public static sfloat lerch_phi(dynamic s,dynamic z,dynamic a)
+     public static float lerch_phi(dynamic s,dynamic z,dynamic a)
      {
         return sflint.lerch_phi(FixedPrecNet.sreal.t(s),FixedPrecNet.sreal.t(z),FixedPrecNet.sreal.t(a));
      }
-     public static SingleC lerch_zeta(sfloat lambda1,sfloat alpha,sfloat s)
+     public static SingleC lerch_zeta(float lambda1,float alpha,float s)
      {
         // The arguments are boxed as object, so the sflintc overload is bound at run time and its
         // complex result is returned unchanged.
@@ -86,11 +85,11 @@ namespace ArbPrecNet
         return sflint.lerch_zeta(FixedPrecNet.sreal.t(lambda1),FixedPrecNet.sreal.t(alpha),FixedPrecNet.sreal.t(s));
      }
 
-     public static sfloat polygamma(sfloat s,sfloat z)
+     public static float polygamma(float s,float z)
      {
         ArbPrecNet.ArbPrec.Init();
 
-        sfloat res = 0f;
+        float res = 0f;
         Lib_SReal_Arb_Polygamma(ref res, ref s, ref z);
         return res;
      }

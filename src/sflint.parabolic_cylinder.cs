@@ -18,8 +18,7 @@ namespace ArbPrecNet
         {
             // Each of k, m and x goes through sreal.t before the three-argument overload is chosen
             // at run time.
-            float r = whittaker_w(sreal.t(k), sreal.t(m), sreal.t(x));
-            return r;
+            return whittaker_w(sreal.t(k), sreal.t(m), sreal.t(x));
         }
 
 
@@ -30,8 +29,7 @@ namespace ArbPrecNet
 
             // The float work is handed to the aflint routine through SRealViaArbS2, which receives
             // n and x together with the routine to apply.
-            float res = aflint.SRealViaArbS2(aflint.pcfd, n, x);
-            return res;
+            return aflint.SRealViaArbS2(aflint.pcfd, n, x);
 
         }
 
@@ -40,16 +38,14 @@ namespace ArbPrecNet
 
             // Each argument goes through sreal.t before the call, so the overload that runs is
             // picked at run time from the converted values rather than the caller's loose types.
-            float r = pcfd(sreal.t(n), sreal.t(x));
-            return r;
+            return pcfd(sreal.t(n), sreal.t(x));
         }
 
         // U(a, x)  Parabolic Cylinder Function
         public static float pcfu(float a, float x)
         {
 
-            float res = aflint.SRealViaArbS2(aflint.pcfu, a, x);
-            return res;
+            return aflint.SRealViaArbS2(aflint.pcfu, a, x);
 
         }
 
@@ -59,16 +55,14 @@ namespace ArbPrecNet
         public static float pcfv(float a, float x)
         {
 
-            float res = aflint.SRealViaArbS2(aflint.pcfv, a, x);
-            return res;
+            return aflint.SRealViaArbS2(aflint.pcfv, a, x);
 
         }
 
         public static float pcfw(float a, float x)
         {
 
-            float res = aflint.SRealViaArbS2(aflint.pcfw, a, x);
-            return res;
+            return aflint.SRealViaArbS2(aflint.pcfw, a, x);
 
         }
 
@@ -79,24 +73,21 @@ namespace ArbPrecNet
         public static float pcfu(dynamic a, dynamic x)
         {
 
-            float r = pcfu(sreal.t(a), sreal.t(x));
-            return r;
+            return pcfu(sreal.t(a), sreal.t(x));
 
         }
 
         public static float pcfv(dynamic a, dynamic x)
         {
 
-            float r = pcfv(sreal.t(a), sreal.t(x));
-            return r;
+            return pcfv(sreal.t(a), sreal.t(x));
 
         }
 
         public static float pcfw(dynamic a, dynamic x)
         {
 
-            float r = pcfw(sreal.t(a), sreal.t(x));
-            return r;
+            return pcfw(sreal.t(a), sreal.t(x));
 
         }
 

@@ -52,9 +52,9 @@ namespace ArbPrecNet
             ArbPrec.Init();
             // The output starts at zero, so the value returned is zero unless the native call
             // writes to it.
-            float res1 = 0.0f;
-            int res = Lib_SReal_Arb_Digamma(ref res1, ref x);
-            return res1;
+            float res = 0.0f;
+            Lib_SReal_Arb_Digamma(ref res, ref x);
+            return res;
         }
 
         public static float digamma(dynamic x)
@@ -79,9 +79,9 @@ namespace ArbPrecNet
         {
 
             ArbPrec.Init();
-            float res1 = 0.0f;
-            int res = Lib_SReal_Arb_Polylog(ref res1, ref s, ref z);
-            return res1;
+            float res = 0.0f;
+            Lib_SReal_Arb_Polylog(ref res, ref s, ref z);
+            return res;
         }
 
         public static float polylog(dynamic s, dynamic z)
@@ -106,9 +106,9 @@ namespace ArbPrecNet
         {
 
             ArbPrec.Init();
-            float res1 = 0.0f;
-            int res = Lib_SReal_Arb_Dilog(ref res1, ref x);
-            return res1;
+            float res = 0.0f;
+            Lib_SReal_Arb_Dilog(ref res, ref x);
+            return res;
         }
 
         public static float dilog(dynamic x)

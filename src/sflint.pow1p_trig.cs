@@ -16,12 +16,12 @@ namespace ArbPrecNet
             // Init runs before every native call, so any routine can be the first one a caller
             // uses.
             ArbPrec.Init();
-            float xt = (float)0;
-            // The backend writes its result into xt. x and y go by reference to match the native
+            float res = (float)0;
+            // The backend writes its result into res. x and y go by reference to match the native
             // signature, but they are value-parameter copies, so the caller's variables stay
             // unchanged.
-            Lib_SReal_Arb_Pow1p(ref xt, ref x, ref y);
-            return xt;
+            Lib_SReal_Arb_Pow1p(ref res, ref x, ref y);
+            return res;
         }
 
         public static float pow1p(dynamic x, dynamic y)
@@ -32,9 +32,9 @@ namespace ArbPrecNet
         public static float pow1pm1(float x, float y)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Pow1pm1(ref xt, ref x, ref y);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Pow1pm1(ref res, ref x, ref y);
+            return res;
         }
 
         public static float pow1pm1(dynamic x, dynamic y)
@@ -45,9 +45,9 @@ namespace ArbPrecNet
         public static float sin(float x)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Sin(ref xt, ref x);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Sin(ref res, ref x);
+            return res;
         }
 
         public static float sin(dynamic x)
@@ -58,9 +58,9 @@ namespace ArbPrecNet
         public static float cos(float x)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Cos(ref xt, ref x);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Cos(ref res, ref x);
+            return res;
         }
 
         public static float cos(dynamic x)
@@ -71,9 +71,9 @@ namespace ArbPrecNet
         public static float tan(float x)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Tan(ref xt, ref x);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Tan(ref res, ref x);
+            return res;
         }
 
         public static float tan(dynamic x)
@@ -84,9 +84,9 @@ namespace ArbPrecNet
         public static float cot(float x)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Cot(ref xt, ref x);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Cot(ref res, ref x);
+            return res;
         }
 
         public static float cot(dynamic x)
@@ -97,9 +97,9 @@ namespace ArbPrecNet
         public static float sec(float x)
         {
             ArbPrec.Init();
-            float xt = (float)0;
-            Lib_SReal_Arb_Sec(ref xt, ref x);
-            return xt;
+            float res = (float)0;
+            Lib_SReal_Arb_Sec(ref res, ref x);
+            return res;
         }
     }
 }

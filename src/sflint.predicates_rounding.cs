@@ -1,10 +1,6 @@
 using System;
 using System.Numerics;
 using FixedPrecNet;
-using sfloat16=FixedPrecNet.sreal;
-using sfloat=System.Numerics.BigInteger;
-using sbool=System.Boolean;
-using sflags=System.UInt32;
 
 namespace ArbPrecNet
 {
@@ -15,7 +11,7 @@ namespace ArbPrecNet
            // The cast to dynamic picks the sreal overload from the runtime type of x, not from
            // object. A null or an unsupported type fails only at run time, with a binder
            // exception.
-           return sfloat16.isnumber((dynamic)x);
+           return sreal.isnumber((dynamic)x);
 		}
 		/// <summary>
 		/// The float overloads bind at compile time. They skip the dynamic binder, so a float
@@ -23,121 +19,121 @@ namespace ArbPrecNet
 		/// </summary>
 		public static bool isregular(float x)
 		{
-           return sfloat16.isregular(x);
+           return sreal.isregular(x);
 		}
 		public static bool isregular(object x)
 		{
-           return sfloat16.isregular((dynamic)x);
+           return sreal.isregular((dynamic)x);
 		}
 		public static bool isnormal(float x)
 		{
-           return sfloat16.isnormal(x);
+           return sreal.isnormal(x);
 		}
 		public static bool isnormal(object x)
 		{
-           return sfloat16.isnormal((dynamic)x);
+           return sreal.isnormal((dynamic)x);
 		}
 		public static bool isunordered(float x, float y)
 		{
-           return sfloat16.isunordered(x,y);
+           return sreal.isunordered(x,y);
 		}
 		public static bool isunordered(object x, object y)
 		{
            // Both arguments are bound together, so each mix of runtime types needs a matching
            // sreal overload.
-           return sfloat16.isunordered((dynamic)x,(dynamic)y);
+           return sreal.isunordered((dynamic)x,(dynamic)y);
 		}
 	    public static bool fitsint32(float x)
         {
-           return sfloat16.fitsint32(x);
+           return sreal.fitsint32(x);
         }
 	    public static bool fitsint32(object x)
         {
-           return sfloat16.fitsint32((dynamic)x);
+           return sreal.fitsint32((dynamic)x);
         }
 	    public static bool fitsint64(float x)
         {
-           return sfloat16.fitsint64(x);
+           return sreal.fitsint64(x);
         }
 	    public static bool fitsint64(object x)
         {
-           return sfloat16.fitsint64((dynamic)x);
+           return sreal.fitsint64((dynamic)x);
         }
 		public static float nearbyint(float x)
 		{
-            return sfloat16.nearbyint(x);
+            return sreal.nearbyint(x);
 		}
 		public static float nearbyint(object x)
 		{
            // The dynamic result is converted to float at run time. A result type with no
            // conversion to float throws here rather than failing to compile.
-           return sfloat16.nearbyint((dynamic)x);
+           return sreal.nearbyint((dynamic)x);
 		}
 
 		public static float rint(float x)
 		{
-            return sfloat16.rint(x);
+            return sreal.rint(x);
 		}
 		public static float rint(object x)
 		{
-           return sfloat16.rint((dynamic)x);
+           return sreal.rint((dynamic)x);
 		}
 		public static int lrint(float x)
 		{
-            return sfloat16.lrint(x);
+            return sreal.lrint(x);
 		}
 		public static int lrint(object x)
 		{
            // The result is converted to int at run time, so the same conversion rule applies as
            // for float.
-           return sfloat16.lrint((dynamic)x);
+           return sreal.lrint((dynamic)x);
 		}
 		public static long llrint(float x)
 		{
-            return sfloat16.llrint(x);
+            return sreal.llrint(x);
 		}
 		public static long llrint(object x)
 		{
-           return sfloat16.llrint((dynamic)x);
+           return sreal.llrint((dynamic)x);
 		}
 		public static float ceil(float x)
 		{
-            return sfloat16.ceil(x);
+            return sreal.ceil(x);
 		}
 		public static float ceil(object x)
 		{
-           return sfloat16.ceil((dynamic)x);
+           return sreal.ceil((dynamic)x);
 		}
 
 		public static float floor(float x)
 		{
-            return sfloat16.floor(x);
+            return sreal.floor(x);
 		}
 		public static float floor(object x)
 		{
-           return sfloat16.floor((dynamic)x);
+           return sreal.floor((dynamic)x);
 		}
 		public static float trunc(float x)
 		{
-            return sfloat16.trunc(x);
+            return sreal.trunc(x);
 		}
 		public static float trunc(object x)
 		{
-           return sfloat16.trunc((dynamic)x);
+           return sreal.trunc((dynamic)x);
 		}
 
 
 		public static float round(float x)
 		{       
-            return sfloat16.round(x);
+            return sreal.round(x);
 		}
 		public static float round(object x)
 		{       
-           return sfloat16.round((dynamic)x);
+           return sreal.round((dynamic)x);
 		}
 		public static int lround(float x)
 		{       
-            return sfloat16.lround(x);
+            return sreal.lround(x);
 		}
     }
 }

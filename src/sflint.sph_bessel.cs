@@ -1,38 +1,36 @@
 using System;
 
-using real_t = System.Single;
-
 namespace ArbPrecNet
 {
   public partial class sflint
   {
     #region -- proper single-precision (float) special functions
 
-    public static real_t bessel_yv_prime(dynamic nu, dynamic x, bool scaled = false)
+    public static float bessel_yv_prime(dynamic nu, dynamic x, bool scaled = false)
     {
       // Both arguments are converted to single precision when the call runs, then the typed
       // overload is used. Any value the converter accepts can be passed here.
       return bessel_yv_prime(FixedPrecNet.sreal.t(nu), FixedPrecNet.sreal.t(x), scaled);
     }
 
-    public static real_t bessel_iv_prime(real_t nu, real_t x, bool scaled = false)
+    public static float bessel_iv_prime(float nu, float x, bool scaled = false)
     {
       // The arbitrary-precision routine does the work through a callback, and its result is
       // narrowed to float.
       return aflint.SRealViaArbS2Bool1(new cb1SArb2SBool(aflint.bessel_iv_prime), nu, x, scaled);
     }
 
-    public static real_t bessel_iv_prime(dynamic nu, dynamic x, bool scaled = false)
+    public static float bessel_iv_prime(dynamic nu, dynamic x, bool scaled = false)
     {
       return bessel_iv_prime(FixedPrecNet.sreal.t(nu), FixedPrecNet.sreal.t(x), scaled);
     }
 
-    public static real_t bessel_kv_prime(real_t nu, real_t x, bool scaled = false)
+    public static float bessel_kv_prime(float nu, float x, bool scaled = false)
     {
       return aflint.SRealViaArbS2Bool1(new cb1SArb2SBool(aflint.bessel_kv_prime), nu, x, scaled);
     }
 
-    public static real_t bessel_kv_prime(dynamic nu, dynamic x, bool scaled = false)
+    public static float bessel_kv_prime(dynamic nu, dynamic x, bool scaled = false)
     {
       return bessel_kv_prime(FixedPrecNet.sreal.t(nu), FixedPrecNet.sreal.t(x), scaled);
     }
@@ -40,7 +38,7 @@ namespace ArbPrecNet
     /*
         Compute n-th spherical Bessel function of the first kind
     */
-    public static real_t sph_bessel_jn(real_t n, real_t x, bool scaled = false)
+    public static float sph_bessel_jn(float n, float x, bool scaled = false)
     {
       // The order check comes first, so a non-integer n gives NaN even when x is NaN, infinite or
       // zero.
@@ -68,12 +66,12 @@ namespace ArbPrecNet
       else return sflintc.sph_bessel_jn((object)n, (object)x, scaled).real;
     }
 
-    public static real_t sph_bessel_jn(dynamic n, dynamic x, bool scaled = false)
+    public static float sph_bessel_jn(dynamic n, dynamic x, bool scaled = false)
     {
       return sph_bessel_jn(FixedPrecNet.sreal.t(n), FixedPrecNet.sreal.t(x), scaled);
     }
 
-    public static real_t sph_bessel_yn(real_t n, real_t x, bool scaled = false)
+    public static float sph_bessel_yn(float n, float x, bool scaled = false)
     {
       if (!FixedPrecNet.sreal.isinteger(n)) return FixedPrecNet.sreal.nan;
       else if (FixedPrecNet.sreal.isnan(x)) return FixedPrecNet.sreal.nan;
@@ -98,12 +96,12 @@ namespace ArbPrecNet
       else return sflintc.sph_bessel_yn((object)n, (object)x, scaled).real;
     }
 
-    public static real_t sph_bessel_yn(dynamic n, dynamic x, bool scaled = false)
+    public static float sph_bessel_yn(dynamic n, dynamic x, bool scaled = false)
     {
       return sph_bessel_yn(FixedPrecNet.sreal.t(n), FixedPrecNet.sreal.t(x), scaled);
     }
 
-    public static real_t sph_bessel_in(real_t n, real_t x, bool scaled = false)
+    public static float sph_bessel_in(float n, float x, bool scaled = false)
     {
       // The in edge cases match jn except that x at positive infinity gives infinity instead of
       // zero.

@@ -36,8 +36,7 @@ namespace ArbPrecNet
 
         public static float sec(dynamic x)
         {
-            float res = sec(sreal.t(x));
-            return res;
+            return sec(sreal.t(x));
         }
 
         public static float csc(float x)
@@ -58,8 +57,7 @@ namespace ArbPrecNet
         /// </summary>
         public static float csc(dynamic x)
         {
-            float res = csc(sreal.t(x));
-            return res;
+            return csc(sreal.t(x));
         }
 
         public static float sinc(float x)
@@ -72,8 +70,7 @@ namespace ArbPrecNet
 
         public static float sinc(dynamic x)
         {
-            float res = sinc(sreal.t(x));
-            return res;
+            return sinc(sreal.t(x));
         }
 
         public static float sinpi(float x)
@@ -86,8 +83,7 @@ namespace ArbPrecNet
 
         public static float sinpi(dynamic x)
         {
-            float res = sinpi(sreal.t(x));
-            return res;
+            return sinpi(sreal.t(x));
         }
 
         public static float cospi(float x)
@@ -100,8 +96,7 @@ namespace ArbPrecNet
 
         public static float cospi(dynamic x)
         {
-            float res = cospi(sreal.t(x));
-            return res;
+            return cospi(sreal.t(x));
         }
 
         public static float tanpi(float x)
@@ -114,8 +109,7 @@ namespace ArbPrecNet
 
         public static float tanpi(dynamic x)
         {
-            float res = tanpi(sreal.t(x));
-            return res;
+            return tanpi(sreal.t(x));
         }
 
         public static float cotpi(float x)
@@ -128,8 +122,7 @@ namespace ArbPrecNet
 
         public static float cotpi(dynamic x)
         {
-            float res = cotpi(sreal.t(x));
-            return res;
+            return cotpi(sreal.t(x));
         }
 
         // No analogue for Arb
@@ -147,8 +140,7 @@ namespace ArbPrecNet
 
         public static float cscpi(dynamic x)
         {
-            float res = cscpi(sreal.t(x));
-            return res;
+            return cscpi(sreal.t(x));
         }
 
         public static float secpi(float x)

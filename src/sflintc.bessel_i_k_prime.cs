@@ -2,8 +2,6 @@ using System;
 using FixedPrecNet;
 using System.Numerics;
 
-using scplx = FixedPrecNet.SingleC;
-using prec_t = System.Int64;
 using static FixedPrecNet.scplx;
 
 namespace ArbPrecNet
@@ -15,60 +13,60 @@ namespace ArbPrecNet
         /// argument's actual runtime type. An argument with no matching t throws a
         /// RuntimeBinderException at run time instead of failing to compile.
         /// </summary>
-        public static scplx bessel_yv(object nu, object x, bool scaled = false)
+        public static SingleC bessel_yv(object nu, object x, bool scaled = false)
         {
-            var t10 = t((dynamic)nu);
-            var t11 = t((dynamic)x);
-            // Because t10 and t11 are dynamic, this call's overload is also chosen at run time,
+            var nuC = t((dynamic)nu);
+            var xC = t((dynamic)x);
+            // Because nuC and xC are dynamic, this call's overload is also chosen at run time,
             // from the types t returned.
-            return bessel_yv(t10, t11, scaled);
+            return bessel_yv(nuC, xC, scaled);
         }
 
         /// <summary>
         /// Passes nu, x and scaled unchanged to the aflintc function of the same name through
-        /// SCplxViaArbCS2Bool1. The other scplx overloads here follow the same pattern.
+        /// SCplxViaArbCS2Bool1. The other SingleC overloads here follow the same pattern.
         /// </summary>
-        public static scplx bessel_iv(scplx nu, scplx x, bool scaled = false) 
+        public static SingleC bessel_iv(SingleC nu, SingleC x, bool scaled = false) 
             => aflintc.SCplxViaArbCS2Bool1(aflintc.bessel_iv, nu, x, scaled);
 
-        public static scplx bessel_iv(object nu, object x, bool scaled = false)
+        public static SingleC bessel_iv(object nu, object x, bool scaled = false)
         {
-            var t18 = t((dynamic)nu);
-            var t19 = t((dynamic)x);
-            return bessel_iv(t18, t19, scaled);
+            var nuC = t((dynamic)nu);
+            var xC = t((dynamic)x);
+            return bessel_iv(nuC, xC, scaled);
         }
 
-        public static scplx bessel_kv(scplx nu, scplx x, bool scaled = false) 
+        public static SingleC bessel_kv(SingleC nu, SingleC x, bool scaled = false) 
             => aflintc.SCplxViaArbCS2Bool1(aflintc.bessel_kv, nu, x, scaled);
 
-        public static scplx bessel_kv(object nu, object x, bool scaled = false)
+        public static SingleC bessel_kv(object nu, object x, bool scaled = false)
         {
-            var t23 = t((dynamic)nu);
-            var t24 = t((dynamic)x);
-            return bessel_kv(t23, t24, scaled);
+            var nuC = t((dynamic)nu);
+            var xC = t((dynamic)x);
+            return bessel_kv(nuC, xC, scaled);
         }
 
-        public static scplx bessel_jv_prime(scplx nu, scplx x, bool scaled = false) 
+        public static SingleC bessel_jv_prime(SingleC nu, SingleC x, bool scaled = false) 
             => aflintc.SCplxViaArbCS2Bool1(aflintc.bessel_jv_prime, nu, x, scaled);
 
-        public static scplx bessel_jv_prime(object nu, object x, bool scaled = false)
+        public static SingleC bessel_jv_prime(object nu, object x, bool scaled = false)
         {
-            var t28 = t((dynamic)nu);
-            var t29 = t((dynamic)x);
-            return bessel_jv_prime(t28, t29, scaled);
+            var nuC = t((dynamic)nu);
+            var xC = t((dynamic)x);
+            return bessel_jv_prime(nuC, xC, scaled);
         }
 
-        public static scplx bessel_yv_prime(object nu, object x, bool scaled = false)
+        public static SingleC bessel_yv_prime(object nu, object x, bool scaled = false)
         {
-            var t32 = t((dynamic)nu);
-            var t33 = t((dynamic)x);
-            return bessel_yv_prime(t32, t33, scaled);
+            var nuC = t((dynamic)nu);
+            var xC = t((dynamic)x);
+            return bessel_yv_prime(nuC, xC, scaled);
         }
 
-        public static scplx bessel_yv_prime(scplx nu, scplx x, bool scaled = false) 
+        public static SingleC bessel_yv_prime(SingleC nu, SingleC x, bool scaled = false) 
             => aflintc.SCplxViaArbCS2Bool1(aflintc.bessel_yv_prime, nu, x, scaled);
 
-        public static scplx bessel_iv_prime(scplx nu, scplx x, bool scaled = false)
+        public static SingleC bessel_iv_prime(SingleC nu, SingleC x, bool scaled = false)
             => aflintc.SCplxViaArbCS2Bool1(aflintc.bessel_iv_prime, nu, x, scaled);
     }
 }

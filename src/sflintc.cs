@@ -278,11 +278,10 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hypgeom1F2(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)] internal static extern int Lib_SCplx_Acb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
 
-        // t(x) and t(typeof(scplx), x): any number as a SingleC, by the complex helper of this family
+        // t(x) and t(typeof(scplx), x): convert any number to SingleC via scplx.t
         public static SingleC t(object x) => scplx.t(x);
         public static SingleC t(Type helper, object x) => scplx.t(x);
 
-        // the members the sflint files call on this family, written like those of ExtendedC
         public static SingleC bose_einstein(dynamic s, dynamic z) => bose_einstein(scplx.t(s), scplx.t(z));
         public static SingleC fermi_dirac(SingleC s, SingleC z) => SingleC.From(p => Lib_SCplx_Acb_FermiDirac(p, s.mpPtr, z.mpPtr));
         public static SingleC fermi_dirac(dynamic s, dynamic z) => fermi_dirac(scplx.t(s), scplx.t(z));
@@ -307,7 +306,6 @@ namespace ArbPrecNet
         public static SingleC kelvin_kei_prime(dynamic v, dynamic x, bool scaled = false) => kelvin_kei_prime(scplx.t(v), scplx.t(x), scaled);
         public static SingleC spherical_y(SingleC n, SingleC m, SingleC theta, SingleC phi)
             => SingleC.From(p => Lib_SCplx_Acb_SphericalY(p, n.mpPtr, m.mpPtr, theta.mpPtr, phi.mpPtr));
-        // the typed forms that the dynamic overloads of these files convert to
         public static SingleC sph_bessel_in_prime(dynamic n, dynamic x, bool scaled = false) => sph_bessel_in_prime(scplx.t(n), scplx.t(x), scaled);
         public static SingleC sph_bessel_kn(SingleC n, SingleC x, bool scaled = false)
             => aflintc.SCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_kn), n, x, scaled);

@@ -26,11 +26,11 @@ namespace ArbPrecNet
         {
             // The native call writes its answer into the memory behind res, so a fresh SingleC is
             // made for each call and no input is overwritten.
-            SingleC l = new SingleC();
+            SingleC res = new SingleC();
             // The result pointer comes first and the inputs follow in x, y, z order, matching the
             // native entry point; swapping them changes the answer.
-            Lib_SCplx_Acb_Elliptic_RF(l.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
-            return l;
+            Lib_SCplx_Acb_Elliptic_RF(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
+            return res;
         }
         /// <summary>
         /// Callers whose arguments are statically typed SingleC bind to the typed overload at
@@ -43,9 +43,9 @@ namespace ArbPrecNet
 
         public static SingleC elliptic_rg(SingleC x, SingleC y, SingleC z)
         {
-            SingleC l = new SingleC();
-            Lib_SCplx_Acb_Elliptic_RG(l.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
-            return l;
+            SingleC res = new SingleC();
+            Lib_SCplx_Acb_Elliptic_RG(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
+            return res;
         }
         public static SingleC elliptic_rg(dynamic x, dynamic y, dynamic z)
         {
@@ -54,9 +54,9 @@ namespace ArbPrecNet
 
         public static SingleC elliptic_rd(SingleC x, SingleC y, SingleC z)
         {
-            SingleC l = new SingleC();
-            Lib_SCplx_Acb_Elliptic_RD(l.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
-            return l;
+            SingleC res = new SingleC();
+            Lib_SCplx_Acb_Elliptic_RD(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr);
+            return res;
         }
         public static SingleC elliptic_rd(dynamic x, dynamic y, dynamic z)
         {
@@ -66,10 +66,10 @@ namespace ArbPrecNet
 
         public static SingleC elliptic_rj(SingleC x, SingleC y, SingleC z, SingleC w)
         {
-            SingleC l = new SingleC();
+            SingleC res = new SingleC();
             // RJ takes a fourth argument, w, which is passed last after x, y and z.
-            Lib_SCplx_Acb_Elliptic_RJ(l.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr, w.mpPtr);
-            return l;
+            Lib_SCplx_Acb_Elliptic_RJ(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr, w.mpPtr);
+            return res;
         }
     }
 }

@@ -22,14 +22,9 @@ public partial class sflintc {
     // The result is allocated here and filled in place by the native routine through its mpPtr;
     // the input x is only read.
     SingleC res = new SingleC();
-    try {
-      // The int returned by the native call is discarded, so a failure status never reaches the
-      // caller; res is returned whatever happened.
-      Lib_SCplx_Acb_Erf(res.mpPtr, x.mpPtr);
-    } finally {
-      // Do nothing here.
-      ; // Now nothing here.
-    }
+    // The int returned by the native call is discarded, so a failure status never reaches the
+    // caller; res is returned whatever happened.
+    Lib_SCplx_Acb_Erf(res.mpPtr, x.mpPtr);
     return res;
   } // End of static SingleC erf(...).
 
@@ -43,12 +38,7 @@ public partial class sflintc {
   static internal extern int Lib_SCplx_Acb_Erfc(IntPtr res, IntPtr x);
   public static SingleC erfc(SingleC x) {
     SingleC res = new SingleC();
-    try {
-      Lib_SCplx_Acb_Erfc(res.mpPtr, x.mpPtr);
-    } finally {
-      // Do nothing here.
-      ; // Now nothing here.
-    }
+    Lib_SCplx_Acb_Erfc(res.mpPtr, x.mpPtr);
     return res;
   } // End of static SingleC erfc(...).
 
@@ -58,12 +48,7 @@ public partial class sflintc {
   static internal extern int Lib_SCplx_Acb_Erfi(IntPtr res, IntPtr x);
   public static SingleC erfi(SingleC x) {
     SingleC res = new SingleC();
-    try {
-      Lib_SCplx_Acb_Erfi(res.mpPtr, x.mpPtr);
-    } finally {
-      // Do nothing here.
-      ; // Now nothing here.
-    }
+    Lib_SCplx_Acb_Erfi(res.mpPtr, x.mpPtr);
     return res;
   } // End of static SingleC erfi(...).
 
@@ -93,12 +78,7 @@ public partial class sflintc {
   static internal extern int Lib_SCplx_Acb_FresnelS(IntPtr res, IntPtr x);
   public static SingleC fresnel_s(SingleC x) {
     SingleC res = new SingleC();
-    try {
-      Lib_SCplx_Acb_FresnelS(res.mpPtr, x.mpPtr);
-    } finally {
-      // Do nothing here.
-      ; // Now nothing here.
-    }
+    Lib_SCplx_Acb_FresnelS(res.mpPtr, x.mpPtr);
     return res;
   } // End of static SingleC fresnel_s(...).
 
@@ -108,12 +88,7 @@ public partial class sflintc {
   static internal extern int Lib_SCplx_Acb_FresnelC(IntPtr res, IntPtr x);
   public static SingleC fresnel_c(SingleC x) {
     SingleC res = new SingleC();
-    try {
-      Lib_SCplx_Acb_FresnelC(res.mpPtr, x.mpPtr);
-    } finally {
-      // Do nothing here.
-      ; // Now nothing here.
-    }
+    Lib_SCplx_Acb_FresnelC(res.mpPtr, x.mpPtr);
     return res;
   } // End of static SingleC fresnel_c(...).
 

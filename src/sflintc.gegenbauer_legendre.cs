@@ -7,9 +7,6 @@ using static FixedPrecNet.scplx;
 
 namespace ArbPrecNet
 {
-  // 'c' for cffi wrap of arb: this file was created from Py_sf_int.py with function names converted
-  // from CapitalCamelCase to lower_underscore_case, and data types from mp.SingleComp to SCplx
-
   public partial class sflintc
   {
     // SCplx operations that return SCplx (i.e. also exist in Python mpmath)

@@ -78,8 +78,8 @@ namespace ArbPrecNet
     /// </summary>
     public static SingleC bessel_jv(SingleC nu, SingleC x, Boolean scaled = false)
     {
-      cb1SArbC2SBool binNusx = aflintc.bessel_jv;
-      return aflintc.SCplxViaArbCS2Bool1(binNusx, nu, x, scaled);
+      cb1SArbC2SBool besselJv = aflintc.bessel_jv;
+      return aflintc.SCplxViaArbCS2Bool1(besselJv, nu, x, scaled);
     }
     public static SingleC bessel_jv(dynamic nu, dynamic x, Boolean scaled = false)
     {
@@ -87,8 +87,8 @@ namespace ArbPrecNet
     }
     public static SingleC bessel_yv(SingleC nu, SingleC x, Boolean scaled = false)
     {
-      cb1SArbC2SBool binNusx = aflintc.bessel_yv;
-      return aflintc.SCplxViaArbCS2Bool1(binNusx, nu, x, scaled);
+      cb1SArbC2SBool besselYv = aflintc.bessel_yv;
+      return aflintc.SCplxViaArbCS2Bool1(besselYv, nu, x, scaled);
     }
   }
 }

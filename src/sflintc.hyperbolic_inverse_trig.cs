@@ -1,9 +1,5 @@
 using System;
 using FixedPrecNet;
-using String = System.String;
-using Int32 = System.Int32;
-using Double = System.Double;
-using Single = System.Single;
 
 namespace ArbPrecNet
 {

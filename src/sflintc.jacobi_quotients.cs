@@ -75,7 +75,7 @@ namespace ArbPrecNet
     }
 
     /// <summary>
-    /// Unlike the other functions here, sc has no dynamic overload in this file, so loosely typed
+    /// Unlike the other functions here, jacobi_sc has no dynamic overload, so loosely typed
     /// arguments must be converted by the caller.
     /// </summary>
     public static SingleC jacobi_sc(SingleC x, SingleC k)

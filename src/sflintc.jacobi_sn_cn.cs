@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ScalarType = System.Double;
-using mp_bitcnt_t = System.UInt32;
-using int32 = System.Int32;
-using uint32 = System.UInt32;
 using ComplexType = FixedPrecNet.SingleC;
 namespace ArbPrecNet
 {

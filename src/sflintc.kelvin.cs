@@ -2,10 +2,8 @@ using static ArbPrecNet.aflintc;
 using FixedPrecNet;
 using static System.Math;
 
-using Real = System.Double;
 using System;
 using System.Runtime.CompilerServices;
-using Allocator = System.Object;
 namespace ArbPrecNet
 {
 	public partial class sflintc

@@ -1,6 +1,3 @@
-//------------------------------------------------------------------------------
-// THIS CODE IS AUTOMATICALLY GENERATED. DO NOT EDIT!
-//------------------------------------------------------------------------------
 using System; // for Int64, UInt64, Boolean, String
 using System.Collections.Generic; // for static List<string>
 using System.Linq; // for static string.Join

@@ -118,7 +118,7 @@ namespace ArbPrecNet {
             SingleC z = new();
             // The native call fills z through its pointer, so z must be created before this call.
             Lib_SCplx_Acb_Pow(z.mpPtr, x.mpPtr, y.mpPtr);
-            return z; ;
+            return z;
         }
     }
 }

@@ -1,15 +1,8 @@
 using System;
 using FixedPrecNet;
 
-using C_ulong = System.UIntPtr;
-using C_double = System.Double;
-using C_int = System.Int32;
-using C_IntPtr = System.IntPtr;
-
 namespace ArbPrecNet
 {
-    using ap = System.IntPtr;
-
     public partial class sflintc
     {
         /// <summary>
@@ -82,8 +75,8 @@ namespace ArbPrecNet
             return sqrt1pm1(scplx.t(x));
         }
 
-        // SingleC unitroot(C_int n);
-        public static SingleC unitroot(C_int n)
+        // SingleC unitroot(int n);
+        public static SingleC unitroot(int n)
         {
             SingleC res = new SingleC();
 
@@ -94,8 +87,8 @@ namespace ArbPrecNet
             return res;
         }
 
-        // SingleC root_si(SingleC x, C_int n);
-        public static SingleC root_si(SingleC x, C_int n)
+        // SingleC root_si(SingleC x, int n);
+        public static SingleC root_si(SingleC x, int n)
         {
             SingleC res = new SingleC();
 
@@ -105,7 +98,7 @@ namespace ArbPrecNet
 
             return res;
         }
-        public static SingleC root_si(dynamic x, C_int n)
+        public static SingleC root_si(dynamic x, int n)
         {
             return root_si(scplx.t(x), n);
         }

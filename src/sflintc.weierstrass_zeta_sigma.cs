@@ -1,6 +1,4 @@
 using System.Numerics;
-using FixPrecC = FixedPrecNet.SingleC;
-using Integer = System.Numerics.BigInteger;
 using FixedPrecNet;
 
 
