@@ -1,7 +1,6 @@
 using System.Numerics;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
-using HDVec = FixedPrecNet.dreal;
 using static ArbPrecNet.aflint;
 
 namespace ArbPrecNet
@@ -9,12 +8,12 @@ namespace ArbPrecNet
     public partial class dflint
     {
         /// <summary>
-        /// The argument is converted with HDVec.t before the call, so the overload that runs is
-        /// chosen by the type HDVec.t returns, not by the dynamic type of x.
+        /// The argument is converted with dreal.t before the call, so the overload that runs is
+        /// chosen by the type dreal.t returns, not by the dynamic type of x.
         /// </summary>
         public static double airy_gi(dynamic x)
         {
-            return dflint.airy_gi(HDVec.t(x));
+            return dflint.airy_gi(FixedPrecNet.dreal.t(x));
         }
 
         public static double airy_hi(double x)
@@ -26,7 +25,7 @@ namespace ArbPrecNet
 
         public static double airy_hi(dynamic x)
         {
-            return dflint.airy_hi(HDVec.t(x));
+            return dflint.airy_hi(FixedPrecNet.dreal.t(x));
         }
 
         public static double airy_gi_prime(double x)
@@ -36,7 +35,7 @@ namespace ArbPrecNet
 
         public static double airy_gi_prime(dynamic x)
         {
-            return dflint.airy_gi_prime(HDVec.t(x));
+            return dflint.airy_gi_prime(FixedPrecNet.dreal.t(x));
         }
 
         public static double airy_hi_prime(double x)
@@ -46,7 +45,7 @@ namespace ArbPrecNet
 
         public static double airy_hi_prime(dynamic x)
         {
-            return dflint.airy_hi_prime(HDVec.t(x));
+            return dflint.airy_hi_prime(FixedPrecNet.dreal.t(x));
         }
 
         public static double struve_h(double v, double x)
@@ -61,7 +60,7 @@ namespace ArbPrecNet
         /// </summary>
         public static double struve_h(dynamic v, dynamic x)
         {
-            return dflint.struve_h(HDVec.t(v), HDVec.t(x));
+            return dflint.struve_h(FixedPrecNet.dreal.t(v), FixedPrecNet.dreal.t(x));
         }
 
         public static double struve_l(double v, double x)
@@ -71,7 +70,7 @@ namespace ArbPrecNet
 
         public static double struve_l(dynamic v, dynamic x)
         {
-            return dflint.struve_l(HDVec.t(v), HDVec.t(x));
+            return dflint.struve_l(FixedPrecNet.dreal.t(v), FixedPrecNet.dreal.t(x));
         }
 
         public static double struve_k(double v, double x)
@@ -81,7 +80,7 @@ namespace ArbPrecNet
 
         public static double struve_k(dynamic v, dynamic x)
         {
-            return dflint.struve_k(HDVec.t(v), HDVec.t(x));
+            return dflint.struve_k(FixedPrecNet.dreal.t(v), FixedPrecNet.dreal.t(x));
         }
 
         public static double struve_m(double v, double x)

@@ -6,46 +6,41 @@ using FixedPrecNet;
 #nullable enable
 
 
-using dreal = System.Double;
-using real = System.Double;
-using dcplx = System.Numerics.Complex;
-using cplx = System.Numerics.Complex;
-
 namespace ArbPrecNet
 {
     public partial class dflint
     {
         #region public enhanced methods in dflint
 
-        public static dcplx sph_hankel_h1(int n, dreal x)
+        public static Complex sph_hankel_h1(int n, double x)
         {
-            return (dcplx)dflintc.sph_bessel_jn((dreal)n, x, false) +
-                   FixedPrecNet.dcplx.onej * (dcplx)dflintc.sph_bessel_yn((dreal)n, x, false);
+            return dflintc.sph_bessel_jn((double)n, x, false) +
+                   FixedPrecNet.dcplx.onej * dflintc.sph_bessel_yn((double)n, x, false);
         }
 
-        public static dcplx sph_hankel_h1(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)
+        public static Complex sph_hankel_h1(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)
         {
             // Routes a loosely typed argument through a dynamic conversion to a double, so the
             // overload taking a double is chosen at run time. A value with no such conversion
             // fails at run time, not at compile time.
-            return (dcplx)sph_hankel_h1(n, FixedPrecNet.dreal.t((dynamic)x));
+            return (Complex)sph_hankel_h1(n, FixedPrecNet.dreal.t((dynamic)x));
         }
 
-        public static dcplx sph_hankel_h2(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x)
+        public static Complex sph_hankel_h2(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x)
         {
             // Builds h2 as j_n(x) - i*y_n(x), the complex conjugate of h1 for real x. The order n
             // is widened to a double to fit the Bessel signatures.
-            return (dcplx)dflintc.sph_bessel_jn((dreal)n, x, false) -
-                   FixedPrecNet.dcplx.onej * (dcplx)dflintc.sph_bessel_yn((dreal)n, x, false);
+            return dflintc.sph_bessel_jn((double)n, x, false) -
+                   FixedPrecNet.dcplx.onej * dflintc.sph_bessel_yn((double)n, x, false);
         }
 
-        public static dcplx sph_hankel_h2(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)
+        public static Complex sph_hankel_h2(int n, [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x)
         {
-            return (dcplx)sph_hankel_h2(n, FixedPrecNet.dreal.t((dynamic)x));
+            return (Complex)sph_hankel_h2(n, FixedPrecNet.dreal.t((dynamic)x));
         }
 
-        public static dreal airy_ai(
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double airy_ai(
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             // Evaluation goes through the arbitrary-precision routine and is rounded back to
@@ -53,67 +48,67 @@ namespace ArbPrecNet
             return aflint.DRealViaArbS1Bool1(aflint.airy_ai, x, scaled);
         }
 
-        public static dreal airy_ai(
+        public static double airy_ai(
             [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x,
             bool scaled = false)
         {
             // Same dynamic conversion as the other object overloads. The scaled flag is passed
             // through unchanged.
-            return (dreal)airy_ai(FixedPrecNet.dreal.t((dynamic)x), scaled);
+            return (double)airy_ai(FixedPrecNet.dreal.t((dynamic)x), scaled);
         }
 
-        public static dreal airy_ai_prime(
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double airy_ai_prime(
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             return aflint.DRealViaArbS1Bool1(aflint.airy_ai_prime, x, scaled);
         }
 
-        public static dreal airy_ai_prime(
+        public static double airy_ai_prime(
             [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x,
             bool scaled = false)
         {
-            return (dreal)airy_ai_prime(FixedPrecNet.dreal.t((dynamic)x), scaled);
+            return (double)airy_ai_prime(FixedPrecNet.dreal.t((dynamic)x), scaled);
         }
 
-        public static dreal airy_bi(
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double airy_bi(
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             return aflint.DRealViaArbS1Bool1(aflint.airy_bi, x, scaled);
         }
 
-        public static dreal airy_bi(
+        public static double airy_bi(
             [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x,
             bool scaled = false)
         {
-            return (dreal)airy_bi(FixedPrecNet.dreal.t((dynamic)x), scaled);
+            return (double)airy_bi(FixedPrecNet.dreal.t((dynamic)x), scaled);
         }
 
-        public static dreal airy_bi_prime(
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double airy_bi_prime(
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             return aflint.DRealViaArbS1Bool1(aflint.airy_bi_prime, x, scaled);
         }
 
-        public static dreal airy_bi_prime(
+        public static double airy_bi_prime(
             [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x,
             bool scaled = false)
         {
-            return (dreal)airy_bi_prime(FixedPrecNet.dreal.t((dynamic)x), scaled);
+            return (double)airy_bi_prime(FixedPrecNet.dreal.t((dynamic)x), scaled);
         }
 
 
         /// <summary>
         ///     Returns the n-th zero of the Airy function Ai(x).
         /// </summary>
-        public static dreal airy_ai_zero(int n)
+        public static double airy_ai_zero(int n)
         {
             // The native library must be initialised before the first native call, so every zero
             // routine calls this first.
             ArbPrec.Init();
-            dreal res = 0;
+            double res = 0;
             // The native routine writes the zero into res. The preset 0 is what is returned if
             // nothing is written.
             Lib_FReal_Arb_AiryAiZero(ref res, n);
@@ -123,10 +118,10 @@ namespace ArbPrecNet
         /// <summary>
         ///     Returns the n-th zero of the Airy function Ai'(x).
         /// </summary>
-        public static dreal airy_ai_prime_zero(int n)
+        public static double airy_ai_prime_zero(int n)
         {
             ArbPrec.Init();
-            dreal res = 0;
+            double res = 0;
             Lib_FReal_Arb_AiryAiPrimeZero(ref res, n);
             return res;
         }
@@ -134,10 +129,10 @@ namespace ArbPrecNet
         /// <summary>
         ///     Returns the n-th zero of the Airy function Bi(x).
         /// </summary>
-        public static dreal airy_bi_zero(int n)
+        public static double airy_bi_zero(int n)
         {
             ArbPrec.Init();
-            dreal res = 0;
+            double res = 0;
             Lib_FReal_Arb_AiryBiZero(ref res, n);
             return res;
         }
@@ -145,16 +140,16 @@ namespace ArbPrecNet
         /// <summary>
         ///     Returns the n-th zero of the Airy function Bi'(x).
         /// </summary>
-        public static dreal airy_bi_prime_zero(int n)
+        public static double airy_bi_prime_zero(int n)
         {
             ArbPrec.Init();
-            dreal res = 0;
+            double res = 0;
             Lib_FReal_Arb_AiryBiPrimeZero(ref res, n);
             return res;
         }
 
-        public static dreal kelvin_ber(dreal v,
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double kelvin_ber(double v,
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             // Both arguments are lifted to complex so the complex Kelvin routine can be reused.
@@ -162,17 +157,17 @@ namespace ArbPrecNet
             return dflintc.kelvin_ber( FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x), scaled).Real;
         }
 
-        public static dreal kelvin_ber(object v,
+        public static double kelvin_ber(object v,
             [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] object x,
             bool scaled = false)
         {
             // Both the order and the argument are converted dynamically before the double overload
             // is chosen.
-            return (dreal)kelvin_ber(FixedPrecNet.dreal.t((dynamic)v), FixedPrecNet.dreal.t((dynamic)x), scaled);
+            return (double)kelvin_ber(FixedPrecNet.dreal.t((dynamic)v), FixedPrecNet.dreal.t((dynamic)x), scaled);
         }
 
-        public static dreal kelvin_bei(dreal v,
-            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] dreal x,
+        public static double kelvin_bei(double v,
+            [System.Diagnostics.CodeAnalysis.SuppressMessage("ReSharper", "InconsistentNaming")] double x,
             bool scaled = false)
         {
             // As with ber, the call is lifted to complex and then reduced to its real part.

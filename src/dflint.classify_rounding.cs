@@ -49,9 +49,6 @@ namespace ArbPrecNet
         public static double floor(object x) { return dreal.floor((dynamic)x); }
         public static double trunc(double x) { return dreal.trunc(x); }
         public static double trunc(object x) { return dreal.trunc((dynamic)x); }
-        /// <summary>
-        /// Only a double overload exists, so passing an object here does not compile.
-        /// </summary>
         public static double round(double x) { return dreal.round(x); }
     }
 }

@@ -120,8 +120,7 @@ namespace ArbPrecNet
         internal static extern int Lib_FReal_Arb_Agm(ref double res, ref double x, ref double y);
         /// <summary>
         /// The elliptic, theta and Jacobi entries through JacobiCD are all void. The "M" variants
-        /// take the parameter m, and the unprefixed ones take the modulus k, going by the parameter
-        /// names.
+        /// take the parameter m, and the unprefixed ones take the modulus k.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_FReal_Arb_MEllipticK(ref double res, ref double x);
@@ -226,8 +225,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_Hypgeom0F1r(ref double res, ref double a, ref double x);
         /// <summary>
-        /// n is an int index; going by the native names, it counts zeros, so callers should treat n
-        /// as starting at one, not zero.
+        /// n is the int index of the zero, counted from one, not zero.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_FReal_Arb_AiryAiZero(ref double res, int n);

@@ -19,10 +19,10 @@ namespace ArbPrecNet
 
             // A ref argument must be definitely assigned, so the result slot starts at 0.0 for the
             // native call to overwrite.
-            double e_inc = 0.0;
-            Lib_FReal_Arb_EllipticPiInc(ref e_inc, ref n, ref phi, ref k);
+            double res = 0.0;
+            Lib_FReal_Arb_EllipticPiInc(ref res, ref n, ref phi, ref k);
 
-            return e_inc;
+            return res;
         }
 
         public static double elliptic_pi_inc(dynamic n, dynamic phi, dynamic k)
@@ -33,9 +33,9 @@ namespace ArbPrecNet
         public static double elliptic_rc(double x, double y)
         {
             ArbPrec.Init();
-            double elliptic_rc = 0.0;
-            Lib_FReal_Arb_Elliptic_RC(ref elliptic_rc, ref x, ref y);
-            return elliptic_rc;
+            double res = 0.0;
+            Lib_FReal_Arb_Elliptic_RC(ref res, ref x, ref y);
+            return res;
         }
 
         public static double elliptic_rc(dynamic x, dynamic y)
@@ -46,9 +46,9 @@ namespace ArbPrecNet
         public static double elliptic_rf(double x, double y, double z)
         {
             ArbPrec.Init();
-            double elliptic_rf = 0.0;
-            Lib_FReal_Arb_Elliptic_RF(ref elliptic_rf, ref x, ref y, ref z);
-            return elliptic_rf;
+            double res = 0.0;
+            Lib_FReal_Arb_Elliptic_RF(ref res, ref x, ref y, ref z);
+            return res;
         }
 
         public static double elliptic_rf(dynamic x, dynamic y, dynamic z)
@@ -59,9 +59,9 @@ namespace ArbPrecNet
         public static double elliptic_rg(double x, double y, double z)
         {
             ArbPrec.Init();
-            double elliptic_rg = 0.0;
-            Lib_FReal_Arb_Elliptic_RG(ref elliptic_rg, ref x, ref y, ref z);
-            return elliptic_rg;
+            double res = 0.0;
+            Lib_FReal_Arb_Elliptic_RG(ref res, ref x, ref y, ref z);
+            return res;
         }
 
         public static double elliptic_rg(dynamic x, dynamic y, dynamic z)
@@ -72,9 +72,9 @@ namespace ArbPrecNet
         public static double elliptic_rd(double x, double y, double z)
         {
             ArbPrec.Init();
-            double elliptic_rd = 0.0;
-            Lib_FReal_Arb_Elliptic_RD(ref elliptic_rd, ref x, ref y, ref z);
-            return elliptic_rd;
+            double res = 0.0;
+            Lib_FReal_Arb_Elliptic_RD(ref res, ref x, ref y, ref z);
+            return res;
         }
     }
 }

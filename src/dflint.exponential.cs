@@ -138,8 +138,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Delegates to the native relative exponential, which has no dynamic overload here, unlike
-        /// the other exponentials.
+        /// Delegates to the native relative exponential.
         /// </summary>
         public static double exprel(double x)
         {

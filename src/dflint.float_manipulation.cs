@@ -166,10 +166,6 @@ namespace ArbPrecNet
             return dreal.fmod((dynamic)x, (dynamic)y);
         }
  
-        /// <summary>
-        /// Only a double overload is offered here, so a numeric object must be converted before
-        /// calling remainder.
-        /// </summary>
         public static double remainder(double x, double y)
         {
             return dreal.remainder(x, y);

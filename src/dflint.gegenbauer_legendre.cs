@@ -32,7 +32,7 @@ namespace ArbPrecNet
         
         public static double chebyshev_w(double n, double x, bool scaled = false)
         {
-            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.chebyshev_w), (double)n, (double)x);
+            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.chebyshev_w), n, x);
         }
 
         public static double chebyshev_w(int n, dynamic y)
@@ -47,10 +47,10 @@ namespace ArbPrecNet
         public static double gegenbauer_c(double n, double m, double x)
         {
             ArbPrec.Init();
-            // resd_dbl starts at 0, so if the routine leaves res unwritten the method returns 0.
-            double resd_dbl = 0;
-            Lib_FReal_Arb_GegenbauerC(ref resd_dbl, ref n, ref m, ref x);
-            return resd_dbl;
+            // res starts at 0, so if the routine leaves it unwritten the method returns 0.
+            double res = 0;
+            Lib_FReal_Arb_GegenbauerC(ref res, ref n, ref m, ref x);
+            return res;
         }
 
         public static double gegenbauer_c(dynamic n, dynamic m, dynamic x)
@@ -66,9 +66,9 @@ namespace ArbPrecNet
         public static double jacobi_p(double n, double a, double b, double x)
         {
             ArbPrec.Init();
-            double resd_dbl = 0;
-            Lib_FReal_Arb_JacobiP(ref resd_dbl, ref n, ref a, ref b, ref x);
-            return resd_dbl;
+            double res = 0;
+            Lib_FReal_Arb_JacobiP(ref res, ref n, ref a, ref b, ref x);
+            return res;
         }
 
         public static double jacobi_p(dynamic n, dynamic a, dynamic b, dynamic x)
@@ -82,7 +82,7 @@ namespace ArbPrecNet
 
         public static double legendre_p(double n, double x)
         {
-            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.legendre_p), (double)n, (double)x);
+            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.legendre_p), n, x);
         }
 
         public static double legendre_p(dynamic n, dynamic y)
@@ -94,7 +94,7 @@ namespace ArbPrecNet
         /* Legendre Q function of the second kind */
         public static double legendre_q(double n, double x)
         {
-            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.legendre_q), (double)n, (double)x);
+            return aflint.DRealViaArbS2(new cb1SArb2S(aflint.legendre_q), n, x);
         }
     }
 }

@@ -92,9 +92,6 @@ namespace ArbPrecNet
 			return erfc(FixedPrecNet.dreal.t((dynamic)x));
 		}
 
-		/// <summary>
-		/// Unlike the other functions here, this has only a double overload.
-		/// </summary>
 		public static double erf_inv(double x)
 		{
 			ArbPrec.Init();

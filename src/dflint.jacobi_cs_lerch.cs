@@ -115,8 +115,7 @@ namespace ArbPrecNet
         /// <returns>The value of phi(z,s,a).</returns>
         public static double lerch_phi(object s, object z, object a)
         {
-            // Arguments are converted in the order s, z, a, matching the native signature; note
-            // the summary writes phi(z,s,a) but s is passed first.
+            // Arguments are converted in the order s, z, a, matching the native signature.
             return lerch_phi(dreal.t((dynamic)s), dreal.t((dynamic)z), dreal.t((dynamic)a));
         }
 
@@ -132,8 +131,7 @@ namespace ArbPrecNet
             // The real arguments are widened to Complex with zero imaginary parts because the zeta
             // is evaluated by the complex library, and the result may have a nonzero imaginary
             // part even for real input.
-            Complex ret = dflintc.lerch_zeta((Complex)lambda1, (Complex)alpha, (Complex)s);
-            return ret;
+            return dflintc.lerch_zeta((Complex)lambda1, (Complex)alpha, (Complex)s);
         }
 
         /// <summary>

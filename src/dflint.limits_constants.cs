@@ -6,10 +6,6 @@ namespace ArbPrecNet
 {
     public partial class dflint
     {
-        /// <summary>
-        /// Only a dynamic overload exists, so even double arguments are bound at run time inside
-        /// dreal.
-        /// </summary>
         public static double remainder(dynamic x, dynamic y)
         {
             return dreal.remainder(x, y);
@@ -169,7 +165,7 @@ namespace ArbPrecNet
         /// </summary>
         public static double imag(double x)
         {
-            return (double)0.0;
+            return 0.0;
         }
         /// <summary>
         /// Ignores x entirely and never converts it, so any argument type yields 0.0 without a
@@ -177,7 +173,7 @@ namespace ArbPrecNet
         /// </summary>
         public static double imag(dynamic x)
         {
-            return (double)0.0;
+            return 0.0;
         }
         public static double phase(double x)
         {

@@ -6,8 +6,8 @@ namespace ArbPrecNet
     {
         #region Functions
         /// <summary>
-        /// Native entry points take every argument by ref and write the result into res. The int
-        /// return value is discarded by every wrapper shown here.
+        /// Native entry points take every argument by ref and write the result into res. The
+        /// wrappers below discard the int return value.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Lib_FReal_Arb_Powm1")]
         internal static extern int Lib_FReal_Arb_Powm1(ref double res, ref double x, ref double y);
@@ -25,10 +25,6 @@ namespace ArbPrecNet
         #endregion
 
         #region Power function(s)
-        /// <summary>
-        /// Only the dynamic overload is defined here, so pow(double, double) must resolve to
-        /// another part of this partial class or to a base member.
-        /// </summary>
         public static double pow(dynamic x, dynamic y)
         { return pow(FixedPrecNet.dreal.t(x), FixedPrecNet.dreal.t(y)); }
 
@@ -68,9 +64,6 @@ namespace ArbPrecNet
         public static double cos(dynamic x)
         { return cos(FixedPrecNet.dreal.t(x)); }
 
-        /// <summary>
-        /// Unlike sin and cos, tan has no dynamic overload.
-        /// </summary>
         public static double tan(double x)
         { ArbPrec.Init(); double z = 0.0; Lib_FReal_Arb_Tan(ref z, ref x); return z; }
         #endregion

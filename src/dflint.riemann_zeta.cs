@@ -15,7 +15,7 @@ namespace ArbPrecNet
 		public static double logbarnes_g(dynamic x)
 		{
 			// The dynamic overload converts the argument with dreal.t and delegates to the double
-			// overload; that overload is not shown here, so only the conversion is stated.
+			// overload.
 			return logbarnes_g(dreal.t(x));
 		}
 

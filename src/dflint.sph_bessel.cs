@@ -7,7 +7,7 @@ namespace ArbPrecNet
 
   public static double sph_bessel_in(double n, double x, bool scaled = false) => aflintc.DCplxViaArbCS2Bool1(aflintc.sph_bessel_in, n, x, scaled).Real;
   public static double sph_bessel_in(dynamic n,dynamic x,bool scaled = false)
-  { double r = /*scast*/sph_bessel_in(dflint.t(n),dflint.t(x),scaled) ; return r;}
+  { return sph_bessel_in(dflint.t(n),dflint.t(x),scaled); }
 
   public static double sph_bessel_kn(double n, double x, bool scaled = false)
   {
@@ -27,25 +27,25 @@ namespace ArbPrecNet
   }
 
   public static double sph_bessel_kn(dynamic n,dynamic x,bool scaled = false)
-  { double r = /*scast*/sph_bessel_kn(dflint.t(n),dflint.t(x),scaled) ; return r;}
+  { return sph_bessel_kn(dflint.t(n),dflint.t(x),scaled); }
 
   public static double besselpoly(double nu, double x, bool scaled = false)
   {
     // The order may be non-integer here; the whole evaluation is done by the arbitrary-precision
     // routine.
-    double r = aflint.DRealViaArbS2Bool1(new cb1SArb2SBool(aflint.besselpoly),nu,x,scaled); return r;
+    return aflint.DRealViaArbS2Bool1(new cb1SArb2SBool(aflint.besselpoly),nu,x,scaled);
   }
 
   public static double besselpoly(dynamic nu,dynamic x,bool scaled = false)
-  { double r = /*scast*/besselpoly(dreal.t(nu),dreal.t(x),scaled) ; return r;}
+  { return besselpoly(dreal.t(nu),dreal.t(x),scaled); }
 
   public static double besseltheta(double nu, double x, bool scaled = false)
   {
-    double r = aflint.DRealViaArbS2Bool1(new cb1SArb2SBool(aflint.besseltheta),nu,x,scaled); return r;
+    return aflint.DRealViaArbS2Bool1(new cb1SArb2SBool(aflint.besseltheta),nu,x,scaled);
   }
 
   public static double besseltheta(dynamic nu,dynamic x,bool scaled = false)
-  { double r = /*scast*/besseltheta(dreal.t(nu),dreal.t(x),scaled) ; return r;}
+  { return besseltheta(dreal.t(nu),dreal.t(x),scaled); }
 
   public static double sph_bessel_jn_prime(double n, double x, bool scaled = false)
   {
@@ -64,7 +64,7 @@ namespace ArbPrecNet
   }
 
   public static double sph_bessel_jn_prime(dynamic n,dynamic x,bool scaled = false)
-  { double r = /*scast*/sph_bessel_jn_prime(dflint.t(n),dflint.t(x),scaled) ; return r;}
+  { return sph_bessel_jn_prime(dflint.t(n),dflint.t(x),scaled); }
 
   public static double sph_bessel_yn_prime(double n, double x, bool scaled = false)
   {

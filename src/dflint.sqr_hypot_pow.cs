@@ -29,11 +29,11 @@ namespace ArbPrecNet
       // The engine must be initialised before any native entry point is called. This step comes
       // first in every double overload.
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
+      double res = 0.0;
       // The result comes back through the first ref slot, starting at 0.0. x is passed by ref, but
       // it is this method's own copy, so the caller's value is never touched.
-      Lib_FReal_Arb_Log1mexp(ref f__tmp_, ref x);
-      return f__tmp_;
+      Lib_FReal_Arb_Log1mexp(ref res, ref x);
+      return res;
     }
 
     public static double log1mexp(object x)
@@ -47,9 +47,9 @@ namespace ArbPrecNet
     public static double sqr(double x)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
-      Lib_FReal_Arb_Square(ref f__tmp_, ref x);
-      return f__tmp_;
+      double res = 0.0;
+      Lib_FReal_Arb_Square(ref res, ref x);
+      return res;
     }
 
     public static double sqr(object x)
@@ -64,9 +64,9 @@ namespace ArbPrecNet
     public static double cube(double x)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
-      Lib_FReal_Arb_Cube(ref f__tmp_, ref x);
-      return f__tmp_;
+      double res = 0.0;
+      Lib_FReal_Arb_Cube(ref res, ref x);
+      return res;
     }
 
     public static double cube(object x)
@@ -81,9 +81,9 @@ namespace ArbPrecNet
     public static double hypot(double x, double y)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
-      Lib_FReal_Arb_Hypot(ref f__tmp_, ref x, ref y);
-      return f__tmp_;
+      double res = 0.0;
+      Lib_FReal_Arb_Hypot(ref res, ref x, ref y);
+      return res;
     }
 
     public static double hypot(object x, object y)
@@ -99,10 +99,10 @@ namespace ArbPrecNet
     public static double pow_si(double x, int n)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
+      double res = 0.0;
       // n goes by value because it is a signed int, unlike the double arguments.
-      Lib_FReal_Arb_Pow_si(ref f__tmp_, ref x, n);
-      return f__tmp_;
+      Lib_FReal_Arb_Pow_si(ref res, ref x, n);
+      return res;
     }
 
     public static double pow_si(object x, int n)
@@ -116,9 +116,9 @@ namespace ArbPrecNet
     public static double compound_si(double x, int n)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
-      Lib_FReal_Arb_Compound_si(ref f__tmp_, ref x, n);
-      return f__tmp_;
+      double res = 0.0;
+      Lib_FReal_Arb_Compound_si(ref res, ref x, n);
+      return res;
     }
 
     public static double compound_si(object x, int n)
@@ -132,9 +132,9 @@ namespace ArbPrecNet
     public static double pow(double x, double y)
     {
       ArbPrec.Init();
-      double f__tmp_ = 0.0;
-      Lib_FReal_Arb_Pow(ref f__tmp_, ref x, ref y);
-      return f__tmp_;
+      double res = 0.0;
+      Lib_FReal_Arb_Pow(ref res, ref x, ref y);
+      return res;
     }
   }
 }

@@ -88,10 +88,6 @@ namespace ArbPrecNet
 			return res;
 
 		}
-		/// <summary>
-		/// Unlike log1p and log10p1, log2p1 has no dynamic overload here, so untyped values must be
-		/// converted by the caller.
-		/// </summary>
 		public static double log10p1(dynamic x)
 		{
 			return (double)log10p1(dreal.t(x));

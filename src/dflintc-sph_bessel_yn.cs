@@ -7,10 +7,6 @@ namespace ArbPrecNet
 {
     public partial class dflintc
     { 
-        /// <summary>
-        /// Only a Complex overload exists here, so other numeric types must be converted before the
-        /// call.
-        /// </summary>
         public static Complex sph_bessel_yn(Complex n, Complex x, bool scaled = false)
         {
             return aflintc.DCplxViaArbCS2Bool1(new cb1SArbC2SBool(aflintc.sph_bessel_yn),n,x,scaled);

@@ -159,13 +159,13 @@ public partial class dflintc
       var res = new fcplx_t();
 
       // Conversion to `fcplx_t` pointers.
-      var x = new fcplx_t(phi);
-      // The complex k is passed as the native k argument unchanged, even though this local is
-      // named m; no squaring or other conversion happens here.
-      var m = new fcplx_t(k);
+      var phic = new fcplx_t(phi);
+      // The complex k is passed as the native k argument unchanged; no squaring or other
+      // conversion happens here.
+      var kc = new fcplx_t(k);
 
       // Compute it in C.
-      Lib_FCplx_Acb_EllipticF(res.mpPtr, x.mpPtr, m.mpPtr);
+      Lib_FCplx_Acb_EllipticF(res.mpPtr, phic.mpPtr, kc.mpPtr);
 
       // The value is copied out into a managed Complex, and the precision beyond double is dropped
       // at this point.
@@ -201,13 +201,13 @@ public partial class dflintc
       var res = new fcplx_t();
 
       // Conversion to `fcplx_t` pointers.
-      var x = new fcplx_t(phi);
+      var phic = new fcplx_t(phi);
       // The modulus k goes to the native routine as given, the same way as in elliptic_f, so F and
       // E see identical arguments when jacobi_zeta combines them.
-      var m = new fcplx_t(k);
+      var kc = new fcplx_t(k);
 
       // Compute it in C.
-      Lib_FCplx_Acb_EllipticEInc(res.mpPtr, x.mpPtr, m.mpPtr);
+      Lib_FCplx_Acb_EllipticEInc(res.mpPtr, phic.mpPtr, kc.mpPtr);
 
       // The precision beyond double is dropped here as well, so jacobi_zeta and heuman_lambda
       // combine values that are already rounded to double.

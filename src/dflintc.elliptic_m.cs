@@ -20,7 +20,7 @@ namespace ArbPrecNet
 
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_FCplx_Acb_MEllipticPiInc", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_FCplx_Acb_MEllipticPiInc(IntPtr res, IntPtr n, IntPtr phi, IntPtr m);
-        #region at
+        #region m_elliptic_k
         /// <summary>
         /// Untyped input goes through t(typeof(dcplx), ...) and lands on the Complex overload; if
         /// the conversion doesn't produce a Complex, dynamic dispatch could pick this overload
@@ -28,7 +28,7 @@ namespace ArbPrecNet
         /// </summary>
         public static Complex m_elliptic_k(dynamic m) { return m_elliptic_k(t(typeof(dcplx), m)); }
         #endregion
-        #region ae
+        #region m_elliptic_e
         /// <summary>
         ///elliptic_e(m)
         /// </summary>
@@ -53,7 +53,7 @@ namespace ArbPrecNet
         ///<param name="m">const acb_t</param>
         public static Complex m_elliptic_e(dynamic m) { return m_elliptic_e(t(typeof(dcplx), m)); }
         #endregion
-        #region af
+        #region m_elliptic_pi
         /// <summary>
         ///elliptic_pi(n, m)
         /// </summary>
@@ -77,7 +77,7 @@ namespace ArbPrecNet
         ///<param name="m">const acb_t</param>
         public static Complex m_elliptic_pi(dynamic n, dynamic m) { return m_elliptic_pi(t(typeof(dcplx), n), t(typeof(dcplx), m)); }
         #endregion
-        #region ag
+        #region m_elliptic_f
         /// <summary>
         ///elliptic_f(phi, m)
         /// </summary>
@@ -101,7 +101,7 @@ namespace ArbPrecNet
         ///<param name="m">const acb_t</param>
         public static Complex m_elliptic_f(dynamic phi, dynamic m) { return m_elliptic_f(t(typeof(dcplx), phi), t(typeof(dcplx), m)); }
         #endregion
-        #region ah
+        #region m_elliptic_e_inc
         /// <summary>
         ///elliptic_e_inc(phi, m)
         /// </summary>
@@ -125,7 +125,7 @@ namespace ArbPrecNet
         ///<param name="m">const acb_t</param>
         public static Complex m_elliptic_e_inc(dynamic phi, dynamic m) { return m_elliptic_e_inc(t(typeof(dcplx), phi), t(typeof(dcplx), m)); }
         #endregion
-        #region ai
+        #region m_elliptic_pi_inc
         /// <summary>
         ///elliptic_pi_inc(n, phi, m)
         /// </summary>

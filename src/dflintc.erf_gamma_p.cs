@@ -135,7 +135,7 @@ namespace ArbPrecNet
         public static Complex faddeeva(Complex x)
         {
             // This works like dawson: aflintc.faddeeva is wrapped in a delegate and run through
-            // DCplxViaArbCS1. Unlike the others, it has no object overload.
+            // DCplxViaArbCS1.
             return aflintc.DCplxViaArbCS1(
                 new cb1SArbC1S(aflintc.faddeeva), x);
         }

@@ -209,8 +209,6 @@ namespace ArbPrecNet
             fcplx_t rstr = new fcplx_t();
             fcplx_t xstr = new fcplx_t(x);
 
-            // This method has no dynamic overload, so other argument types must be converted to
-            // Complex by the caller.
             Lib_FCplx_Acb_ExpRel(rstr.mpPtr, xstr.mpPtr);
 
             return new Complex(rstr.real, rstr.imag);

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 
-using prec = System.Double;
 namespace ArbPrecNet
 {
     /// <summary>

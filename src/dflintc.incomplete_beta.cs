@@ -20,7 +20,7 @@ namespace ArbPrecNet
     }
 
     /// <summary>
-    /// Cdecl makes the caller clean the stack; every entry in this file passes the result pointer
+    /// Cdecl makes the caller clean the stack; each of these entries takes the result pointer
     /// first, then the inputs.
     /// </summary>
     [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
@@ -30,16 +30,16 @@ namespace ArbPrecNet
       // Native routines rely on this set-up, so it runs before any fcplx_t is built or any native
       // entry is called.
       ArbPrec.Init();
-      fcplx_t __ret = new fcplx_t();
+      fcplx_t res = new fcplx_t();
       fcplx_t _a = new fcplx_t(a);
       fcplx_t _b = new fcplx_t(b);
       fcplx_t _x = new fcplx_t(x);
-      // The int status the native call returns is discarded; the result is read only from __ret,
+      // The int status the native call returns is discarded; the result is read only from res,
       // which the routine writes in place.
-      Lib_FCplx_Acb_Ibeta(__ret.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
+      Lib_FCplx_Acb_Ibeta(res.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
       // The arbitrary-precision value is narrowed to the double parts of Complex, so precision
       // beyond double is lost here.
-      return new System.Numerics.Complex(__ret.real, __ret.imag);
+      return new System.Numerics.Complex(res.real, res.imag);
     }
 
     // ibeta with dynamic args (convert dynamic to dcplx then call complex version)
@@ -56,12 +56,12 @@ namespace ArbPrecNet
     public static System.Numerics.Complex ibetac(System.Numerics.Complex a, System.Numerics.Complex b, System.Numerics.Complex x)
     {
       ArbPrec.Init();
-      fcplx_t __ret = new fcplx_t();
+      fcplx_t res = new fcplx_t();
       fcplx_t _a = new fcplx_t(a);
       fcplx_t _b = new fcplx_t(b);
       fcplx_t _x = new fcplx_t(x);
-      Lib_FCplx_Acb_Ibetac(__ret.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
-      return new System.Numerics.Complex(__ret.real, __ret.imag);
+      Lib_FCplx_Acb_Ibetac(res.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
+      return new System.Numerics.Complex(res.real, res.imag);
     }
 
     // ibetac with dynamic args (convert dynamic to dcplx then call complex version)
@@ -78,12 +78,12 @@ namespace ArbPrecNet
     public static System.Numerics.Complex ibeta_prime(System.Numerics.Complex a, System.Numerics.Complex b, System.Numerics.Complex x)
     {
       ArbPrec.Init();
-      fcplx_t __ret = new fcplx_t();
+      fcplx_t res = new fcplx_t();
       fcplx_t _a = new fcplx_t(a);
       fcplx_t _b = new fcplx_t(b);
       fcplx_t _x = new fcplx_t(x);
-      Lib_FCplx_Acb_IbetaPrime(__ret.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
-      return new System.Numerics.Complex(__ret.real, __ret.imag);
+      Lib_FCplx_Acb_IbetaPrime(res.mpPtr, _a.mpPtr, _b.mpPtr, _x.mpPtr);
+      return new System.Numerics.Complex(res.real, res.imag);
     }
 
     // ibeta_prime with dynamic args (convert dynamic to dcplx then call complex version)
@@ -97,13 +97,13 @@ namespace ArbPrecNet
     public static System.Numerics.Complex hyperg_1f2(System.Numerics.Complex a1, System.Numerics.Complex b1, System.Numerics.Complex b2, System.Numerics.Complex x)
     {
       ArbPrec.Init();
-      fcplx_t __ret = new fcplx_t();
+      fcplx_t res = new fcplx_t();
       fcplx_t _a1 = new fcplx_t(a1);
       fcplx_t _b1 = new fcplx_t(b1);
       fcplx_t _b2 = new fcplx_t(b2);
       fcplx_t _x = new fcplx_t(x);
-      Lib_FCplx_Acb_Hypgeom1F2(__ret.mpPtr, _a1.mpPtr, _b1.mpPtr, _b2.mpPtr, _x.mpPtr);
-      return new System.Numerics.Complex(__ret.real, __ret.imag);
+      Lib_FCplx_Acb_Hypgeom1F2(res.mpPtr, _a1.mpPtr, _b1.mpPtr, _b2.mpPtr, _x.mpPtr);
+      return new System.Numerics.Complex(res.real, res.imag);
     }
   }
 }

@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Security;
 
-using cfloat = System.UInt32;
-
 namespace ArbPrecNet
 {
     public partial class dflintc

@@ -17,18 +17,9 @@ namespace ArbPrecNet
 				/// </summary>
 				public static Complex elliptic_rg(dynamic x, dynamic y, dynamic z)
 				{
-						dynamic b, c, d;
-						Complex a;
-
-						b = t(x);
-						c = t(y);
-						d = t(z);
-
 						// Dynamic dispatch picks the Complex overload when t yields Complex
 						// values.
-						a = elliptic_rg(b,c,d);
-
-						return a;
+						return elliptic_rg(t(x), t(y), t(z));
 				}
 
 				public static Complex elliptic_rd(Complex x, Complex y, Complex z)
@@ -53,16 +44,7 @@ namespace ArbPrecNet
 
 				public static Complex elliptic_rd(dynamic x, dynamic y, dynamic z)
 				{
-						dynamic b, c, d;
-						Complex a;
-
-						b = t(x);
-						c = t(y);
-						d = t(z);
-
-						a = elliptic_rd(b,c,d);
-
-						return a;
+						return elliptic_rd(t(x), t(y), t(z));
 				}
 
 				public static Complex elliptic_rj(Complex x, Complex y, Complex z, Complex w)
@@ -84,17 +66,7 @@ namespace ArbPrecNet
 
 				public static Complex elliptic_rj(dynamic x, dynamic y, dynamic z, dynamic p)
 				{
-						dynamic b, c, d, e;
-						Complex a;
-
-						b = t(x);
-						c = t(y);
-						d = t(z);
-						e = t(p);
-
-						a = elliptic_rj(b,c,d,e);
-
-						return a;
+						return elliptic_rj(t(x), t(y), t(z), t(p));
 				}
 
 				public static Complex jacobi_theta1(Complex x, Complex q)
@@ -115,15 +87,7 @@ namespace ArbPrecNet
 
 				public static Complex jacobi_theta1(dynamic x, dynamic q)
 				{
-						dynamic b, c;
-						Complex a;
-
-						b = t(x);
-						c = t(q);
-
-						a = jacobi_theta1(b,c);
-
-						return a;
+						return jacobi_theta1(t(x), t(q));
 				}
 
 				public static Complex jacobi_theta2(Complex x, Complex q)

@@ -165,10 +165,6 @@ namespace ArbPrecNet
 
         public static Complex log10p1(dynamic z1) { return (Complex)dflintc.log10p1(FixedPrecNet.dcplx.t(z1)); }
 
-        /// <summary>
-        /// This has no dynamic overload, unlike the other functions here, so other value types must
-        /// be converted to Complex before the call.
-        /// </summary>
         public static Complex log2p1(Complex x) // log2(1+x)
         {
             ArbPrec.Init();

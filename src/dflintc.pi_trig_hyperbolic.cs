@@ -43,46 +43,42 @@ public partial class dflintc {
     // Init must run before any fcplx_t is built, because the constructors below create native
     // values.
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
     // The int status returned by the native call is discarded, so a failed evaluation still yields
-    // whatever s1 holds, and no error is raised here.
-    _ = Lib_FCplx_Acb_CotPi(s1.mpPtr, s2.mpPtr);
+    // whatever res holds, and no error is raised here.
+    _ = Lib_FCplx_Acb_CotPi(res.mpPtr, xc.mpPtr);
     // Only the real and imaginary parts are read back; the fcplx_t wrappers are not passed back to
     // the caller.
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    return new Complex(res.real, res.imag);
   }
   public static Complex cotpi(dynamic z1) { return cotpi(dcplx.t(z1)); }
 
   public static Complex cscpi(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
-    _ = Lib_FCplx_Acb_CscPi(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
+    _ = Lib_FCplx_Acb_CscPi(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
   public static Complex cscpi(dynamic z1) { return cscpi(dcplx.t(z1)); }
 
 
   public static Complex secpi(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
-    _ = Lib_FCplx_Acb_SecPi(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
+    _ = Lib_FCplx_Acb_SecPi(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
   public static Complex secpi(dynamic z1) { return secpi(dcplx.t(z1)); }
 
   public static Complex sincpi(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
-    _ = Lib_FCplx_Acb_SincPi(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
+    _ = Lib_FCplx_Acb_SincPi(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
   public static Complex sincpi(dynamic z1) { return sincpi(dcplx.t(z1)); }
 
@@ -91,33 +87,30 @@ public partial class dflintc {
 
   public static Complex cosh(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
     // The hyperbolic entry points return void, so unlike the pi-scaled functions there is no
     // status to ignore.
-    Lib_FCplx_Acb_Cosh(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    Lib_FCplx_Acb_Cosh(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
   public static Complex cosh(dynamic z1) { return cosh(dcplx.t(z1)); }
 
   public static Complex sinh(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
-    Lib_FCplx_Acb_Sinh(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
+    Lib_FCplx_Acb_Sinh(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
   public static Complex sinh(dynamic z1) { return sinh(dcplx.t(z1)); }
 
   public static Complex tanh(Complex x) {
     ArbPrec.Init();
-    var s1 = new fcplx_t();
-    var s2 = new fcplx_t((Complex)x);
-    Lib_FCplx_Acb_Tanh(s1.mpPtr, s2.mpPtr);
-    var y1 = new Complex(s1.real, s1.imag);
-    return y1;
+    var res = new fcplx_t();
+    var xc = new fcplx_t(x);
+    Lib_FCplx_Acb_Tanh(res.mpPtr, xc.mpPtr);
+    return new Complex(res.real, res.imag);
   }
 
 

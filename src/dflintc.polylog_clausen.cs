@@ -1,13 +1,7 @@
 using System;
 
-using FSize = System.UInt32;
-using FPrec = System.Int32;
-using MPLimb = System.UInt32;
-using cmpflag = System.Int32;
-using rndmode = System.Int32;
 using System.Runtime.InteropServices;
 using System.Numerics;
-using bflag = System.Int32;
 
 namespace ArbPrecNet {
     public partial class dflintc {
@@ -39,9 +33,8 @@ namespace ArbPrecNet {
         internal static extern int Lib_FCplx_Acb_DirichletXi(IntPtr res, IntPtr x);
 
         /// <summary>
-        /// Forwards to a Complex overload of trigamma, which is declared in another part of this
-        /// partial class; the argument is first converted by dcplx.t so any input type reaches the
-        /// native path as a Complex.
+        /// Forwards to the Complex overload of trigamma; the argument is first converted by dcplx.t
+        /// so any input type reaches the native path as a Complex.
         /// </summary>
         public static Complex trigamma(dynamic x) { return dflintc.trigamma(FixedPrecNet.dcplx.t(x)); }
 

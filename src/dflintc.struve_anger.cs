@@ -1,5 +1,4 @@
 using System.Numerics;
-using Cplx = FixedPrecNet.dcplx;
 using static ArbPrecNet.aflintc;
 
 namespace ArbPrecNet
@@ -10,11 +9,11 @@ namespace ArbPrecNet
         public static Complex airy_hi_prime(Complex x) => DCplxViaArbCS1(aflintc.airy_hi_prime, x);
         /// <summary>
         /// Because x is dynamic, this call binds at run time, so the overload taken depends on what
-        /// Cplx.t actually returns.
+        /// dcplx.t actually returns.
         /// </summary>
         public static Complex airy_hi_prime(dynamic x) 
         {
-            return airy_hi_prime(Cplx.t(x));
+            return airy_hi_prime(FixedPrecNet.dcplx.t(x));
         }
 
         public static Complex struve_h(Complex v, Complex x)
@@ -32,7 +31,7 @@ namespace ArbPrecNet
         /// Each argument is converted on its own, so mixed numeric types are accepted.
         /// </summary>
         public static Complex struve_h(dynamic v, dynamic x) =>
-           struve_h(Cplx.t(v), Cplx.t(x));
+           struve_h(FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x));
  
         public static Complex struve_l(Complex v, Complex x)
         {
@@ -44,7 +43,7 @@ namespace ArbPrecNet
         }
 
         public static Complex struve_l(dynamic v, dynamic x) =>
-           struve_l(Cplx.t(v), Cplx.t(x));
+           struve_l(FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x));
 
 
         public static Complex struve_k(Complex v, Complex x)
@@ -57,7 +56,7 @@ namespace ArbPrecNet
         }
 
         public static Complex struve_k(dynamic v, dynamic x) =>
-           struve_k(Cplx.t(v), Cplx.t(x));
+           struve_k(FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x));
 
         public static Complex struve_m(Complex v, Complex x)
         {
@@ -69,7 +68,7 @@ namespace ArbPrecNet
         }
 
         public static Complex struve_m(dynamic v, dynamic x) =>
-           struve_m(Cplx.t(v), Cplx.t(x));
+           struve_m(FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x));
 
         public static Complex anger_j(Complex v, Complex x)
         {
@@ -81,7 +80,7 @@ namespace ArbPrecNet
         }
 
         public static Complex anger_j(dynamic v, dynamic x) =>
-           anger_j(Cplx.t(v), Cplx.t(x));
+           anger_j(FixedPrecNet.dcplx.t(v), FixedPrecNet.dcplx.t(x));
 
     }
 }

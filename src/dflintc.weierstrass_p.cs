@@ -14,8 +14,7 @@ namespace ArbPrecNet
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_WeierstrassP(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)] internal static extern int Lib_FCplx_Acb_WeierstrassPInv(System.IntPtr res, System.IntPtr x1, System.IntPtr x2);
         /// <summary>
-        /// Converts a loosely typed tau with dcplx.t and forwards it to the Complex overload, which
-        /// is declared outside this file.
+        /// Converts a loosely typed tau with dcplx.t and forwards it to the Complex overload.
         /// </summary>
         public static Tuple<Complex, Complex, Complex> elliptic_roots_from_tau(dynamic tau)
         {
