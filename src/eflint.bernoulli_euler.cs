@@ -33,8 +33,7 @@ namespace ArbPrecNet
     {
       // The value goes through the complex overload and only its real part is returned; any
       // imaginary part of the result is dropped.
-      var c = eflintc.harmonic2((object)z, (object)r);
-      return c.real;
+      return eflintc.harmonic2((object)z, (object)r).real;
     }
 
     /// <summary> Compute the generalized harmonic number for z and r </summary>
@@ -81,8 +80,7 @@ namespace ArbPrecNet
     {
       // Same route as harmonic2: evaluated through the complex overload, and only the real part is
       // kept.
-      var c = eflintc.eulerpoly((object)x, n);
-      return c.real;
+      return eflintc.eulerpoly((object)x, n).real;
     }
     /// <summary> Compute an Euler polynomial </summary>
     public static Extended eulerpoly(dynamic x, int n) => eulerpoly(ereal.t(x), n);

@@ -5,8 +5,7 @@ namespace ArbPrecNet {
     public static FixedPrecNet.Extended
       bessel_jv(dynamic nu, dynamic x, bool scaled=false) {
             // The dynamic overloads convert both arguments to Extended first, so overload
-            // resolution then selects the typed overload. A typed overload for bessel_jv must
-            // exist in another part of this partial class, or the call binds back to this method.
+            // resolution then selects the typed overload.
             return eflint.bessel_jv(FixedPrecNet.ereal.t(nu), FixedPrecNet.ereal.t(x), scaled);
         }
     public static FixedPrecNet.Extended 

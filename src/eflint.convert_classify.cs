@@ -128,10 +128,6 @@ namespace ArbPrecNet
             => ereal.isone(x);
 
 
-        /// <summary>
-        /// Only a typed overload exists here, unlike the other checks; a dynamic argument needs
-        /// converting with t first.
-        /// </summary>
         public static bool isinteger(Extended x)
             => ereal.isinteger(x);
     }

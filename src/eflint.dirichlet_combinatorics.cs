@@ -30,8 +30,7 @@ namespace ArbPrecNet
             // The cast to object picks the general-argument overload of eflintc.dirichlet_etam1;
             // only the real part of its complex result is returned and the imaginary part is
             // dropped.
-            ExtendedC cres = eflintc.dirichlet_etam1((object)x);
-            return cres.real;
+            return eflintc.dirichlet_etam1((object)x).real;
         }
 
         public static Extended dirichlet_etam1(dynamic x)
@@ -42,8 +41,7 @@ namespace ArbPrecNet
         public static Extended dirichlet_beta(Extended x)
         {
             // Same pattern as dirichlet_etam1: the complex result is reduced to its real part.
-            ExtendedC cres = eflintc.dirichlet_beta((object)x);
-            return cres.real;
+            return eflintc.dirichlet_beta((object)x).real;
         }
 
         public static Extended dirichlet_beta(dynamic x)
@@ -54,8 +52,7 @@ namespace ArbPrecNet
         public static Extended dirichlet_lambda(Extended x)
         {
             // Same pattern as dirichlet_etam1: the complex result is reduced to its real part.
-            ExtendedC cres = eflintc.dirichlet_lambda((object)x);
-            return cres.real;
+            return eflintc.dirichlet_lambda((object)x).real;
         }
 
         public static Extended dirichlet_lambda(dynamic x)

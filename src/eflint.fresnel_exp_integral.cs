@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using Microsoft.CSharp.RuntimeBinder;
 using FixedPrecNet;
-using int_t = System.Int64;
-using uint_t = System.UInt64;
 namespace ArbPrecNet
 {
 	public partial class eflint

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Flint = ArbPrecNet.eflint;
 using static ArbPrecNet.aflint;
-using eReal = FixedPrecNet.ereal;
-using Integer = System.Int32;
-using Float = System.Double;
-using Complex = System.Numerics.Complex;
 
 namespace ArbPrecNet
 {
@@ -22,13 +17,13 @@ namespace ArbPrecNet
         internal static extern int Lib_XReal_Arb_Hypgeom1F2r(IntPtr res,IntPtr  a1,IntPtr b1,IntPtr b2, IntPtr x);
 
         /// <summary>
-        /// Accepts any numeric type. The dynamic cast picks the eReal.t overload from the
+        /// Accepts any numeric type. The dynamic cast picks the ereal.t overload from the
         /// argument's runtime type, so an unsupported type fails at run time rather than compile
         /// time.
         /// </summary>
         public static FixedPrecNet.Extended ibeta_prime(Object a, Object b, Object x)
         {
-            return ibeta_prime(eReal.t((dynamic)a), eReal.t((dynamic)b), eReal.t((dynamic)x));
+            return ibeta_prime(FixedPrecNet.ereal.t((dynamic)a), FixedPrecNet.ereal.t((dynamic)b), FixedPrecNet.ereal.t((dynamic)x));
         }
 
         // Hypergeometric 1F2
@@ -43,7 +38,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Extended hyperg_1f2(object a1, object b1, object b2, object x)
         {
-            return hyperg_1f2(eReal.t((dynamic)a1), eReal.t((dynamic)b1), eReal.t((dynamic)b2), eReal.t((dynamic)x));
+            return hyperg_1f2(FixedPrecNet.ereal.t((dynamic)a1), FixedPrecNet.ereal.t((dynamic)b1), FixedPrecNet.ereal.t((dynamic)b2), FixedPrecNet.ereal.t((dynamic)x));
         }
 
         // Regularized Hypergeometric 1F2
@@ -56,7 +51,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Extended hyperg_1f2r(object a1, object b1, object b2, object x) 
         {
-            return hyperg_1f2r(eReal.t((dynamic)a1), eReal.t((dynamic)b1), eReal.t((dynamic)b2), eReal.t((dynamic)x));
+            return hyperg_1f2r(FixedPrecNet.ereal.t((dynamic)a1), FixedPrecNet.ereal.t((dynamic)b1), FixedPrecNet.ereal.t((dynamic)b2), FixedPrecNet.ereal.t((dynamic)x));
         }
 
         // Airy GI
@@ -68,7 +63,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Extended airy_gi(Object x)
         {
-            return airy_gi(eReal.t((dynamic)x));
+            return airy_gi(FixedPrecNet.ereal.t((dynamic)x));
         }
 
         // Airy HI

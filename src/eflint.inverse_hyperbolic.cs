@@ -39,27 +39,27 @@ namespace ArbPrecNet
         /// A new Extended holds the result, so the native call never writes into x's storage and
         /// the caller gets a separate value.
         /// </summary>
-        public static Extended asinh(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Asinh(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended asinh(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Asinh(res.mpPtr, x.mpPtr); return res; }
         public static Extended asinh(dynamic x) { return asinh(ereal.t(x)); }
 
-        public static Extended acosh(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Acosh(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended acosh(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Acosh(res.mpPtr, x.mpPtr); return res; }
         public static Extended acosh(dynamic x) { return acosh(ereal.t(x)); }
 
-        public static Extended atanh(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Atanh(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended atanh(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Atanh(res.mpPtr, x.mpPtr); return res; }
         public static Extended atanh(dynamic x) { return atanh(ereal.t(x)); }
 
-        public static Extended acsch(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Acsch(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended acsch(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Acsch(res.mpPtr, x.mpPtr); return res; }
         public static Extended acsch(dynamic x) { return acsch(ereal.t(x)); }
 
-        public static Extended asech(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Asech(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended asech(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Asech(res.mpPtr, x.mpPtr); return res; }
         public static Extended asech(dynamic x) { return asech(ereal.t(x)); }
 
-        public static Extended acoth(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Acoth(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended acoth(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Acoth(res.mpPtr, x.mpPtr); return res; }
         public static Extended acoth(dynamic x) { return acoth(ereal.t(x)); }
 
         /// <summary>
         /// Gamma uses the same pattern: a new result object is filled from x.
         /// </summary>
-        public static Extended gamma(Extended x) { Extended acc = new Extended(); Lib_XReal_Arb_Gamma(acc.mpPtr, x.mpPtr); return acc; }
+        public static Extended gamma(Extended x) { Extended res = new Extended(); Lib_XReal_Arb_Gamma(res.mpPtr, x.mpPtr); return res; }
     }
 }

@@ -30,8 +30,8 @@ namespace ArbPrecNet
         extern static internal int Lib_XReal_Arb_Acot(IntPtr res, IntPtr x);
 
         /// <summary>
-        /// Only the loosely typed overload of coth is defined here. Because x is dynamic, the inner
-        /// coth call is bound at run time from the type that ereal.t returns.
+        /// Because x is dynamic, the inner coth call is bound at run time from the type that
+        /// ereal.t returns.
         /// </summary>
         public static Extended coth(dynamic x)
         {
@@ -112,10 +112,6 @@ namespace ArbPrecNet
         {
             return (Extended)asec(ereal.t(x));
         }
-        /// <summary>
-        /// Only this typed overload of acot is defined here, so callers must convert other values
-        /// themselves.
-        /// </summary>
         public static Extended acot(Extended x)
         {
             Extended res = new Extended();

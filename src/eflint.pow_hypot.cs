@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
 using System.Numerics;
-using Complex_ARB = System.Object;
 
 #pragma warning disable CS0108, CS9097, CS1591, CS8602, CS8603, CS8632, CS8625, CS8618, CS8604, CS0169
 
@@ -56,15 +55,14 @@ namespace ArbPrecNet
         /// <summary>
         /// Every method here follows the same pattern: allocate a fresh result, let the native
         /// routine write into it through res.mpPtr, and return it, so the inputs are never
-        /// modified. The status code is kept in tmp but is never checked, so a native failure still
-        /// returns res as allocated.
+        /// modified. The status code is never checked, so a native failure still returns res as
+        /// allocated.
         /// </summary>
         public static Extended hypot(Extended x, Extended y) // Euclid
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-           var tmp =
-                       Lib_XReal_Arb_Hypot(res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_XReal_Arb_Hypot(res.mpPtr, x.mpPtr, y.mpPtr);
             return res;
         }
         /// <summary>
@@ -80,8 +78,7 @@ namespace ArbPrecNet
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-            var tmp =
-                       Lib_XReal_Arb_Pow_si(res.mpPtr, x.mpPtr, n);
+            Lib_XReal_Arb_Pow_si(res.mpPtr, x.mpPtr, n);
             return res;
         }
         public static Extended pow_si(dynamic x, int n) // x^n
@@ -96,8 +93,7 @@ namespace ArbPrecNet
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-            var tmp =
-                       Lib_XReal_Arb_Compound_si(res.mpPtr, x.mpPtr, n);
+            Lib_XReal_Arb_Compound_si(res.mpPtr, x.mpPtr, n);
             return res;
         }
         public static Extended compound_si(dynamic x, int n) // (1+x)^n
@@ -108,8 +104,7 @@ namespace ArbPrecNet
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-            var tmp =
-                       Lib_XReal_Arb_Pow(res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_XReal_Arb_Pow(res.mpPtr, x.mpPtr, y.mpPtr);
             return res;
         }
         public static Extended pow(dynamic x, dynamic y) // x^y
@@ -124,24 +119,18 @@ namespace ArbPrecNet
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-            var tmp =
-                      Lib_XReal_Arb_Powm1(res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_XReal_Arb_Powm1(res.mpPtr, x.mpPtr, y.mpPtr);
             return res;
         }
         public static Extended powm1(dynamic x, dynamic y) // x^y-1
         {
             return eflint.powm1(FixedPrecNet.ereal.t(x), FixedPrecNet.ereal.t(y));
         }
-        /// <summary>
-        /// Unlike the others, pow1p has only the Extended overload here, so dynamic arguments must
-        /// be converted by the caller.
-        /// </summary>
         public static Extended pow1p(Extended x, Extended y) // (1+x)^y
         {
             Extended res = new Extended();
             // We expect returned value to be zero always
-            var tmp =
-                      Lib_XReal_Arb_Pow1p(res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_XReal_Arb_Pow1p(res.mpPtr, x.mpPtr, y.mpPtr);
             return res;
         }
     }

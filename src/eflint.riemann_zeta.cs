@@ -26,8 +26,7 @@ namespace ArbPrecNet
         {
             // Evaluates through the complex version and keeps only the real part; any imaginary
             // part is dropped.
-            var xx = eflintc.hyperfactorial(x);
-            return xx.real;
+            return eflintc.hyperfactorial(x).real;
         }
         /// <summary>
         /// Converts any input to Extended first so the typed overload does the work; this overload
@@ -40,8 +39,7 @@ namespace ArbPrecNet
 
         public static Extended superfactorial(Extended x)
         {
-            var xx = eflintc.superfactorial(x);
-            return xx.real;
+            return eflintc.superfactorial(x).real;
         }
         public static Extended superfactorial(dynamic x)
         {
@@ -55,9 +53,9 @@ namespace ArbPrecNet
         {
             // A fresh Extended gives the native call its own output buffer, so the input x is not
             // overwritten.
-            var xx = new Extended();
-            Lib_XReal_Arb_Zeta(xx.mpPtr, x.mpPtr);
-            return xx;
+            var res = new Extended();
+            Lib_XReal_Arb_Zeta(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static Extended zeta(dynamic x)
         {
@@ -66,8 +64,7 @@ namespace ArbPrecNet
 
         public static Extended zetam1(Extended x)
         {
-            var xx = eflintc.zetam1(x);
-            return xx.real;
+            return eflintc.zetam1(x).real;
         }
         public static Extended zetam1(dynamic x)
         {
@@ -76,8 +73,7 @@ namespace ArbPrecNet
 
         public static Extended hardy_theta(Extended x)
         {
-            var xx = eflintc.hardy_theta(x);
-            return xx.real;
+            return eflintc.hardy_theta(x).real;
         }
         public static Extended hardy_theta(dynamic x)
         {
@@ -86,8 +82,7 @@ namespace ArbPrecNet
 
         public static Extended hardy_z(Extended x)
         {
-            var xx = eflintc.hardy_z(x);
-            return xx.real;
+            return eflintc.hardy_z(x).real;
         }
         public static Extended hardy_z(dynamic x)
         {
@@ -96,8 +91,7 @@ namespace ArbPrecNet
 
         public static Extended riemann_xi(Extended x)
         {
-            var xx = eflintc.riemann_xi(x);
-            return xx.real;
+            return eflintc.riemann_xi(x).real;
         }
         public static Extended riemann_xi(dynamic x)
         {
@@ -106,8 +100,7 @@ namespace ArbPrecNet
 
         public static Extended dirichlet_eta(Extended x)
         {
-            var xx = eflintc.dirichlet_eta(x);
-            return xx.real;
+            return eflintc.dirichlet_eta(x).real;
         }
     }
 

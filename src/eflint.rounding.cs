@@ -1,6 +1,4 @@
 using System;
-using ModFloatType = System.Double;
-using IntExpType = System.Double;
 using FixedPrecNet;
 
 namespace ArbPrecNet

@@ -15,10 +15,10 @@ namespace ArbPrecNet
 		/// </summary>
 		public static Extended sph_bessel_in(dynamic n, dynamic x, bool scaled = false) 
 		{
-			dynamic re_nu = ereal.t(n);
+			dynamic re_n = ereal.t(n);
 			dynamic re_x = ereal.t(x);
 
-			return sph_bessel_in(re_nu, re_x, scaled);
+			return sph_bessel_in(re_n, re_x, scaled);
 		}
 		public static Extended sph_bessel_kn(Extended n, Extended x, bool scaled = false) 
 		{
@@ -42,10 +42,10 @@ namespace ArbPrecNet
 		}
 		public static Extended sph_bessel_kn(dynamic n, dynamic x, bool scaled = false) 
 		{
-			dynamic re_nu = ereal.t(n);
+			dynamic re_n = ereal.t(n);
 			dynamic re_x = ereal.t(x);
 
-			return sph_bessel_kn(re_nu, re_x, scaled);
+			return sph_bessel_kn(re_n, re_x, scaled);
 		}
 		
 		public static Extended besselpoly(Extended nu, Extended x, bool scaled = false)
@@ -100,10 +100,10 @@ namespace ArbPrecNet
 		}
 		public static Extended sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false) 
 		{
-			dynamic re_nu = ereal.t(n);
+			dynamic re_n = ereal.t(n);
 			dynamic re_x = ereal.t(x);
 
-			return sph_bessel_jn_prime(re_nu, re_x, scaled);
+			return sph_bessel_jn_prime(re_n, re_x, scaled);
 		}
 		public static Extended sph_bessel_yn_prime(Extended n, Extended x, bool scaled = false) 
 		{

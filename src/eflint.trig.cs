@@ -123,9 +123,6 @@ public partial class eflint {
         return eflint.sec(ereal.t(x));
     }
 
-    /// <summary>
-    /// Unlike the other functions here, csc has only the Extended overload.
-    /// </summary>
     public static Extended csc(Extended x)
     {
         Extended result = new Extended();

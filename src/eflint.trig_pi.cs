@@ -50,12 +50,12 @@ namespace ArbPrecNet
         /// integer x the sine is zero and the outcome is whatever division by zero yields for
         /// Extended.
         /// </summary>
-        public static Extended cscpi(Extended x) { Extended r = new Extended(); Lib_XReal_Arb_SinPi(r.mpPtr, x.mpPtr); return (Extended)(1 / r); }
+        public static Extended cscpi(Extended x) { Extended r = new Extended(); Lib_XReal_Arb_SinPi(r.mpPtr, x.mpPtr); return 1 / r; }
         public static Extended cscpi(dynamic x) { return cscpi(ereal.t(x)); }
         /// <summary>
         /// Same reciprocal pattern with cos(pi*x); half-integer x gives a zero denominator.
         /// </summary>
-        public static Extended secpi(Extended x) { Extended r = new Extended(); Lib_XReal_Arb_CosPi(r.mpPtr, x.mpPtr); return (Extended)(1 / r); }
+        public static Extended secpi(Extended x) { Extended r = new Extended(); Lib_XReal_Arb_CosPi(r.mpPtr, x.mpPtr); return 1 / r; }
     }
 
 

@@ -22,8 +22,8 @@ namespace ArbPrecNet
         /// </summary>
         public static Extended whittaker_m(Extended k, Extended m, Extended x)
         {
-            // Arb evaluates with three arguments, and the result is cast back to Extended.
-            return (Extended)aflint.ERealViaArbS3(aflint.whittaker_m, k, m, x);
+            // Arb evaluates with three arguments, and ERealViaArbS3 returns the result as Extended.
+            return aflint.ERealViaArbS3(aflint.whittaker_m, k, m, x);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace ArbPrecNet
         /// </summary>
         public static Extended whittaker_w(Extended k, Extended m, Extended x)
         {
-            return (Extended)aflint.ERealViaArbS3(aflint.whittaker_w, k, m, x);
+            return aflint.ERealViaArbS3(aflint.whittaker_w, k, m, x);
         }
           
         public static Extended whittaker_w(dynamic k, dynamic m, dynamic x)
@@ -57,7 +57,7 @@ namespace ArbPrecNet
         public static Extended pcfd(Extended n, Extended x)
         {
             // The same path as Whittaker, with two arguments instead of three.
-            return (Extended)aflint.ERealViaArbS2(aflint.pcfd, n, x);
+            return aflint.ERealViaArbS2(aflint.pcfd, n, x);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace ArbPrecNet
         /// </summary>
         public static Extended pcfu(Extended a, Extended x)
         {
-            return (Extended)aflint.ERealViaArbS2(aflint.pcfu, a, x);
+            return aflint.ERealViaArbS2(aflint.pcfu, a, x);
         }
     }
 }

@@ -5,9 +5,8 @@ namespace ArbPrecNet
     public partial class eflintc
     {
         /// <summary>
-        /// Both arguments are converted to ExtendedC first, so binding selects the typed overload,
-        /// which is not shown in this class part; a value that t cannot convert fails here before
-        /// any native call.
+        /// Both arguments are converted to ExtendedC first, so binding selects the typed overload;
+        /// a value that t cannot convert fails here before any native call.
         /// </summary>
         public static ExtendedC harmonic2(dynamic z, dynamic r) { return harmonic2(t(typeof(ecplx), z), t(typeof(ecplx), r)); }
 
@@ -31,10 +30,6 @@ namespace ArbPrecNet
         public static ExtendedC zeta(dynamic x) { return zeta(t(typeof(ecplx), x)); }
         public static ExtendedC zetam1(ExtendedC x) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_Zetam1(res.mpPtr, x.mpPtr); return res; }
         public static ExtendedC zetam1(dynamic x) { return zetam1(t(typeof(ecplx), x)); }
-        /// <summary>
-        /// Unlike the others, riemann_xi has no loosely typed overload, so callers must pass an
-        /// ExtendedC.
-        /// </summary>
         public static ExtendedC riemann_xi(ExtendedC tau) { ExtendedC res = new ExtendedC(); Lib_XCplx_Acb_DirichletXi(res.mpPtr, tau.mpPtr); return res; }
     }
 }

@@ -20,10 +20,10 @@ namespace ArbPrecNet
 
         public static FixedPrecNet.ExtendedC chebyshev_t(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x)
          {
-          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();     int i;
+          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
           // The native call writes the result into the freshly allocated res through its pointer,
           // so res must exist before the call.
-          i = Lib_XCplx_Acb_ChebyshevT(res.mpPtr,  n.mpPtr,  x.mpPtr); 
+          Lib_XCplx_Acb_ChebyshevT(res.mpPtr,  n.mpPtr,  x.mpPtr); 
           return res;
          }
 
@@ -32,8 +32,8 @@ namespace ArbPrecNet
 
          public static FixedPrecNet.ExtendedC chebyshev_u(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC x)
          {
-          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();     int i;
-          i = Lib_XCplx_Acb_ChebyshevU(res.mpPtr,  n.mpPtr,  x.mpPtr); 
+          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
+          Lib_XCplx_Acb_ChebyshevU(res.mpPtr,  n.mpPtr,  x.mpPtr); 
           return res;
          }
 
@@ -66,9 +66,9 @@ namespace ArbPrecNet
 
          public static FixedPrecNet.ExtendedC gegenbauer_c(FixedPrecNet.ExtendedC n, FixedPrecNet.ExtendedC m, FixedPrecNet.ExtendedC x)
          {
-          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();     int i;
+          FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
           // Arguments go to the native routine in the order n, m, x, with res written first.
-          i = Lib_XCplx_Acb_GegenbauerC(res.mpPtr,  n.mpPtr,  m.mpPtr,  x.mpPtr); 
+          Lib_XCplx_Acb_GegenbauerC(res.mpPtr,  n.mpPtr,  m.mpPtr,  x.mpPtr); 
           return res;
          }
 

@@ -632,7 +632,7 @@ namespace ArbPrecNet
         #endregion 
         
 
-        // t(typeof(ecplx), x): x converted by the complex helper of this family
+        // t(typeof(ecplx), x): converts x with FixedPrecNet.ecplx.t; the helper type is not used
         public static FixedPrecNet.ExtendedC t(Type helper, object x) => FixedPrecNet.ecplx.t(x);
 
         public static FixedPrecNet.ExtendedC trilog(FixedPrecNet.ExtendedC x) { FixedPrecNet.ExtendedC z = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Trilog(z.mpPtr, x.mpPtr); return z; }

@@ -21,11 +21,9 @@ namespace ArbPrecNet
         public static FixedPrecNet.ExtendedC elliptic_rj(FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y, FixedPrecNet.ExtendedC z, FixedPrecNet.ExtendedC w) { var res = new FixedPrecNet.ExtendedC(); Lib_XCplx_Acb_Elliptic_RJ(res.mpPtr, x.mpPtr, y.mpPtr, z.mpPtr, w.mpPtr); return res; }
         public static FixedPrecNet.ExtendedC elliptic_rj(dynamic x, dynamic y, dynamic z, dynamic w)
         {
-            FixedPrecNet.ExtendedC res;
              // Each argument is converted with ecplx.t before the call, so overload resolution
              // picks the typed elliptic_rj rather than recursing into this dynamic overload.
-             res = elliptic_rj(ecplx.t(x), ecplx.t(y), ecplx.t(z), ecplx.t(w));
-            return res;
+            return elliptic_rj(ecplx.t(x), ecplx.t(y), ecplx.t(z), ecplx.t(w));
         }
         #region Documentation 8:
         /// <summary>
@@ -49,11 +47,9 @@ namespace ArbPrecNet
         #endregion Documentation
         public static FixedPrecNet.ExtendedC m_elliptic_k(dynamic x)
         {
-            FixedPrecNet.ExtendedC res;
              // Because x is dynamic, the overload is chosen at run time; converting to ExtendedC
              // first sends the call to the typed m_elliptic_k instead of back to this method.
-             res = m_elliptic_k(ecplx.t(x));
-            return res;
+            return m_elliptic_k(ecplx.t(x));
         }
         #region Documentation 11:
         /// <summary>
@@ -75,9 +71,7 @@ namespace ArbPrecNet
         #endregion Documentation
         public static FixedPrecNet.ExtendedC m_elliptic_e(dynamic x)
         {
-            FixedPrecNet.ExtendedC res;
-             res = m_elliptic_e(ecplx.t(x));
-            return res;
+            return m_elliptic_e(ecplx.t(x));
         }
         #region Documentation 14:
         /// <summary>
@@ -102,11 +96,9 @@ namespace ArbPrecNet
         #endregion Documentation
         public static FixedPrecNet.ExtendedC m_elliptic_pi(dynamic x, dynamic y)
         {
-            FixedPrecNet.ExtendedC res;
              // The first argument becomes n and the second m, so the order of x and y must stay as
              // it is.
-             res = m_elliptic_pi(ecplx.t(x), ecplx.t(y));
-            return res;
+            return m_elliptic_pi(ecplx.t(x), ecplx.t(y));
         }
         #region Documentation 17:
         /// <summary>
@@ -130,11 +122,9 @@ namespace ArbPrecNet
         #endregion Documentation
         public static FixedPrecNet.ExtendedC m_elliptic_f(dynamic phi, dynamic m)
         {
-            FixedPrecNet.ExtendedC res;
              // Both values are converted before dispatch; if either stayed dynamic, the call could
              // bind to this overload again.
-             res = m_elliptic_f(ecplx.t(phi), ecplx.t(m));
-            return res;
+            return m_elliptic_f(ecplx.t(phi), ecplx.t(m));
         }
         #region Documentation 20:
         /// <summary>

@@ -60,10 +60,10 @@ namespace ArbPrecNet
     {
       // The result is allocated before the call because the native function writes into an
       // existing value rather than returning one.
-      ExtendedC mr = new ExtendedC();
-      // The native status code is ignored; the result is whatever the library wrote into mr.
-      int r = Lib_XCplx_Acb_FresnelS(mr.mpPtr,x.mpPtr);
-      return mr;
+      ExtendedC res = new ExtendedC();
+      // The native status code is ignored; the result is whatever the library wrote into res.
+      Lib_XCplx_Acb_FresnelS(res.mpPtr,x.mpPtr);
+      return res;
     }
 
     public static ExtendedC fresnel_s(dynamic x)
@@ -73,9 +73,9 @@ namespace ArbPrecNet
 
     public static ExtendedC fresnel_c(ExtendedC x)
     {
-      ExtendedC mr = new ExtendedC();
-      int r = Lib_XCplx_Acb_FresnelC(mr.mpPtr, x.mpPtr);
-      return mr;
+      ExtendedC res = new ExtendedC();
+      Lib_XCplx_Acb_FresnelC(res.mpPtr, x.mpPtr);
+      return res;
     }
 
     public static ExtendedC fresnel_c(dynamic x)
@@ -85,9 +85,9 @@ namespace ArbPrecNet
 
     public static ExtendedC ndens(ExtendedC x)
     {
-      ExtendedC mr = new ExtendedC();
-      int r = Lib_XCplx_Acb_Ndens(mr.mpPtr, x.mpPtr);
-      return mr;
+      ExtendedC res = new ExtendedC();
+      Lib_XCplx_Acb_Ndens(res.mpPtr, x.mpPtr);
+      return res;
     }
 
     public static ExtendedC ndens(dynamic x)
@@ -97,9 +97,9 @@ namespace ArbPrecNet
 
     public static ExtendedC ndis(ExtendedC x)
     {
-      ExtendedC mr = new ExtendedC();
-      int r = Lib_XCplx_Acb_Ndis(mr.mpPtr, x.mpPtr);
-      return mr;
+      ExtendedC res = new ExtendedC();
+      Lib_XCplx_Acb_Ndis(res.mpPtr, x.mpPtr);
+      return res;
     }
 
     public static ExtendedC ndis(dynamic x)
@@ -109,13 +109,13 @@ namespace ArbPrecNet
 
     /// <summary>
     /// The order (res, s, z) must match the native signature; swapping s and z gives E_z(s) instead
-    /// of E_s(z). No dynamic overload exists for this function.
+    /// of E_s(z).
     /// </summary>
     public static ExtendedC exp_integral_en(ExtendedC s, ExtendedC z)
     {
-      ExtendedC mr = new ExtendedC();
-      int r = Lib_XCplx_Acb_ExpIntegralE(mr.mpPtr, s.mpPtr, z.mpPtr);
-      return mr;
+      ExtendedC res = new ExtendedC();
+      Lib_XCplx_Acb_ExpIntegralE(res.mpPtr, s.mpPtr, z.mpPtr);
+      return res;
     }
   }
 }

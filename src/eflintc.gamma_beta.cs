@@ -59,12 +59,12 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.ExtendedC acoth(FixedPrecNet.ExtendedC x)
         {
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
-            // The native call writes into lhs through its pointer, so lhs must be created first;
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
+            // The native call writes into res through its pointer, so res must be created first;
             // the int status it returns is discarded, so a native failure is not reported to the
             // caller.
-            Lib_XCplx_Acb_Acoth(lhs.mpPtr, x.mpPtr);
-            return lhs;
+            Lib_XCplx_Acb_Acoth(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static FixedPrecNet.ExtendedC acoth(dynamic x)
         {
@@ -75,9 +75,9 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.ExtendedC gamma(FixedPrecNet.ExtendedC x)
         {
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
-            Lib_XCplx_Acb_Gamma(lhs.mpPtr, x.mpPtr);
-            return lhs;
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
+            Lib_XCplx_Acb_Gamma(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static FixedPrecNet.ExtendedC gamma(dynamic x)
         {
@@ -85,9 +85,9 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.ExtendedC rgamma(FixedPrecNet.ExtendedC x)
         {
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
-            Lib_XCplx_Acb_Rgamma(lhs.mpPtr, x.mpPtr);
-            return lhs;
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
+            Lib_XCplx_Acb_Rgamma(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static FixedPrecNet.ExtendedC rgamma(dynamic x)
         {
@@ -95,9 +95,9 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.ExtendedC lgamma(FixedPrecNet.ExtendedC x)
         {
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
-            Lib_XCplx_Acb_Lgamma(lhs.mpPtr, x.mpPtr);
-            return lhs;
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
+            Lib_XCplx_Acb_Lgamma(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static FixedPrecNet.ExtendedC lgamma(dynamic x)
         {
@@ -117,11 +117,11 @@ namespace ArbPrecNet
         {
             // A fresh result object is used on every call, so the inputs are never overwritten,
             // even when the same value is passed as x and y.
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
             // The argument order is passed through unchanged, x then y; the rising factorial is
             // not symmetric, so swapping them changes the result.
-            Lib_XCplx_Acb_RisingFactorial(lhs.mpPtr, x.mpPtr, y.mpPtr);
-            return lhs;
+            Lib_XCplx_Acb_RisingFactorial(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
         public static FixedPrecNet.ExtendedC rising_factorial(dynamic x, dynamic y)
         {
@@ -131,10 +131,10 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.ExtendedC beta(FixedPrecNet.ExtendedC x, FixedPrecNet.ExtendedC y)
         {
-            FixedPrecNet.ExtendedC lhs = new FixedPrecNet.ExtendedC();
+            FixedPrecNet.ExtendedC res = new FixedPrecNet.ExtendedC();
             // Beta is called with x then y, in the same order as the arguments it was given.
-            Lib_XCplx_Acb_Beta(lhs.mpPtr, x.mpPtr, y.mpPtr);
-            return lhs;
+            Lib_XCplx_Acb_Beta(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
     }
 }

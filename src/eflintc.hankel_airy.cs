@@ -1,6 +1,4 @@
 using System.Numerics;
-using SN = System.Numerics.BigInteger;
-using FPNa = FixedPrecNet.ExtendedC;
 using static FixedPrecNet.ExtendedC;
 using static System.Math;
 

@@ -8,9 +8,7 @@ namespace ArbPrecNet
 
         public static ExtendedC legendre_chi(dynamic s, dynamic z)
         {
-            // The dynamic overload converts both arguments through ecplx.t and forwards them. No
-            // ExtendedC overload of legendre_chi appears in this part of the class, so the call
-            // needs one elsewhere in it, or it binds back here.
+            // The dynamic overload converts both arguments through ecplx.t and forwards them.
             return (ExtendedC)(eflintc.legendre_chi(ecplx.t(s), ecplx.t(z)));
         }
 
@@ -128,10 +126,6 @@ namespace ArbPrecNet
         }
 
 
-        /// <summary>
-        /// Unlike the others, harmonic2 has no dynamic overload, so callers must convert both
-        /// arguments to ExtendedC first.
-        /// </summary>
         public static ExtendedC harmonic2(ExtendedC z, ExtendedC r)
         {
             var res = new ExtendedC();

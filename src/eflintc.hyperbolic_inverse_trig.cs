@@ -86,10 +86,6 @@ namespace ArbPrecNet
             return atan(ecplx.t((dynamic)x));
         }
 
-        /// <summary>
-        /// Unlike the other functions here, acsc has no object overload, so loosely typed values
-        /// must be converted to ExtendedC by the caller.
-        /// </summary>
         public static ExtendedC acsc(ExtendedC x)
         {
             ExtendedC res = new ExtendedC();

@@ -19,13 +19,13 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC asec(ExtendedC x)
 		{
-			// Allocate the result first; the native routine writes into zz's handle and never
+			// Allocate the result first; the native routine writes into res's handle and never
 			// allocates the output itself.
-			ExtendedC zz = new ExtendedC();
+			ExtendedC res = new ExtendedC();
 			// Argument order is output handle first, then input, matching every native call in
 			// this class.
-			Lib_XCplx_Acb_Asec(zz.mpPtr, x.mpPtr);
-			return zz;
+			Lib_XCplx_Acb_Asec(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -43,10 +43,10 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC acot(ExtendedC x)
 		{
-			ExtendedC zz = new ExtendedC();
-			// The result goes into the fresh zz, so x is left unchanged.
-			Lib_XCplx_Acb_Acot(zz.mpPtr, x.mpPtr);
-			return zz;
+			ExtendedC res = new ExtendedC();
+			// The result goes into the fresh res, so x is left unchanged.
+			Lib_XCplx_Acb_Acot(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -63,9 +63,9 @@ namespace ArbPrecNet
 		public static ExtendedC asinh(ExtendedC x)
 		{
 			// Each call gets its own new result object, so callers never share an output handle.
-			ExtendedC zz = new ExtendedC();
-			Lib_XCplx_Acb_Asinh(zz.mpPtr, x.mpPtr);
-			return zz;
+			ExtendedC res = new ExtendedC();
+			Lib_XCplx_Acb_Asinh(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -81,9 +81,9 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC acosh(ExtendedC x)
 		{
-			ExtendedC zz = new ExtendedC();
-			Lib_XCplx_Acb_Acosh(zz.mpPtr, x.mpPtr);
-			return zz;
+			ExtendedC res = new ExtendedC();
+			Lib_XCplx_Acb_Acosh(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -99,9 +99,9 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC atanh(ExtendedC x)
 		{
-			ExtendedC zz = new ExtendedC();
-			Lib_XCplx_Acb_Atanh(zz.mpPtr, x.mpPtr);
-			return zz;
+			ExtendedC res = new ExtendedC();
+			Lib_XCplx_Acb_Atanh(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -117,9 +117,9 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC acsch(ExtendedC x)
 		{
-			ExtendedC zz = new ExtendedC();
-			Lib_XCplx_Acb_Acsch(zz.mpPtr, x.mpPtr);
-			return zz;
+			ExtendedC res = new ExtendedC();
+			Lib_XCplx_Acb_Acsch(res.mpPtr, x.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -135,11 +135,11 @@ namespace ArbPrecNet
 		/// </summary>
 		public static ExtendedC asech(ExtendedC x)
 		{
-			ExtendedC zz = new ExtendedC();
+			ExtendedC res = new ExtendedC();
 			// Same pattern as above: a fresh result handle, then the native inverse hyperbolic
 			// secant written into it.
-			Lib_XCplx_Acb_Asech(zz.mpPtr, x.mpPtr);
-			return zz;
+			Lib_XCplx_Acb_Asech(res.mpPtr, x.mpPtr);
+			return res;
 		}
 	}
 }
