@@ -1,5 +1,4 @@
 using FixedPrecNet;
-using FPNT = FixedPrecNet.Quadruple;
 namespace ArbPrecNet;
 public partial class qflint {
 /// <summary>
@@ -18,12 +17,12 @@ public static QuadrupleC sph_hankel_h2(int n, object x) => sph_hankel_h2(n, qrea
 /// <summary>
 /// When scaled is true, the flag is passed through unchanged to the Airy routine.
 /// </summary>
-public static FPNT airy_ai(FPNT x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_ai, x, scaled);
-public static FPNT airy_ai(object x, bool scaled = false) => airy_ai(qreal.t((dynamic)x), scaled);
-public static FPNT airy_ai_prime(FPNT x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_ai_prime, x, scaled);
-public static FPNT airy_ai_prime(object x, bool scaled = false) => airy_ai_prime(qreal.t((dynamic)x), scaled);
-public static FPNT airy_bi(FPNT x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_bi, x, scaled);
-public static FPNT airy_bi(object x, bool scaled = false) => airy_bi(qreal.t((dynamic)x), scaled);
-public static FPNT airy_bi_prime(FPNT x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_bi_prime, x, scaled);
-public static FPNT airy_bi_prime(object x, bool scaled = false) => airy_bi_prime(qreal.t((dynamic)x), scaled);
+public static Quadruple airy_ai(Quadruple x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_ai, x, scaled);
+public static Quadruple airy_ai(object x, bool scaled = false) => airy_ai(qreal.t((dynamic)x), scaled);
+public static Quadruple airy_ai_prime(Quadruple x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_ai_prime, x, scaled);
+public static Quadruple airy_ai_prime(object x, bool scaled = false) => airy_ai_prime(qreal.t((dynamic)x), scaled);
+public static Quadruple airy_bi(Quadruple x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_bi, x, scaled);
+public static Quadruple airy_bi(object x, bool scaled = false) => airy_bi(qreal.t((dynamic)x), scaled);
+public static Quadruple airy_bi_prime(Quadruple x, bool scaled = false) => aflint.QRealViaArbS1Bool1(aflint.airy_bi_prime, x, scaled);
+public static Quadruple airy_bi_prime(object x, bool scaled = false) => airy_bi_prime(qreal.t((dynamic)x), scaled);
 }

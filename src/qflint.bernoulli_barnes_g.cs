@@ -1,4 +1,3 @@
-using NorsarixMath = FixedPrecNet.Quadruple;
 using FixedPrecNet;
 
 
@@ -15,38 +14,38 @@ namespace ArbPrecNet {
             return (inverse_tan_integral(qreal.t(s), qreal.t(z)));
         }
 
-        public static NorsarixMath hurwitz_zeta(NorsarixMath s,NorsarixMath a)
+        public static Quadruple hurwitz_zeta(Quadruple s,Quadruple a)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
              // The result is allocated here and passed by pointer, so the native call writes
              // straight into it; every native wrapper in this class follows the same
              // allocate-then-fill order.
              Lib_QReal_Arb_HurwitzZeta(res.mpPtr, s.mpPtr, a.mpPtr);
             return res;
         }
-        public static NorsarixMath hurwitz_zeta(dynamic s, dynamic a)
+        public static Quadruple hurwitz_zeta(dynamic s, dynamic a)
         {
             return (hurwitz_zeta(qreal.t(s), qreal.t(a)));
         }
 
 
-        public static NorsarixMath harmonic2(NorsarixMath z, NorsarixMath r)
+        public static Quadruple harmonic2(Quadruple z, Quadruple r)
         {
              
             // Computed through the complex-valued variant and only the real part is returned, so
             // any imaginary part of the complex result is dropped.
             return qflintc.harmonic2((object)z, (object)r).real;
         }
-        public static NorsarixMath harmonic2(dynamic z, dynamic r)
+        public static Quadruple harmonic2(dynamic z, dynamic r)
         {
             return harmonic2(qreal.t(z), qreal.t(r));
         }
 
         ///////// Bernoulli numbers
 
-        public static NorsarixMath bernoulli(int n)
+        public static Quadruple bernoulli(int n)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
 
             // The index n is passed unchanged as a plain int.
             Lib_QReal_Arb_Bernoulli_ui(res.mpPtr, n);
@@ -54,37 +53,37 @@ namespace ArbPrecNet {
             return res;    
         }
 
-           public static NorsarixMath bernpoly(NorsarixMath x ,int n)
+           public static Quadruple bernpoly(Quadruple x ,int n)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
 
             Lib_QReal_Arb_BernoulliPoly_ui(res.mpPtr, x.mpPtr,n);
 
             return res;    
         }
 
-        public static NorsarixMath bernpoly(dynamic x,int n)
+        public static Quadruple bernpoly(dynamic x,int n)
         {
             return bernpoly(qreal.t(x), n);
         }
 
-         public static NorsarixMath eulernum(int n)
+         public static Quadruple eulernum(int n)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
 
              Lib_QReal_Arb_Euler_ui(res.mpPtr, n);
 
             return res;    
         }
 
-        public static NorsarixMath eulerpoly(NorsarixMath x, int n)
+        public static Quadruple eulerpoly(Quadruple x, int n)
         {
             // Same approach as harmonic2: the complex variant does the work and only its real part
             // is kept.
             return qflintc.eulerpoly((object)x, n).real;
         }
 
-        public static NorsarixMath eulerpoly(dynamic x, int n)
+        public static Quadruple eulerpoly(dynamic x, int n)
         {
             return eulerpoly(qreal.t(x), n);
         }
@@ -93,23 +92,23 @@ namespace ArbPrecNet {
 
         //// Barnes G-Functions
 
-        public static NorsarixMath barnes_g(NorsarixMath x)
+        public static Quadruple barnes_g(Quadruple x)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
 
             Lib_QReal_Arb_BarnesG(res.mpPtr, x.mpPtr);
 
             return res;
         }
 
-        public static NorsarixMath barnes_g(dynamic x)
+        public static Quadruple barnes_g(dynamic x)
         {
             return (barnes_g(qreal.t(x)));
         }
 
-        public static NorsarixMath logbarnes_g(NorsarixMath x)
+        public static Quadruple logbarnes_g(Quadruple x)
         {
-            NorsarixMath res = new NorsarixMath();
+            Quadruple res = new Quadruple();
 
             Lib_QReal_Arb_LogBarnesG(res.mpPtr, x.mpPtr);
 

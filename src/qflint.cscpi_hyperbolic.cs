@@ -94,10 +94,6 @@ namespace ArbPrecNet
             return result;
         }
         public static Quadruple tanh(dynamic x) { return tanh(qreal.t(x)); }
-        /// <summary>
-        /// Unlike sinh, cosh and tanh, csch has no dynamic overload, so callers must pass a
-        /// Quadruple.
-        /// </summary>
         public static Quadruple csch(Quadruple x)
         {
             Quadruple result = new Quadruple();

@@ -1,5 +1,4 @@
 using FixedPrecNet;
-using QuadrupleC = FixedPrecNet.QuadrupleC;
 
 namespace ArbPrecNet {
     public partial class qflint {
@@ -22,8 +21,7 @@ namespace ArbPrecNet {
         public static Quadruple dirichlet_eta(Quadruple x) {
             // The native routine returns a complex result; only the real part is returned, so any
             // imaginary part is dropped.
-            QuadrupleC ret = qflintc.dirichlet_eta(x);
-            return ret.real;
+            return qflintc.dirichlet_eta(x).real;
         }
 
         /// <summary>
@@ -42,8 +40,7 @@ namespace ArbPrecNet {
         /// <returns></returns>
         public static Quadruple dirichlet_etam1(Quadruple x) {
             // Only the real part of the complex result is kept, as in dirichlet_eta.
-            QuadrupleC ret = qflintc.dirichlet_etam1(x);
-            return ret.real;
+            return qflintc.dirichlet_etam1(x).real;
         }
 
         /// <summary>
@@ -62,8 +59,7 @@ namespace ArbPrecNet {
         /// <param name="x"></param>
         /// <returns></returns>
         public static Quadruple dirichlet_beta(Quadruple x) {
-            QuadrupleC ret = qflintc.dirichlet_beta(x);
-            return ret.real;
+            return qflintc.dirichlet_beta(x).real;
         }
 
         public static Quadruple dirichlet_beta(dynamic x) {
@@ -77,8 +73,7 @@ namespace ArbPrecNet {
         /// <param name="x"></param>
         /// <returns></returns>
         public static Quadruple dirichlet_lambda(Quadruple x) {
-            QuadrupleC ret = qflintc.dirichlet_lambda(x);
-            return ret.real;
+            return qflintc.dirichlet_lambda(x).real;
         }
 
         public static Quadruple dirichlet_lambda(dynamic x) {
@@ -92,11 +87,11 @@ namespace ArbPrecNet {
         /// <param name="n"></param>
         /// <returns></returns>
         public static Quadruple bell(int n) {
-            Quadruple x = new Quadruple();
-            // The native call writes the result into x's storage through mpPtr, so x must be
+            Quadruple res = new Quadruple();
+            // The native call writes the result into res's storage through mpPtr, so res must be
             // allocated before the call.
-            Lib_QReal_Arb_Bell_ui(x.mpPtr, n);
-            return x;
+            Lib_QReal_Arb_Bell_ui(res.mpPtr, n);
+            return res;
         }
 
         /// <summary>
@@ -105,10 +100,10 @@ namespace ArbPrecNet {
         /// <param name="n"></param>
         /// <returns></returns>
         public static Quadruple partitions(int n) {
-            Quadruple x = new Quadruple();
-            // The result is written in place into the freshly allocated x, as in bell.
-            Lib_QReal_Arb_Partitions_ui(x.mpPtr, n);
-            return x;
+            Quadruple res = new Quadruple();
+            // The result is written in place into the freshly allocated res, as in bell.
+            Lib_QReal_Arb_Partitions_ui(res.mpPtr, n);
+            return res;
         }
 
         /// <summary>
@@ -117,11 +112,11 @@ namespace ArbPrecNet {
         /// <param name="n"></param>
         /// <returns></returns>
         public static Quadruple primorial(int n) {
-            Quadruple x = new Quadruple();
-            // The result is written in place into x; n is passed through unchecked, so negative
+            Quadruple res = new Quadruple();
+            // The result is written in place into res; n is passed through unchecked, so negative
             // values go straight to the native routine.
-            Lib_QReal_Arb_Primorial_ui(x.mpPtr, n);
-            return x;
+            Lib_QReal_Arb_Primorial_ui(res.mpPtr, n);
+            return res;
         }
 
         /// <summary>

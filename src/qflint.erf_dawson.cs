@@ -1,6 +1,4 @@
 using FixedPrecNet;
-using qflint_namespace = ArbPrecNet.qflint;
-using aflint_namespace = ArbPrecNet.aflint;
 
 namespace ArbPrecNet
 {
@@ -76,7 +74,7 @@ namespace ArbPrecNet
         {
             // Dawson's integral is routed through the aflint implementation via QRealViaArbS1
             // instead of a direct native call.
-            return aflint_namespace.QRealViaArbS1(aflint.dawson, x);
+            return aflint.QRealViaArbS1(aflint.dawson, x);
         }
 
         public static Quadruple dawson(dynamic x)
@@ -84,10 +82,6 @@ namespace ArbPrecNet
             return qflint.dawson(qreal.t(x));
         }
 
-        /// <summary>
-        /// Unlike its neighbours, fresnel_s has only a Quadruple overload, so other argument types
-        /// need converting first.
-        /// </summary>
         public static Quadruple fresnel_s(Quadruple x)
         {
             Quadruple res = new Quadruple();

@@ -33,10 +33,6 @@ namespace ArbPrecNet
         public static Quadruple gamma_ratio(dynamic a, dynamic b) => gamma_ratio(qreal.t(a), qreal.t(b));
         public static Quadruple gamma_delta_ratio(Quadruple a, Quadruple delta) => aflint.QRealViaArbS2(aflint.gamma_delta_ratio, a, delta);
         public static Quadruple gamma_delta_ratio(dynamic a, dynamic delta) => gamma_delta_ratio(qreal.t(a), qreal.t(delta));
-        /// <summary>
-        /// Unlike the other routines, binomial has no dynamic overload, so callers must pass
-        /// Quadruple values.
-        /// </summary>
         public static Quadruple binomial(Quadruple n, Quadruple k) => aflint.QRealViaArbS2(aflint.binomial, n, k);
     }
 }

@@ -31,30 +31,30 @@ namespace ArbPrecNet {
         public static Quadruple fresnel_s(dynamic x) => fresnel_s(qreal.t(x));
         public static Quadruple fresnel_c(Quadruple x) {
 	    // A fresh Quadruple receives the result, so the argument x is left unchanged.
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_FresnelC(xp.mpPtr, x.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_FresnelC(res.mpPtr, x.mpPtr);
+	    return res;
 	}
 	public static Quadruple fresnel_c(dynamic x) => fresnel_c(qreal.t(x));
 	public static Quadruple ndens(Quadruple x) {
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_Ndens(xp.mpPtr, x.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_Ndens(res.mpPtr, x.mpPtr);
+	    return res;
 	}
 	public static Quadruple ndens(dynamic x) => ndens(qreal.t(x));
 	public static Quadruple ndis(Quadruple x) {
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_Ndis(xp.mpPtr, x.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_Ndis(res.mpPtr, x.mpPtr);
+	    return res;
 	}
 	public static Quadruple ndis(dynamic x) => ndis(qreal.t(x));
 	/// <summary>
 	/// s is the order and z the argument of E_s(z).
 	/// </summary>
 	public static Quadruple exp_integral_en(Quadruple s, Quadruple z) {
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_ExpIntegralE(xp.mpPtr, s.mpPtr, z.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_ExpIntegralE(res.mpPtr, s.mpPtr, z.mpPtr);
+	    return res;
 	}
 	public static Quadruple exp_integral_en(dynamic s, dynamic z) => exp_integral_en(qreal.t(s), qreal.t(z));
 	/// <summary>
@@ -64,15 +64,15 @@ namespace ArbPrecNet {
 	public static Quadruple exp_integral_e1(Quadruple z) => z < 0 ? -exp_integral_ei(-z) : exp_integral_en(qreal.t(1), z);
 	public static Quadruple exp_integral_e1(dynamic z) => exp_integral_e1(qreal.t(z));
 	public static Quadruple exp_integral_ei(Quadruple x) {
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_ExpIntegralEi(xp.mpPtr, x.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_ExpIntegralEi(res.mpPtr, x.mpPtr);
+	    return res;
 	}
 	public static Quadruple exp_integral_ei(dynamic x) => exp_integral_ei(qreal.t(x));
 	public static Quadruple sin_integral(Quadruple x) {
-	    Quadruple xp = new Quadruple();
-	    Lib_QReal_Arb_SinIntegral(xp.mpPtr, x.mpPtr);
-	    return xp;
+	    Quadruple res = new Quadruple();
+	    Lib_QReal_Arb_SinIntegral(res.mpPtr, x.mpPtr);
+	    return res;
 	}
         #endregion
     }

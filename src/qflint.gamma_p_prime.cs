@@ -1,6 +1,4 @@
 using FixedPrecNet;
-using qflint_namespace = ArbPrecNet.qflint;
-using aflint_namespace = ArbPrecNet.aflint;
 
 namespace ArbPrecNet
 {

@@ -3,17 +3,12 @@ using FixedPrecNet;
 namespace ArbPrecNet
 {
 	using mpfr_t = System.IntPtr;
-	using mpfr_prec_t = System.Int64;
-	using mpfr_rnd_t = System.Int32;
-	using arb_t = System.IntPtr;
-	using acb_t = System.IntPtr;
-	using slong = System.Int64;
 
 	public partial class qflint
 	{
 		/// <summary>
 		/// Native entry point writing 1F2(a1; b1, b2; x) into res; every argument is a raw
-		/// quad-precision handle, and the returned status is ignored by the callers shown.
+		/// quad-precision handle, and the returned status is ignored by the callers.
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		internal static extern int Lib_QReal_Arb_Hypgeom1F2(mpfr_t res, mpfr_t a1, mpfr_t b1, mpfr_t b2, mpfr_t x);

@@ -2,24 +2,17 @@ using FixedPrecNet;
 
 namespace ArbPrecNet
 {
-	using mpfr_t = System.IntPtr;
-	using mpfr_prec_t = System.Int64;
-	using mpfr_rnd_t = System.Int32;
-	using arb_t = System.IntPtr;
-	using acb_t = System.IntPtr;
-	using slong = System.Int64;
-
 	public partial class qflint
 	{
 		public static Quadruple hyperg_1f2r( Quadruple a1, Quadruple b1, Quadruple b2, Quadruple x )
 		{
 			// The result slot must exist before the call, since the native routine writes into it
 			// through mpPtr.
-			Quadruple dummyvar_res = new Quadruple();
+			Quadruple res = new Quadruple();
 			// The returned int is discarded, so callers receive whatever value res holds
 			// afterwards.
-			Lib_QReal_Arb_Hypgeom1F2r( dummyvar_res.mpPtr, a1.mpPtr, b1.mpPtr, b2.mpPtr, x.mpPtr );
-			return dummyvar_res;
+			Lib_QReal_Arb_Hypgeom1F2r( res.mpPtr, a1.mpPtr, b1.mpPtr, b2.mpPtr, x.mpPtr );
+			return res;
 		}
 
 		public static Quadruple hyperg_1f2r( dynamic a1, dynamic b1, dynamic b2, dynamic x )

@@ -2,13 +2,6 @@ using FixedPrecNet;
 
 namespace ArbPrecNet
 {
-	using mpfr_t = System.IntPtr;
-	using mpfr_prec_t = System.Int64;
-	using mpfr_rnd_t = System.Int32;
-	using arb_t = System.IntPtr;
-	using acb_t = System.IntPtr;
-	using slong = System.Int64;
-
 	public partial class qflint
 	{
 		public static Quadruple ibeta_prime( Quadruple a, Quadruple b, Quadruple x ) { Quadruple z = new Quadruple(); Lib_QReal_Arb_IbetaPrime( z.mpPtr, a.mpPtr, b.mpPtr, x.mpPtr ); return z; }

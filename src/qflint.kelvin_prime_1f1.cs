@@ -1,7 +1,6 @@
 using FixedPrecNet;
 using System;
 using System.Numerics;
-using trealk = System.Double;
 
 namespace ArbPrecNet
 {

@@ -24,8 +24,8 @@ namespace ArbPrecNet
         internal extern static void Lib_QReal_Arb_MEllipticE(IntPtr res, IntPtr x);
 
         /// <summary>
-        /// Only the loosely typed overload is here: both arguments are converted with qreal.t and
-        /// the call resolves to the Quadruple overload of binomial.
+        /// Both arguments are converted with qreal.t and the call resolves to the Quadruple
+        /// overload of binomial.
         /// </summary>
         public static Quadruple binomial(dynamic n, dynamic k) { return binomial(qreal.t(n), qreal.t(k)); }
         

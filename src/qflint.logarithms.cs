@@ -173,9 +173,6 @@ namespace ArbPrecNet
             return log1mexp(qreal.t(x));
         }
 
-        /// <summary>
-        /// There is no dynamic overload for sqr, so callers must already hold a Quadruple.
-        /// </summary>
         public static Quadruple sqr(Quadruple x)
         {
             Quadruple r = new();

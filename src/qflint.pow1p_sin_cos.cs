@@ -77,10 +77,6 @@ namespace ArbPrecNet
             return qflint.tan(qreal.t(x));
         }
 
-        /// <summary>
-        /// Only the Quadruple form of cot is shown. Loosely typed callers have to convert with
-        /// qreal.t themselves.
-        /// </summary>
         public static Quadruple cot(Quadruple x)
         {
             Quadruple r = new Quadruple();

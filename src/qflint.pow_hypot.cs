@@ -37,8 +37,7 @@ namespace ArbPrecNet
         /// </summary>
         public static FixedPrecNet.Quadruple sqr(dynamic x)
         {
-            FixedPrecNet.Quadruple rop = sqr(FixedPrecNet.qreal.t(x));
-            return rop;
+            return sqr(FixedPrecNet.qreal.t(x));
         }
         public static FixedPrecNet.Quadruple cube(FixedPrecNet.Quadruple x)
         {
@@ -51,8 +50,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Quadruple cube(dynamic x)
         {
-            FixedPrecNet.Quadruple rop = cube(FixedPrecNet.qreal.t(x));
-            return rop;
+            return cube(FixedPrecNet.qreal.t(x));
         }
         /// <summary>
         /// Both arguments arrive already converted, so the native call gets two Quadruple pointers
@@ -69,8 +67,7 @@ namespace ArbPrecNet
         /// </summary>
         public static FixedPrecNet.Quadruple hypot(dynamic x, dynamic y)
         {
-            FixedPrecNet.Quadruple rop = hypot(FixedPrecNet.qreal.t(x), FixedPrecNet.qreal.t(y));
-            return rop;
+            return hypot(FixedPrecNet.qreal.t(x), FixedPrecNet.qreal.t(y));
         }
         /// <summary>
         /// n stays an int in the dynamic overload too, so only x is converted.
@@ -83,8 +80,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Quadruple pow_si(dynamic x, int n)
         {
-            FixedPrecNet.Quadruple rop = pow_si(FixedPrecNet.qreal.t(x), n);
-            return rop;
+            return pow_si(FixedPrecNet.qreal.t(x), n);
         }
         public static FixedPrecNet.Quadruple compound_si(FixedPrecNet.Quadruple x, int n)
         {
@@ -94,8 +90,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Quadruple compound_si(dynamic x, int n)
         {
-            FixedPrecNet.Quadruple rop = compound_si(FixedPrecNet.qreal.t(x), n);
-            return rop;
+            return compound_si(FixedPrecNet.qreal.t(x), n);
         }
         public static FixedPrecNet.Quadruple pow(FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y)
         {
@@ -105,8 +100,7 @@ namespace ArbPrecNet
         }
         public static FixedPrecNet.Quadruple pow(dynamic x, dynamic y)
         {
-            FixedPrecNet.Quadruple rop = pow(FixedPrecNet.qreal.t(x), FixedPrecNet.qreal.t(y));
-            return rop;
+            return pow(FixedPrecNet.qreal.t(x), FixedPrecNet.qreal.t(y));
         }
         public static FixedPrecNet.Quadruple powm1(FixedPrecNet.Quadruple x, FixedPrecNet.Quadruple y)
         {

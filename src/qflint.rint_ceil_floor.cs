@@ -120,9 +120,6 @@ namespace ArbPrecNet
         {
             return Real.floor((dynamic)x);
         }
-        /// <summary>
-        /// Only a Quadruple overload exists, so other types must be converted before calling.
-        /// </summary>
         public static Quadruple trunc(Quadruple x)
         {
             return Real.trunc(x);

@@ -5,9 +5,8 @@ namespace ArbPrecNet
     public partial class qflint
     {
         /// <summary>
-        /// This is the only overload of trunc, so even a statically typed Quadruple argument is
-        /// bound at run time. If no matching qreal.trunc exists for the run-time type, the call
-        /// fails with a RuntimeBinderException rather than a compile error.
+        /// If no matching qreal.trunc exists for the run-time type, the call fails with a
+        /// RuntimeBinderException rather than a compile error.
         /// </summary>
         public static FixedPrecNet.Quadruple trunc(dynamic x)
         {

@@ -81,8 +81,8 @@ namespace ArbPrecNet
         public static Quadruple csc(Quadruple x)
         {
             Quadruple res = new Quadruple();
-            // Arguments go result first, then input, the same order as every native call in this
-            // file; swapping them would overwrite x and leave res untouched.
+            // Arguments go result first, then input; swapping them would overwrite x and leave res
+            // untouched.
             qflint.Lib_QReal_Arb_Csc(res.mpPtr, x.mpPtr);
             // As with sec, any status the native routine returns is ignored here.
             return res;

@@ -78,8 +78,7 @@ namespace ArbPrecNet
         internal extern static void Lib_QCplx_Acb_Elliptic_RG(IntPtr res, IntPtr x, IntPtr y, IntPtr z);
 
         /// <summary>
-        /// Carlson symmetric integral RG(x, y, z); it has no dynamic overload, so callers must pass
-        /// QuadrupleC values.
+        /// Carlson symmetric integral RG(x, y, z).
         /// </summary>
         static public FixedPrecNet.QuadrupleC elliptic_rg(FixedPrecNet.QuadrupleC x, FixedPrecNet.QuadrupleC y, FixedPrecNet.QuadrupleC z)
         {

@@ -510,7 +510,7 @@ namespace ArbPrecNet
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
         internal static extern int Lib_QCplx_Acb_Hypgeom1F2r(IntPtr res, IntPtr a1, IntPtr b1, IntPtr b2, IntPtr x);
 
-        // t(typeof(qcplx), x): x converted by the complex helper of this family
+        // t(typeof(qcplx), x): x converted by qcplx.t
         public static QuadrupleC t(Type helper, object x) => qcplx.t(x);
 
         public static QuadrupleC expj(dynamic x) => expj(qcplx.t(x));

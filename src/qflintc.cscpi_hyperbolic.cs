@@ -2,7 +2,6 @@ using System.Linq;
 using System.Numerics;
 using System.Runtime.InteropServices;
 using FixedPrecNet;
-using CallingConvention = System.Runtime.InteropServices.CallingConvention;
 using System.Runtime.CompilerServices; // also need to add a reference to Microsoft.CSharp
 using Microsoft.CSharp.RuntimeBinder; // for dynamic dispatch on new qflint etc objects
 
@@ -43,10 +42,6 @@ namespace ArbPrecNet
         public static QuadrupleC sinh(QuadrupleC x) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_Sinh(res.mpPtr, x.mpPtr); return res; }
         public static QuadrupleC sinh(dynamic x) { return qflintc.sinh(qcplx.t(x)); }
 
-        /// <summary>
-        /// Unlike the functions above, tanh has only the QuadrupleC overload here, so loosely typed
-        /// arguments are not converted.
-        /// </summary>
         public static QuadrupleC tanh(QuadrupleC x) { QuadrupleC res = new QuadrupleC(); Lib_QCplx_Acb_Tanh(res.mpPtr, x.mpPtr); return res; }
     #endregion
     }

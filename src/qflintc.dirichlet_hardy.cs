@@ -46,11 +46,11 @@ namespace ArbPrecNet
 
 		public static QuadrupleC dirichlet_eta(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
+			QuadrupleC res = new QuadrupleC();
 			// The result is a fresh QuadrupleC rather than tau, so the argument is never
 			// overwritten by the call.
-			Lib_QCplx_Acb_DirichletEta(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			Lib_QCplx_Acb_DirichletEta(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		/// <summary>
@@ -64,9 +64,9 @@ namespace ArbPrecNet
 
 		public static QuadrupleC dirichlet_etam1(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
-			Lib_QCplx_Acb_DirichletEtam1(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			QuadrupleC res = new QuadrupleC();
+			Lib_QCplx_Acb_DirichletEtam1(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		public static QuadrupleC dirichlet_etam1(dynamic k)
@@ -76,9 +76,9 @@ namespace ArbPrecNet
 
 		public static QuadrupleC dirichlet_beta(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
-			Lib_QCplx_Acb_DirichletBeta(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			QuadrupleC res = new QuadrupleC();
+			Lib_QCplx_Acb_DirichletBeta(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		public static QuadrupleC dirichlet_beta(dynamic k)
@@ -88,9 +88,9 @@ namespace ArbPrecNet
 
 		public static QuadrupleC dirichlet_lambda(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
-			Lib_QCplx_Acb_DirichletLambda(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			QuadrupleC res = new QuadrupleC();
+			Lib_QCplx_Acb_DirichletLambda(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		public static QuadrupleC dirichlet_lambda(dynamic k)
@@ -100,9 +100,9 @@ namespace ArbPrecNet
 
 		public static QuadrupleC hardy_z(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
-			Lib_QCplx_Acb_HardyZ(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			QuadrupleC res = new QuadrupleC();
+			Lib_QCplx_Acb_HardyZ(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		public static QuadrupleC hardy_z(dynamic k)
@@ -112,9 +112,9 @@ namespace ArbPrecNet
 
 		public static QuadrupleC hardy_theta(QuadrupleC tau)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
-			Lib_QCplx_Acb_HardyTheta(quadrupleC.mpPtr, tau.mpPtr);
-			return quadrupleC;
+			QuadrupleC res = new QuadrupleC();
+			Lib_QCplx_Acb_HardyTheta(res.mpPtr, tau.mpPtr);
+			return res;
 		}
 
 		public static QuadrupleC hardy_theta(dynamic k)
@@ -128,19 +128,19 @@ namespace ArbPrecNet
 		/// </summary>
 		public static QuadrupleC zeta_zero(int n)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
+			QuadrupleC res = new QuadrupleC();
 			// The int status returned by the native call is discarded, so a failed lookup still
 			// returns the freshly constructed value.
-			Lib_QCplx_Acb_ZetaZero_ui(quadrupleC.mpPtr, n);
-			return quadrupleC;
+			Lib_QCplx_Acb_ZetaZero_ui(res.mpPtr, n);
+			return res;
 		}
 
 		public static QuadrupleC hyperg_0f1(QuadrupleC a, QuadrupleC x)
 		{
-			QuadrupleC quadrupleC = new QuadrupleC();
+			QuadrupleC res = new QuadrupleC();
 			// As with zeta_zero, the returned status is ignored.
-			Lib_QCplx_Acb_Hypgeom0F1(quadrupleC.mpPtr, a.mpPtr, x.mpPtr);
-			return quadrupleC;
+			Lib_QCplx_Acb_Hypgeom0F1(res.mpPtr, a.mpPtr, x.mpPtr);
+			return res;
 		}
 	}
 }

@@ -106,9 +106,6 @@ namespace ArbPrecNet
         //
         [DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_QCplx_Acb_EllipticEInc", CallingConvention = CallingConvention.Cdecl)]
         internal static extern void Lib_QCplx_Acb_EllipticEInc(IntPtr res, IntPtr phi, IntPtr k);
-        /// <summary>
-        /// This method has no dynamic overload, so callers must pass QuadrupleC values themselves.
-        /// </summary>
         public static QuadrupleC elliptic_e_inc(QuadrupleC phi, QuadrupleC k)
         {
             QuadrupleC res = new QuadrupleC();

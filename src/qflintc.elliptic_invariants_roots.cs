@@ -24,9 +24,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC weierstrass_pprime_t(QuadrupleC z, QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_WeierstrassPPrime(q0.mpPtr, z.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_WeierstrassPPrime(res.mpPtr, z.mpPtr, tau.mpPtr);
+            return res;
         }
         public static QuadrupleC weierstrass_pprime_t(dynamic z, dynamic tau)
         {
@@ -45,9 +45,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC EllipticInvariantG2(QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_EllipticInvariantG2(q0.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_EllipticInvariantG2(res.mpPtr, tau.mpPtr);
+            return res;
         }
         /// <summary>
         /// The loosely typed lattice parameter is converted before dispatch. The cast restores
@@ -63,9 +63,9 @@ namespace ArbPrecNet
         internal static extern void Lib_QCplx_Acb_EllipticInvariantG3(System.IntPtr res, System.IntPtr tau);
         public static QuadrupleC EllipticInvariantG3(QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_EllipticInvariantG3(q0.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_EllipticInvariantG3(res.mpPtr, tau.mpPtr);
+            return res;
         }
         public static QuadrupleC EllipticInvariantG3(dynamic k)
         {
@@ -81,9 +81,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC EllipticRootE1(QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_EllipticRootE1(q0.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_EllipticRootE1(res.mpPtr, tau.mpPtr);
+            return res;
         }
         public static QuadrupleC EllipticRootE1(dynamic k)
         {
@@ -95,9 +95,9 @@ namespace ArbPrecNet
         internal static extern void Lib_QCplx_Acb_EllipticRootE2(System.IntPtr res, System.IntPtr tau);
         public static QuadrupleC EllipticRootE2(QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_EllipticRootE2(q0.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_EllipticRootE2(res.mpPtr, tau.mpPtr);
+            return res;
         }
         public static QuadrupleC EllipticRootE2(dynamic k)
         {
@@ -109,9 +109,9 @@ namespace ArbPrecNet
         internal static extern void Lib_QCplx_Acb_EllipticRootE3(System.IntPtr res, System.IntPtr tau);
         public static QuadrupleC EllipticRootE3(QuadrupleC tau)
         {
-            QuadrupleC q0 = new QuadrupleC();
-            qflintc.Lib_QCplx_Acb_EllipticRootE3(q0.mpPtr, tau.mpPtr);
-            return q0;
+            QuadrupleC res = new QuadrupleC();
+            qflintc.Lib_QCplx_Acb_EllipticRootE3(res.mpPtr, tau.mpPtr);
+            return res;
         }
     }
 }

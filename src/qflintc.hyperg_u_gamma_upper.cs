@@ -72,8 +72,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Regularized form: Gamma(s, z) / Gamma(s). It has no dynamic overload, so arguments must
-        /// already be QuadrupleC.
+        /// Regularized form: Gamma(s, z) / Gamma(s).
         /// </summary>
         public static FixedPrecNet.QuadrupleC gamma_q(FixedPrecNet.QuadrupleC s, FixedPrecNet.QuadrupleC z)
         {

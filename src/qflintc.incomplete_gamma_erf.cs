@@ -21,11 +21,11 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC gamma_lower(QuadrupleC s, QuadrupleC z)
         {
-            QuadrupleC re = new QuadrupleC();
-            // The native routine fills re's buffer instead of returning a value, so re must be
+            QuadrupleC res = new QuadrupleC();
+            // The native routine fills res's buffer instead of returning a value, so res must be
             // created first; a fresh object keeps the result separate from s and z.
-            Lib_QCplx_Acb_GammaLower(re.mpPtr, s.mpPtr, z.mpPtr);
-            return re;
+            Lib_QCplx_Acb_GammaLower(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -37,9 +37,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC gamma_p(QuadrupleC s, QuadrupleC z)
         {
-            QuadrupleC re = new QuadrupleC();
-            Lib_QCplx_Acb_GammaP(re.mpPtr, s.mpPtr, z.mpPtr);
-            return re;
+            QuadrupleC res = new QuadrupleC();
+            Lib_QCplx_Acb_GammaP(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -49,10 +49,10 @@ namespace ArbPrecNet
         public static QuadrupleC gamma_p_prime(dynamic s, dynamic z) => gamma_p_prime(qcplx.t(s), qcplx.t(z));
         public static QuadrupleC gamma_p_prime(QuadrupleC s, QuadrupleC z)
         {
-            QuadrupleC re = new QuadrupleC();
-            // As in gamma_p, the result lands in the newly made re and is returned.
-            Lib_QCplx_Acb_GammaPPrime(re.mpPtr, s.mpPtr, z.mpPtr);
-            return re;
+            QuadrupleC res = new QuadrupleC();
+            // As in gamma_p, the result lands in the newly made res and is returned.
+            Lib_QCplx_Acb_GammaPPrime(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -64,9 +64,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC erf(QuadrupleC x)
         {
-            QuadrupleC re = new QuadrupleC();
-            Lib_QCplx_Acb_Erf(re.mpPtr, x.mpPtr);
-            return re;
+            QuadrupleC res = new QuadrupleC();
+            Lib_QCplx_Acb_Erf(res.mpPtr, x.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -78,9 +78,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC erfc(QuadrupleC x)
         {
-            QuadrupleC re = new QuadrupleC();
-            Lib_QCplx_Acb_Erfc(re.mpPtr, x.mpPtr);
-            return re;
+            QuadrupleC res = new QuadrupleC();
+            Lib_QCplx_Acb_Erfc(res.mpPtr, x.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace ArbPrecNet
         /// </summary>
         public static QuadrupleC erfi(QuadrupleC x)
         {
-            QuadrupleC re = new QuadrupleC();
-            Lib_QCplx_Acb_Erfi(re.mpPtr, x.mpPtr);
-            return re;
+            QuadrupleC res = new QuadrupleC();
+            Lib_QCplx_Acb_Erfi(res.mpPtr, x.mpPtr);
+            return res;
         }
     }
 }

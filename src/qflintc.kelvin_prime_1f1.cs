@@ -1,7 +1,7 @@
 using System;
 
 using static System.Runtime.InteropServices.CallingConvention;
-using S  = System.Runtime.InteropServices.DllImportAttribute;
+using System.Runtime.InteropServices;
 
 using FixedPrecNet;
 
@@ -13,7 +13,7 @@ namespace ArbPrecNet {
         /// Cdecl must match the native export's convention, or the stack is unbalanced after each
         /// call.
         /// </summary>
-        [S("ArbPrecNetGCCK8.dll", EntryPoint= "Lib_QCplx_Acb_Hypgeom1F1", CallingConvention = Cdecl)]
+        [DllImport("ArbPrecNetGCCK8.dll", EntryPoint= "Lib_QCplx_Acb_Hypgeom1F1", CallingConvention = Cdecl)]
         internal static extern Int32           
           Lib_QCplx_Acb_Hypgeom1F1(IntPtr res, IntPtr a, IntPtr b, IntPtr x);
 

@@ -100,10 +100,6 @@ namespace ArbPrecNet
             return weierstrass_zeta_t(qcplx.t(z), qcplx.t(tau));
         }
 
-        /// <summary>
-        /// Only a typed overload is shown for sigma, so a dynamic argument would have to be
-        /// converted by the caller.
-        /// </summary>
         public static QuadrupleC weierstrass_sigma_t(QuadrupleC z, QuadrupleC tau)
         {
             QuadrupleC res = new QuadrupleC();

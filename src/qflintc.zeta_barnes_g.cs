@@ -7,8 +7,7 @@ namespace ArbPrecNet
         public static QuadrupleC harmonic2(dynamic z, dynamic r)
         {
             // Converts both loosely typed arguments with qcplx.t, then calls the overload taking
-            // two QuadrupleC values, which is not in this file. If that overload is missing, the
-            // call binds back to this dynamic overload at run time and recurses.
+            // two QuadrupleC values.
             return harmonic2(qcplx.t(z), qcplx.t(r));
         }
 
@@ -80,8 +79,6 @@ namespace ArbPrecNet
         public static QuadrupleC riemann_xi(QuadrupleC tau)
         {
             QuadrupleC  res  = new QuadrupleC();
-            // riemann_xi has no dynamic overload, so loosely typed values must be converted with
-            // qcplx.t before calling it.
             Lib_QCplx_Acb_DirichletXi(res.mpPtr, tau.mpPtr);
             return res;
         }
