@@ -125,10 +125,9 @@ namespace ArbPrecNet
         {
             // The real-only result is taken from the complex routine in oflintc, so the whole
             // complex value is computed and only its real part is kept.
-            OctupleC zz = oflintc.harmonic2(z, r);
             // Any imaginary part that oflintc.harmonic2 returns is dropped here without being
             // checked.
-            return zz.real;
+            return oflintc.harmonic2(z, r).real;
         }
 
         #endregion hurwitz_zeta
@@ -225,10 +224,9 @@ namespace ArbPrecNet
         {
             // Like harmonic2, this goes through the complex version in oflintc and keeps only the
             // real component.
-            OctupleC xx = oflintc.eulerpoly(x,n);
-            // The imaginary component of xx is discarded, so callers who need it must call
+            // The imaginary component is discarded, so callers who need it must call
             // oflintc.eulerpoly directly.
-            return xx.real;
+            return oflintc.eulerpoly(x,n).real;
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using FixedPrec = FixedPrecNet.oreal;
 using Octuple = FixedPrecNet.Octuple;
 
 namespace ArbPrecNet
@@ -10,22 +9,22 @@ namespace ArbPrecNet
 		/// Converts the dynamic argument at runtime; if the converter returns an Octuple, binding
 		/// resolves to the Octuple overload rather than recursing.
 		/// </summary>
-		public static Octuple doublefactorial( dynamic x ) => oflint.doublefactorial( FixedPrec.t( x ) );
+		public static Octuple doublefactorial( dynamic x ) => oflint.doublefactorial( FixedPrecNet.oreal.t( x ) );
 
         /// <summary>
         /// Both arguments go through the shared two-argument bridge with the native function.
         /// </summary>
         public static Octuple falling_factorial( Octuple a, Octuple n ) => aflint.ORealViaArbS2( aflint.falling_factorial, a, n );
-        public static Octuple falling_factorial( dynamic a, dynamic n ) => oflint.falling_factorial( FixedPrec.t( a ), FixedPrec.t( n ) );
+        public static Octuple falling_factorial( dynamic a, dynamic n ) => oflint.falling_factorial( FixedPrecNet.oreal.t( a ), FixedPrecNet.oreal.t( n ) );
 
         public static Octuple gamma_ratio( Octuple a, Octuple b ) => aflint.ORealViaArbS2( aflint.gamma_ratio, a, b );
-        public static Octuple gamma_ratio( dynamic a, dynamic b ) => oflint.gamma_ratio( FixedPrec.t( a ), FixedPrec.t( b ) );
+        public static Octuple gamma_ratio( dynamic a, dynamic b ) => oflint.gamma_ratio( FixedPrecNet.oreal.t( a ), FixedPrecNet.oreal.t( b ) );
 
         public static Octuple gamma_delta_ratio( Octuple a, Octuple delta ) => aflint.ORealViaArbS2( aflint.gamma_delta_ratio, a, delta );
-        public static Octuple gamma_delta_ratio( dynamic a, dynamic delta ) => oflint.gamma_delta_ratio( FixedPrec.t( a ), FixedPrec.t( delta ) );
+        public static Octuple gamma_delta_ratio( dynamic a, dynamic delta ) => oflint.gamma_delta_ratio( FixedPrecNet.oreal.t( a ), FixedPrecNet.oreal.t( delta ) );
 
         public static Octuple binomial( Octuple n, Octuple k ) => aflint.ORealViaArbS2( aflint.binomial, n, k );
-        public static Octuple binomial( dynamic n, dynamic k ) => oflint.binomial( FixedPrec.t( n ), FixedPrec.t( k ) );
+        public static Octuple binomial( dynamic n, dynamic k ) => oflint.binomial( FixedPrecNet.oreal.t( n ), FixedPrecNet.oreal.t( k ) );
 
         #region LambertW
 
@@ -49,7 +48,7 @@ namespace ArbPrecNet
             Lib_OReal_Arb_LambertW0( r.mpPtr, x.mpPtr );
             return r;
         }
-        public static Octuple lambert_w0( dynamic x ) => oflint.lambert_w0( FixedPrec.t( x ) );
+        public static Octuple lambert_w0( dynamic x ) => oflint.lambert_w0( FixedPrecNet.oreal.t( x ) );
 
         /// <summary>
         /// The lower real branch: W(x) &lt;= -1, for inputs where that branch is real.

@@ -1,9 +1,6 @@
 using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using BOOL = System.Int32;
-using flint = System.Int64;
-using double_complex = System.Numerics.Complex;
 
 namespace ArbPrecNet
 {
@@ -11,7 +8,7 @@ namespace ArbPrecNet
     {
     #region Assignment and basic manipulation
     /// <summary>
-    /// Every declaration in this part binds by exact export name from ArbPrecNetGCCK8.dll. The
+    /// Every DllImport declaration binds by exact export name from ArbPrecNetGCCK8.dll. The
     /// runtime loads the library and resolves the name only on the first call, so a missing DLL or
     /// a renamed export fails then, with DllNotFoundException or EntryPointNotFoundException, not
     /// at startup.

@@ -9,9 +9,9 @@ namespace ArbPrecNet
         {
             // The native call writes the result into this fresh value through its pointer, so each
             // call returns a new Octuple and leaves x unchanged.
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_FresnelC(resfc.mpPtr, x.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_FresnelC(res.mpPtr, x.mpPtr);
+            return res;
         }
         /// <summary>
         /// Loosely typed input is converted with oreal.t first, then passed to the Octuple
@@ -20,23 +20,23 @@ namespace ArbPrecNet
         public static Octuple fresnel_c(dynamic x) => fresnel_c(oreal.t(x));
         public static Octuple ndens(Octuple x)
         {
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_Ndens(resfc.mpPtr, x.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_Ndens(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static Octuple ndens(dynamic x) => ndens(oreal.t(x));
         public static Octuple ndis(Octuple x)
         {
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_Ndis(resfc.mpPtr, x.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_Ndis(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static Octuple ndis(dynamic x) => ndis(oreal.t(x));
         public static Octuple exp_integral_en(Octuple s, Octuple z)
         {
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_ExpIntegralE(resfc.mpPtr, s.mpPtr, z.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_ExpIntegralE(res.mpPtr, s.mpPtr, z.mpPtr);
+            return res;
         }
         /// <summary>
         /// Both s and z are converted before E_n is evaluated.
@@ -52,16 +52,16 @@ namespace ArbPrecNet
         public static Octuple exp_integral_e1(dynamic z) => exp_integral_e1(oreal.t(z));
         public static Octuple exp_integral_ei(Octuple x)
         {
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_ExpIntegralEi(resfc.mpPtr, x.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_ExpIntegralEi(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static Octuple exp_integral_ei(dynamic x) => exp_integral_ei(oreal.t(x));
         public static Octuple sin_integral(Octuple x)
         {
-            Octuple resfc = new Octuple();
-            Lib_OReal_Arb_SinIntegral(resfc.mpPtr, x.mpPtr);
-            return resfc;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_SinIntegral(res.mpPtr, x.mpPtr);
+            return res;
         }
     }
 }

@@ -16,9 +16,9 @@ namespace ArbPrecNet
         public static Octuple rgamma(Octuple x)
         {
             Octuple x_res = new Octuple();
-            // The native return code is stored but never read, so x_res comes back whatever the
-            // call reports; callers cannot tell a failed evaluation from a result.
-            int retcode = Lib_OReal_Arb_Rgamma(x_res.mpPtr, x.mpPtr);
+            // The native return code is ignored, so x_res comes back whatever the call reports;
+            // callers cannot tell a failed evaluation from a result.
+            Lib_OReal_Arb_Rgamma(x_res.mpPtr, x.mpPtr);
             return (x_res);
         }
 
@@ -30,7 +30,7 @@ namespace ArbPrecNet
         public static Octuple lgamma(Octuple x)
         {
             Octuple x_res = new Octuple();
-            int retcode = Lib_OReal_Arb_Lgamma(x_res.mpPtr, x.mpPtr);
+            Lib_OReal_Arb_Lgamma(x_res.mpPtr, x.mpPtr);
             return (x_res);
         }
 
@@ -45,7 +45,7 @@ namespace ArbPrecNet
         public static Octuple rising_factorial(Octuple x, Octuple y)
         {
             Octuple x_res = new Octuple();
-            int retcode = Lib_OReal_Arb_RisingFactorial(x_res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_OReal_Arb_RisingFactorial(x_res.mpPtr, x.mpPtr, y.mpPtr);
             return (x_res);
         }
 
@@ -57,7 +57,7 @@ namespace ArbPrecNet
         public static Octuple beta(Octuple x, Octuple y)
         {
             Octuple x_res = new Octuple();
-            int retcode = Lib_OReal_Arb_Beta(x_res.mpPtr, x.mpPtr, y.mpPtr);
+            Lib_OReal_Arb_Beta(x_res.mpPtr, x.mpPtr, y.mpPtr);
             return (x_res);
         }
 

@@ -104,10 +104,6 @@ namespace ArbPrecNet
             return sech(oreal.t((dynamic)x));
         }
 
-        /// <summary>
-        /// Unlike the other functions here, coth has no object overload in this file, so a
-        /// non-Octuple argument must be converted by the caller.
-        /// </summary>
         public static Octuple coth(Octuple x) // Return intermediate precision extended Hyperbolic Cotangent from interoped library.
         {
             Octuple res = new Octuple(); // In the beginning always create an intermediate results Set.

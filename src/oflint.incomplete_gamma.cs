@@ -85,8 +85,7 @@ namespace ArbPrecNet
             return gamma_p(s1, z1);
         }
         /// <summary>
-        /// Derivative form of gamma_p. Unlike the other functions here, it takes only Octuple
-        /// arguments.
+        /// Derivative form of gamma_p.
         /// </summary>
         public static Octuple gamma_p_prime(Octuple s /* as higher precision arith item*/, Octuple z/* as higher precision arith item*/)
         {

@@ -1,8 +1,4 @@
 using System;
-using MFDouble = System.Int64;
-using MFUDouble = System.UInt64;
-using MFQuad = System.Double;
-using Oreal = FixedPrecNet.oreal;
 using Octuple = FixedPrecNet.Octuple;
 
     namespace ArbPrecNet
@@ -15,8 +11,7 @@ using Octuple = FixedPrecNet.Octuple;
         }
         /// <summary>
         /// Loosely typed overload: each argument is converted to an Octuple at run time, then the
-        /// call binds to the fixed-precision overload of the same name, which lives in another part
-        /// of this partial class.
+        /// call binds to the fixed-precision overload of the same name.
         /// </summary>
         public static FixedPrecNet.Octuple legendre_plm(dynamic n, dynamic m, dynamic x)
         {

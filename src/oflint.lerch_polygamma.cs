@@ -43,9 +43,7 @@ namespace ArbPrecNet
         public static OctupleC lerch_zeta(Octuple lambda1, Octuple alpha, Octuple s)
         {
             // Object arguments route this through the complex-valued lerch_zeta.
-            OctupleC res = oflintc.lerch_zeta((object)lambda1, (object)alpha, (object)s);
-
-            return res;
+            return oflintc.lerch_zeta((object)lambda1, (object)alpha, (object)s);
         }
 
 

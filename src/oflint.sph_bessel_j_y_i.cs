@@ -16,8 +16,7 @@ namespace ArbPrecNet
             // Loosely typed inputs are converted to Octuple first, so the typed overload's
             // special-case handling applies to them too.
             var ox = oreal.t(x);
-            var res = bessel_yv_prime(oreal.t(nu), ox, scaled);
-            return res;
+            return bessel_yv_prime(oreal.t(nu), ox, scaled);
         }
 
         public static Octuple bessel_iv_prime(Octuple nu, Octuple x, bool scaled = false)
@@ -30,8 +29,7 @@ namespace ArbPrecNet
         public static Octuple bessel_iv_prime(dynamic nu, dynamic x, bool scaled = false)
         {
             var ox = oreal.t(x);
-            var res = bessel_iv_prime(oreal.t(nu), ox, scaled);
-            return res;
+            return bessel_iv_prime(oreal.t(nu), ox, scaled);
         }
 
         public static Octuple bessel_kv_prime(Octuple nu, Octuple x, bool scaled = false)
@@ -42,8 +40,7 @@ namespace ArbPrecNet
         public static Octuple bessel_kv_prime(dynamic nu, dynamic x, bool scaled = false)
         {
             var ox = oreal.t(x);
-            var res = bessel_kv_prime(oreal.t(nu), ox, scaled);
-            return res;
+            return bessel_kv_prime(oreal.t(nu), ox, scaled);
         }
 
         public static Octuple sph_bessel_jn(Octuple n, Octuple x, bool scaled = false)
@@ -91,8 +88,7 @@ namespace ArbPrecNet
         public static Octuple sph_bessel_jn(dynamic n, dynamic x, bool scaled = false)
         {
             var ox = oreal.t(x);
-            var res = sph_bessel_jn(oreal.t(n), ox, scaled);
-            return res;
+            return sph_bessel_jn(oreal.t(n), ox, scaled);
         }
 
         public static Octuple sph_bessel_yn(Octuple n, Octuple x, bool scaled = false)
@@ -132,8 +128,7 @@ namespace ArbPrecNet
         public static Octuple sph_bessel_yn(dynamic n, dynamic x, bool scaled = false)
         {
             var ox = oreal.t(x);
-            var res = sph_bessel_yn(oreal.t(n), ox, scaled);
-            return res;
+            return sph_bessel_yn(oreal.t(n), ox, scaled);
         }
 
         public static Octuple sph_bessel_in(Octuple n, Octuple x, bool scaled = false)

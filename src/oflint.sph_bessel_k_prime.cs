@@ -1,9 +1,5 @@
 using System;
 
-using csdouble = System.Double;
-using csssize = System.Int64;
-using csbool = System.Boolean;
-
 using FixedPrecNet;
 
 namespace ArbPrecNet
@@ -12,7 +8,7 @@ namespace ArbPrecNet
     {
         ///C originally:  arbfl_sph_bessel_in(ofloat res, ofloat n, ofloat x, cbool_t scaled);
         ///wrapper
-        public static Octuple sph_bessel_in(dynamic n, dynamic x, csbool scaled = false)
+        public static Octuple sph_bessel_in(dynamic n, dynamic x, bool scaled = false)
         {
             // Loosely typed arguments are converted with oreal.t so the typed overload applies its
             // special cases.
@@ -23,7 +19,7 @@ namespace ArbPrecNet
         ///C# version
         /// <param name="scaled">hard-coded as false in arbnum, so we also have it false.</param>
         /// needed by other code
-        public static Octuple sph_bessel_kn(Octuple n, Octuple x, csbool scaled = false)
+        public static Octuple sph_bessel_kn(Octuple n, Octuple x, bool scaled = false)
         {
             /* Special cases */
             if (!n.isinteger())
@@ -67,13 +63,13 @@ namespace ArbPrecNet
         }
 
         ///wrapper
-        public static Octuple sph_bessel_kn(dynamic n, dynamic x, csbool scaled = false)
+        public static Octuple sph_bessel_kn(dynamic n, dynamic x, bool scaled = false)
         {
             return sph_bessel_kn(oreal.t(n), oreal.t(x), scaled);
         }
 
         ///needed by other code
-        public static Octuple besselpoly(Octuple nu, Octuple x, csbool scaled = false)
+        public static Octuple besselpoly(Octuple nu, Octuple x, bool scaled = false)
         {
             // The real arguments pass through the aflint adapter, which calls aflint.besselpoly.
             return aflint.ORealViaArbS2Bool1(
@@ -82,13 +78,13 @@ namespace ArbPrecNet
         }
 
         ///wrapper
-        public static Octuple besselpoly(dynamic nu, dynamic x, csbool scaled = false)
+        public static Octuple besselpoly(dynamic nu, dynamic x, bool scaled = false)
         {
             return besselpoly(oreal.t(nu), oreal.t(x), scaled);
         }
 
         ///needed by other code
-        public static Octuple besseltheta(Octuple nu, Octuple x, csbool scaled = false)
+        public static Octuple besseltheta(Octuple nu, Octuple x, bool scaled = false)
         {
             // The real arguments pass through the aflint adapter, which calls aflint.besseltheta.
             return aflint.ORealViaArbS2Bool1(
@@ -97,13 +93,13 @@ namespace ArbPrecNet
         }
 
         ///wrapper
-        public static Octuple besseltheta(dynamic nu, dynamic x, csbool scaled = false)
+        public static Octuple besseltheta(dynamic nu, dynamic x, bool scaled = false)
         {
             return besseltheta(oreal.t(nu), oreal.t(x), scaled);
         }
 
         /// <param name="scaled">hard-coded as false in arbnum, so we also have it false.</param>
-        public static Octuple sph_bessel_jn_prime(Octuple n, Octuple x, csbool scaled = false)
+        public static Octuple sph_bessel_jn_prime(Octuple n, Octuple x, bool scaled = false)
         {
             /* Special cases */
             if (!n.isinteger())
@@ -143,14 +139,14 @@ namespace ArbPrecNet
         }
 
         ///wrapper
-        public static Octuple sph_bessel_jn_prime(dynamic n, dynamic x, csbool scaled = false)
+        public static Octuple sph_bessel_jn_prime(dynamic n, dynamic x, bool scaled = false)
         {
             return sph_bessel_jn_prime(oreal.t(n), oreal.t(x), scaled);
         }
 
         ///C# version
         /// <param name="scaled">hard-coded as false in arbnum, so we also have it false.</param>
-        public static Octuple sph_bessel_yn_prime(Octuple n, Octuple x, csbool scaled = false)
+        public static Octuple sph_bessel_yn_prime(Octuple n, Octuple x, bool scaled = false)
         {
             /* Special cases */
             if (!n.isinteger())

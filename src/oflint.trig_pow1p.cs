@@ -6,9 +6,9 @@ namespace ArbPrecNet
     {
         public static Octuple pow1p(Octuple x, Octuple y)
         {
-            Octuple valAB = new Octuple();
-            Lib_OReal_Arb_Pow1p(valAB.mpPtr, x.mpPtr, y.mpPtr);
-            return valAB;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_Pow1p(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
 
         public static Octuple pow1p(dynamic x, dynamic y)
@@ -17,23 +17,21 @@ namespace ArbPrecNet
             // and picks the typed overload. A conversion that yields a non-Octuple value would
             // bind back to this dynamic overload.
             dynamic left = oreal.t(x); dynamic right = oreal.t(y);
-            dynamic valAB = pow1p(left, right);
-            return valAB;
+            return pow1p(left, right);
         }
 
         public static Octuple pow1pm1(Octuple x, Octuple y)
         {
             // The result is allocated first because the native routine writes into its mpPtr. Each
             // call returns a new Octuple.
-            Octuple valAB = new Octuple();
-            Lib_OReal_Arb_Pow1pm1(valAB.mpPtr, x.mpPtr, y.mpPtr);
-            return valAB;
+            Octuple res = new Octuple();
+            Lib_OReal_Arb_Pow1pm1(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
         public static Octuple pow1pm1(dynamic x, dynamic y)
         {
             dynamic left = oreal.t(x); dynamic right = oreal.t(y);
-            dynamic valAB = pow1pm1(left, right);
-            return valAB;
+            return pow1pm1(left, right);
         }
 
         public static Octuple sin(Octuple x)
@@ -46,8 +44,7 @@ namespace ArbPrecNet
         {
             // The dynamic call reaches sin(Octuple) only when the converted value is an Octuple.
             dynamic left = oreal.t(x);
-            dynamic val = sin(left);
-            return val;
+            return sin(left);
         }
 
         public static Octuple cos(Octuple x)
@@ -59,8 +56,7 @@ namespace ArbPrecNet
         public static Octuple cos(dynamic x)
         {
             dynamic left = oreal.t(x);
-            dynamic val = cos(left);
-            return val;
+            return cos(left);
         }
 
         public static Octuple tan(Octuple x)
@@ -72,8 +68,7 @@ namespace ArbPrecNet
         public static Octuple tan(dynamic x)
         {
             dynamic left = oreal.t(x);
-            dynamic val = tan(left);
-            return val;
+            return tan(left);
         }
 
         public static Octuple cot(Octuple x)
@@ -85,8 +80,7 @@ namespace ArbPrecNet
         public static Octuple cot(dynamic x)
         {
             dynamic left = oreal.t(x);
-            dynamic val = cot(left);
-            return val;
+            return cot(left);
         }
 
         public static Octuple sec(Octuple x)
@@ -98,8 +92,7 @@ namespace ArbPrecNet
         public static Octuple sec(dynamic x)
         {
             dynamic left = oreal.t(x);
-            dynamic val = sec(left);
-            return val;
+            return sec(left);
         }
 
         public static Octuple csc(Octuple x)

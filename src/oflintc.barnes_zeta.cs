@@ -111,10 +111,6 @@ namespace ArbPrecNet
             return zetam1(ocplx.t((dynamic)x));
         }
 
-        /// <summary>
-        /// Unlike the other functions, this one has only the OctupleC overload, so loosely typed
-        /// values must be converted by the caller.
-        /// </summary>
         public static OctupleC riemann_xi(OctupleC tau)
         {
             OctupleC ret = new OctupleC();

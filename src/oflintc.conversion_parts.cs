@@ -3,8 +3,6 @@ using System.Numerics;
 
 namespace ArbPrecNet
 {
-    using InfInt = BigInteger;
-
     public partial class oflintc
     {
         #region wrapper methods
@@ -30,7 +28,7 @@ namespace ArbPrecNet
             return res;
         }
 
-        // t(typeof(ocplx), x): x converted by the complex helper of this family
+        // t(typeof(ocplx), x): x converted with ocplx.t
         public static FixedPrecNet.OctupleC t(Type helper, object x) => FixedPrecNet.ocplx.t(x);
 
         public static string fmt(FixedPrecNet.OctupleC z)

@@ -6,8 +6,8 @@ using System.Numerics;
 namespace ArbPrecNet
 {
     /// <summary>
-    /// Holds only the native entry points of the complex-number (Acb) layer. Every member is an
-    /// internal extern, so managed code outside this assembly cannot reach these calls directly.
+    /// Native entry points of the complex-number (Acb) layer. Each is an internal extern, so
+    /// managed code outside this assembly cannot reach these calls directly.
     /// Each entry binds by name to ArbPrecNetGCCK8.dll, which is loaded on the first call. A
     /// missing DLL or a misspelled export surfaces then, as DllNotFoundException or
     /// EntryPointNotFoundException, not when the program compiles.

@@ -8,7 +8,7 @@ namespace ArbPrecNet
 
         /// <summary>
         /// Overload for loosely typed input: converts through ocplx.t and calls the OctupleC
-        /// overload, which must exist in another part of this partial class.
+        /// overload.
         /// </summary>
         public static OctupleC riemann_xi(dynamic k)
         {
@@ -19,9 +19,9 @@ namespace ArbPrecNet
         {
             // Each call allocates a fresh OctupleC for the native routine to write into, so the
             // argument is never overwritten.
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_DirichletEta(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_DirichletEta(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
           public static OctupleC dirichlet_eta(dynamic k)
@@ -35,9 +35,9 @@ namespace ArbPrecNet
         /// </summary>
         public static OctupleC dirichlet_etam1(OctupleC tau)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_DirichletEtam1(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_DirichletEtam1(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
         public static OctupleC dirichlet_etam1(dynamic k)
@@ -47,9 +47,9 @@ namespace ArbPrecNet
 
         public static OctupleC dirichlet_beta(OctupleC tau)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_DirichletBeta(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_DirichletBeta(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
         public static OctupleC dirichlet_beta(dynamic k)
@@ -59,9 +59,9 @@ namespace ArbPrecNet
 
         public static OctupleC dirichlet_lambda(OctupleC tau)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_DirichletLambda(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_DirichletLambda(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
         public static OctupleC dirichlet_lambda(dynamic k)
@@ -71,9 +71,9 @@ namespace ArbPrecNet
 
         public static OctupleC hardy_z(OctupleC tau)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_HardyZ(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_HardyZ(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
         public static OctupleC hardy_z(dynamic k){
@@ -82,9 +82,9 @@ namespace ArbPrecNet
 
         public static OctupleC hardy_theta(OctupleC tau)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_HardyTheta(temp0.mpPtr, tau.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_HardyTheta(res.mpPtr, tau.mpPtr);
+            return res;
         }
 
         public static OctupleC hardy_theta(dynamic k)
@@ -98,9 +98,9 @@ namespace ArbPrecNet
         /// </summary>
         public static OctupleC zeta_zero(int n)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_ZetaZero_ui(temp0.mpPtr, n);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_ZetaZero_ui(res.mpPtr, n);
+            return res;
         }
 
         /// <summary>
@@ -109,9 +109,9 @@ namespace ArbPrecNet
         /// </summary>
         public static OctupleC hyperg_0f1(OctupleC a, OctupleC x)
         {
-            OctupleC temp0 = new OctupleC();
-            Lib_OCplx_Acb_Hypgeom0F1(temp0.mpPtr, a.mpPtr, x.mpPtr);
-            return temp0;
+            OctupleC res = new OctupleC();
+            Lib_OCplx_Acb_Hypgeom0F1(res.mpPtr, a.mpPtr, x.mpPtr);
+            return res;
         }
 
     }

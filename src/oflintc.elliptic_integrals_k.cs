@@ -9,12 +9,9 @@ namespace ArbPrecNet
         // Complete elliptic integral of the first kind 
         public static OctupleC elliptic_k(dynamic k)
         {
-            OctupleC Res;
-
             // Converting to OctupleC first makes the call bind to the typed overload rather than
             // recurse into this dynamic one.
-            Res = elliptic_k(ocplx.t(k));
-            return Res;
+            return elliptic_k(ocplx.t(k));
         }
 
         // Complete elliptic integral of the second kind 
@@ -33,10 +30,7 @@ namespace ArbPrecNet
         // Complete elliptic integral of the second kind 
         public static OctupleC elliptic_e(dynamic k)
         {
-            OctupleC Res;
-
-            Res = elliptic_e(ocplx.t(k));
-            return Res;
+            return elliptic_e(ocplx.t(k));
         }
 
         // Complete elliptic integral of the third kind
@@ -51,12 +45,9 @@ namespace ArbPrecNet
         // Complete elliptic integral of the third kind
         public static OctupleC elliptic_pi(dynamic n, dynamic k)
         {
-            OctupleC Res;
-
             // Both arguments are converted separately, so n and k may be of different number
             // types.
-            Res = elliptic_pi(ocplx.t(n), ocplx.t(k));
-            return Res;
+            return elliptic_pi(ocplx.t(n), ocplx.t(k));
         }
 
         // Incomplete elliptic integral of the first kind
@@ -71,12 +62,9 @@ namespace ArbPrecNet
         // Incomplete elliptic integral of the first kind
         public static OctupleC elliptic_f(dynamic phi, dynamic k)
         {
-            OctupleC Res;
-
             // phi and k are converted separately and then passed to the typed overload in the same
             // order.
-            Res = elliptic_f(ocplx.t(phi), ocplx.t(k));
-            return Res;
+            return elliptic_f(ocplx.t(phi), ocplx.t(k));
         }
 
         // Incomplete elliptic integral of the second kind
@@ -91,10 +79,7 @@ namespace ArbPrecNet
         // Incomplete elliptic integral of the second kind
         public static OctupleC elliptic_e_inc(dynamic phi, dynamic k)
         {
-            OctupleC Res;
-
-            Res = elliptic_e_inc(ocplx.t(phi), ocplx.t(k));
-            return Res;
+            return elliptic_e_inc(ocplx.t(phi), ocplx.t(k));
         }
 
         // Incomplete elliptic integral of the third kind

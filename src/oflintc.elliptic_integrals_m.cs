@@ -62,7 +62,7 @@ public partial class oflintc
     }
     public static FixedPrecNet.OctupleC m_elliptic_pi_inc(dynamic n, dynamic phi, dynamic m) { return m_elliptic_pi_inc(FixedPrecNet.ocplx.t(n), FixedPrecNet.ocplx.t(phi), FixedPrecNet.ocplx.t(m)); }
     /// <summary>
-    /// Unlike the m_ functions, this one takes k rather than m, and it has no dynamic overload.
+    /// Unlike the m_ functions, this one takes k rather than m.
     /// </summary>
     public static FixedPrecNet.OctupleC elliptic_k(FixedPrecNet.OctupleC k)
     {

@@ -97,8 +97,6 @@ namespace ArbPrecNet
         /// <summary>Computes the logarithmic integral of$z$, $ 	operatorname{li}(z)= 	int_0^z frac{dt}{log( t)}$.</summary>	
         public static OctupleC log_integral(OctupleC x)
         {
-            // The logarithmic integral has only this complex overload, so dynamic arguments must
-            // be converted with ocplx.t by the caller.
             OctupleC octupleC = new OctupleC();
             oflintc.Lib_OCplx_Acb_LogIntegral(octupleC.mpPtr, x.mpPtr);
             return octupleC;

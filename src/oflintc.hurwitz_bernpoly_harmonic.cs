@@ -70,7 +70,7 @@ namespace ArbPrecNet
             OctupleC res = new OctupleC();
             Lib_OCplx_Acb_EulerPoly_ui(res.mpPtr, x.mpPtr, n);
 
-            return res as OctupleC;
+            return res;
         }
 
         public static OctupleC eulerpoly(object x, int n) // euler_p(x, n)
@@ -96,7 +96,7 @@ namespace ArbPrecNet
             OctupleC res = new OctupleC();
             Lib_OCplx_Acb_Harmonic2(res.mpPtr, z.mpPtr, r.mpPtr);
 
-            return res as OctupleC;
+            return res;
         }
     }
 }

@@ -40,8 +40,7 @@ namespace ArbPrecNet
         #region Hyperbolic functions
         /// <summary>
         /// The dynamic overloads convert through ocplx.t and rely on overload resolution at run
-        /// time picking the OctupleC overload; tanh has no OctupleC overload in this file, so it
-        /// must be declared elsewhere in the partial class or this call recurses.
+        /// time picking the OctupleC overload.
         /// </summary>
         public static OctupleC tanh(dynamic x)
         {
@@ -147,7 +146,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// acsc has no dynamic overload in this file, so callers must convert with ocplx.t first.
+        /// acsc has no dynamic overload, so callers must convert with ocplx.t first.
         /// </summary>
         public static OctupleC acsc(OctupleC x)
         {

@@ -23,8 +23,8 @@ namespace ArbPrecNet
         [DllImportAttribute("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Lib_OCplx_Acb_Log10")]
         internal static extern int Lib_OCplx_Acb_Log10(IntPtr res, IntPtr x);
         /// <summary>
-        /// The int each native routine returns is discarded by every wrapper shown. The value in
-        /// res is the only result callers see.
+        /// The int each native routine returns is discarded by every wrapper. The value in res is
+        /// the only result callers see.
         /// </summary>
         [DllImportAttribute("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "Lib_OCplx_Acb_Log2")]
         internal static extern int Lib_OCplx_Acb_Log2(IntPtr res, IntPtr x);

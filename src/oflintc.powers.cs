@@ -37,9 +37,9 @@ namespace ArbPrecNet {
         public static OctupleC sqr(OctupleC x) {
             // The result gets its own fresh OctupleC, so the native call never writes into the
             // caller's argument.
-            var t = new OctupleC();
-            Lib_OCplx_Acb_Square(t.mpPtr, x.mpPtr);
-            return t;
+            var res = new OctupleC();
+            Lib_OCplx_Acb_Square(res.mpPtr, x.mpPtr);
+            return res;
         }
 
         public static OctupleC sqr(object x) => sqr(ocplx.t((dynamic)x));
@@ -47,9 +47,9 @@ namespace ArbPrecNet {
 
         #region cube
         public static OctupleC cube(OctupleC x) {
-            var t = new OctupleC();
-            Lib_OCplx_Acb_Cube(t.mpPtr, x.mpPtr);
-            return t;
+            var res = new OctupleC();
+            Lib_OCplx_Acb_Cube(res.mpPtr, x.mpPtr);
+            return res;
         }
 
         public static OctupleC cube(object x) => cube(ocplx.t((dynamic)x));
@@ -57,9 +57,9 @@ namespace ArbPrecNet {
 
         #region hypot
         public static OctupleC hypot(OctupleC x, OctupleC y) {
-            var t = new OctupleC();
-            Lib_OCplx_Acb_Hypot(t.mpPtr, x.mpPtr, y.mpPtr);
-            return t;
+            var res = new OctupleC();
+            Lib_OCplx_Acb_Hypot(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
 
         /// <summary>
@@ -70,9 +70,9 @@ namespace ArbPrecNet {
 
         #region pow_si
         public static OctupleC pow_si(OctupleC x, int n) {
-            var t = new OctupleC();
-            Lib_OCplx_Acb_Pow_si(t.mpPtr, x.mpPtr, n);
-            return t;
+            var res = new OctupleC();
+            Lib_OCplx_Acb_Pow_si(res.mpPtr, x.mpPtr, n);
+            return res;
         }
 
         public static OctupleC pow_si(object x, int n) => pow_si(ocplx.t((dynamic)x), n);
@@ -98,9 +98,9 @@ namespace ArbPrecNet {
         /// Unlike the other operations, pow has no object overload here.
         /// </summary>
         public static OctupleC pow(OctupleC x, OctupleC y) {
-            var t = new OctupleC();
-            Lib_OCplx_Acb_Pow(t.mpPtr, x.mpPtr, y.mpPtr);
-            return t;
+            var res = new OctupleC();
+            Lib_OCplx_Acb_Pow(res.mpPtr, x.mpPtr, y.mpPtr);
+            return res;
         }
 #endregion // pow
     }

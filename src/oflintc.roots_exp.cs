@@ -87,8 +87,8 @@ namespace ArbPrecNet
         public static OctupleC unitroot(int n)
         {
             OctupleC res = new OctupleC();
-            // n is passed unchanged to a native routine whose name ends in _ui, so the shown code
-            // does no range check on a negative or zero n.
+            // n is passed unchanged to a native routine whose name ends in _ui, and no range check
+            // is made on a negative or zero n.
             Lib_OCplx_Acb_UnitRoot_ui(res.mpPtr, n);
             return res;
         }
@@ -124,7 +124,6 @@ namespace ArbPrecNet
         public static OctupleC expj(OctupleC x)
         {
             OctupleC res = new OctupleC();
-            // expj has no dynamic overload, so callers must pass an OctupleC themselves.
             Lib_OCplx_Acb_Expj(res.mpPtr, x.mpPtr);
             return res;
         }
