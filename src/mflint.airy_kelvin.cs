@@ -4,7 +4,6 @@ using static ArbPrecNet.aflint;
 using static ArbPrecNet.aflintc;
 using System.Numerics;
 using FixedPrecNet;
-using BigInteger = System.Numerics.BigInteger;
 namespace ArbPrecNet {
     public partial class mflint {
         /// <summary>

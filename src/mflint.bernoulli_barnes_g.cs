@@ -73,8 +73,7 @@ namespace ArbPrecNet
         {
             // Converting x first makes the call resolve to the Mpfr overload instead of recursing
             // into this dynamic one.
-            Mpfr t = mflint.bernpoly(mreal.t(x), n);
-            return t;
+            return mflint.bernpoly(mreal.t(x), n);
         }
 
 
@@ -103,8 +102,7 @@ namespace ArbPrecNet
 
         public static Mpfr eulerpoly(dynamic x, int n)
         {
-            Mpfr t = mflint.eulerpoly(mreal.t(x), n);
-            return t;
+            return mflint.eulerpoly(mreal.t(x), n);
         }
 
 
@@ -123,8 +121,7 @@ namespace ArbPrecNet
         {
             // The dynamic argument is converted with mflint.t, not mreal.t as in the other dynamic
             // overloads.
-            Mpfr t = mflint.barnes_g(mflint.t(x));
-            return t;
+            return mflint.barnes_g(mflint.t(x));
         }
 
 
@@ -141,8 +138,7 @@ namespace ArbPrecNet
 
         public static Mpfr logbarnes_g(dynamic x)
         {
-            Mpfr t = mflint.logbarnes_g(mflint.t(x));
-            return t;
+            return mflint.logbarnes_g(mflint.t(x));
         }
 
         //	 2014-02-02 Wrappers to arbitrary precision C function library hyperfactorial() and superfactorial() functions wrappers
@@ -156,8 +152,7 @@ namespace ArbPrecNet
 
         public static Mpfr hyperfactorial(dynamic x)
         {
-            Mpfr t = mflint.hyperfactorial(mreal.t(x));
-            return t;
+            return mflint.hyperfactorial(mreal.t(x));
         }
 
         public static Mpfr superfactorial(Mpfr x)
@@ -170,8 +165,7 @@ namespace ArbPrecNet
 
         public static Mpfr superfactorial(dynamic x)
         {
-            Mpfr t = mflint.superfactorial(mreal.t(x));
-            return t;
+            return mflint.superfactorial(mreal.t(x));
         }
 
         //	 2016-01-03 Wrapper for Zeta Function,  Zeta_Function = mflint.zeta(x)

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UInt32 = System.UInt32;
 
 namespace ArbPrecNet
 {

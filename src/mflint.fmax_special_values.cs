@@ -222,8 +222,7 @@ namespace ArbPrecNet
 		}
 
 		/// <summary>
-		/// Only the Mpfr form exists here. A dynamic argument binds to this overload only when its
-		/// runtime type fits Mpfr.
+		/// A dynamic argument binds to this overload only when its runtime type fits Mpfr.
 		/// </summary>
 		public static bool isposinf(Mpfr x)
 		{

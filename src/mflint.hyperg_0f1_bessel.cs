@@ -18,14 +18,8 @@ namespace ArbPrecNet
         #region MethodsFunctions
 
         #region DllStuff
- #region flintVer28 / C# part
+        #region Zeta values: dirichlet_lambda
 
-        #region mflint : Simultaneous Multi Multiplication Methods For Main Class "m"
-
-        #region 5.7 Rational noninteger : (/\2;1;d) Zeta Values : dirichlet_lambda
-
-        // given [ 1.1.8.2 Input variables ] Typ C : mreal
-        // given [ 1.1.8.2 Input variables ] Typ C : mreal
         public static Mpfr dirichlet_lambda(Mpfr x) => mflintc.dirichlet_lambda(mflintc.t(x)).real;
         public static Mpfr dirichlet_lambda(dynamic x) 
         {
@@ -39,7 +33,7 @@ namespace ArbPrecNet
         }
         
         #endregion
-        #region 10.2.6 Bell numbers rational : 1.3 : int : Bell Number B_n
+        #region Bell numbers B_n
 
         /// <summary>
         /// The result is written by the native routine into a freshly created Mpfr, which the
@@ -54,7 +48,7 @@ namespace ArbPrecNet
             return res ;
         }
         #endregion
-        #region 10.2.8 Partitions rational : 1.3 : int : Partitions p(n)
+        #region Partitions p(n)
 
         /// <summary>
         /// The result is filled natively into a new Mpfr in the same way as bell.
@@ -68,7 +62,7 @@ namespace ArbPrecNet
             return res ;
         }
         #endregion
-        #region 10.2.10 Factorials rational : 1.3 : int : Primorials p_n
+        #region Primorials p_n
 
         /// <summary>
         /// The result is filled natively into a new Mpfr in the same way as bell.
@@ -82,7 +76,7 @@ namespace ArbPrecNet
             return res ;
         }
         #endregion
-        #region 12.1.2 Confluent hypergeometric functions rational : (r;...;a;...;x;...) Two : hyperg_0f1
+        #region Confluent hypergeometric function hyperg_0f1
 
         /// <summary>
         /// The native routine writes into res; a and x are only read.
@@ -108,7 +102,7 @@ namespace ArbPrecNet
                 );
         }
         #endregion
-        #region 12.1.4 Confluent hypergeometric functions rational : (r;...;a;...;x;...) Two : hyperg_0f1r
+        #region Regularized confluent hypergeometric function hyperg_0f1r
 
         public static Mpfr hyperg_0f1r(Mpfr a,Mpfr x) {
         Mpfr res = new Mpfr( );
@@ -130,7 +124,7 @@ namespace ArbPrecNet
                 );
         }
         #endregion
-        #region 12.2.4 Confluent hypergeometric functions rational : (r;...;s;...;D;...;F;...;x;...) Two : bessel_jv
+        #region Bessel function bessel_jv
         public static Mpfr bessel_jv(Mpfr nu,Mpfr x,bool scaled = false)
         {
             // The delegate wraps the Arb routine so the shared helper handles the conversion
@@ -140,7 +134,6 @@ namespace ArbPrecNet
                             x,scaled);
         }
 
-        // given [ 1.1.8.2 Input variables ] Typ B : mreal
         public static Mpfr bessel_jv(dynamic nu,dynamic x,bool scaled = false)
         {
             // Both arguments are converted before the typed overload is chosen; scaled passes
@@ -154,7 +147,7 @@ namespace ArbPrecNet
                             ),scaled);
         }
         #endregion
-        #region 12.2.6 Confluent hypergeometric functions rational : (r;...;s;...;D;...;F;...;x;...) Two : bessel_yv
+        #region Bessel function bessel_yv
         public static Mpfr bessel_yv(Mpfr nu,Mpfr x,bool scaled = false)
         {
             // Uses the same helper pattern as bessel_jv, differing only in the Arb routine passed
@@ -164,7 +157,6 @@ namespace ArbPrecNet
                             x,scaled);
         }
 
-        // given [ 1.1.8.2 Input variables ] Typ B : mreal
         public static Mpfr bessel_yv(dynamic nu,dynamic x,bool scaled = false)
         {
             return    bessel_yv( 
@@ -176,7 +168,7 @@ namespace ArbPrecNet
                             ),scaled);
         }
         #endregion
-        #region 12.2.8 Confluent hypergeometric functions rational : (r;...;s;...;D;...;F;...;x;...) Two : bessel_iv
+        #region Bessel function bessel_iv
         public static Mpfr bessel_iv(Mpfr nu,Mpfr x,bool scaled = false)
         {
             // Only an Mpfr overload is declared here, so loosely typed arguments must be converted
@@ -185,10 +177,6 @@ namespace ArbPrecNet
                             nu,
                             x,scaled);
         }
-        #endregion
-
-        #endregion
-
         #endregion
 
         #endregion

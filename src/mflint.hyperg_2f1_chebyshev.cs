@@ -38,12 +38,9 @@ namespace ArbPrecNet
 		public static Mpfr pcfv(dynamic a, dynamic x)
 		{
 
-			// Set intial value
-
-			Mpfr value = pcfv(mreal.t(a), mreal.t(x));
 			// Both arguments pass through mreal.t first, which selects the Mpfr overload rather
 			// than recursing into this dynamic one.
-			return value;
+			return pcfv(mreal.t(a), mreal.t(x));
 
 		}
 		#endregion
@@ -55,15 +52,9 @@ namespace ArbPrecNet
 		//Implementation of parabolic cylinder function W(a,x) for real a and x, involving 2F1 function
 		public static Mpfr pcfw(Mpfr a, Mpfr x)
 		{
-			//Wrap the corresponding Arb function into a delegate
-			cb1SArb2S Pcfw = new cb1SArb2S(aflint.pcfw);
-
-			//Apply this function to the Mpfr inputs
-			Mpfr value = aflint.MRealViaArbS2(Pcfw, a, x);
-
 			// The real computation is delegated to aflint.pcfw through MRealViaArbS2, which
 			// handles the conversion between Mpfr and Arb.
-			return value;
+			return aflint.MRealViaArbS2(new cb1SArb2S(aflint.pcfw), a, x);
 		}
 
 
@@ -71,9 +62,7 @@ namespace ArbPrecNet
 		public static Mpfr pcfw(dynamic a, dynamic x)
 		{
 
-			// Set intial value
-			Mpfr value = pcfw(mreal.t(a), mreal.t(x));
-			return value;
+			return pcfw(mreal.t(a), mreal.t(x));
 		}
 		#endregion
 
@@ -103,8 +92,7 @@ namespace ArbPrecNet
 
 			// t is brought in by the static using of mreal, so these calls resolve to mreal.t and
 			// bind to the Mpfr overload.
-			Mpfr value = hyperg_2f1(t(a), t(b), t(c), t(x));
-			return value;
+			return hyperg_2f1(t(a), t(b), t(c), t(x));
 		}
 
 
@@ -126,8 +114,7 @@ namespace ArbPrecNet
 		public static Mpfr hyperg_2f1r(dynamic a, dynamic b, dynamic c, dynamic x)
 		{
 
-			Mpfr value = hyperg_2f1r(t(a), t(b), t(c), t(x));
-			return value;
+			return hyperg_2f1r(t(a), t(b), t(c), t(x));
 		}
 
 		#endregion

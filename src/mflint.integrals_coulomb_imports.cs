@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 
-//Version of "mflint.cs" for .DLL interop
 namespace ArbPrecNet
 {
     /* this is an interface to the library ArbPrecNet*/

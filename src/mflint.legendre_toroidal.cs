@@ -19,15 +19,7 @@ namespace ArbPrecNet
         /// </summary>
         public static MpfrC spherical_y(dynamic n, dynamic m, dynamic theta, dynamic phi)
         {
-            dynamic nArg = mflint.t(n);
-
-            dynamic mArg = mflint.t(m);
-
-            dynamic thetaArg = mflint.t(theta);
-
-            dynamic phiArg = mflint.t(phi);
-
-            return spherical_y(nArg, mArg, thetaArg, phiArg);
+            return spherical_y(mflint.t(n), mflint.t(m), mflint.t(theta), mflint.t(phi));
         }
         public static Mpfr beta_lower(Mpfr a,Mpfr b, Mpfr x)
         {

@@ -39,10 +39,10 @@ namespace ArbPrecNet {
         );
         /// <summary> (exp(x)-1)/x. The definition is extended continuously at 0. </summary>
         public static Mpfr exprel(Mpfr x) {
-            var exp = new Mpfr();
-            // The native status result is discarded. Only the value written into exp is returned.
-            Lib_Mpfr_Arb_ExpRel(exp.mpPtr, x.mpPtr);
-            return exp;
+            var res = new Mpfr();
+            // The native status result is discarded. Only the value written into res is returned.
+            Lib_Mpfr_Arb_ExpRel(res.mpPtr, x.mpPtr);
+            return res;
         }
         public static Mpfr exprel(dynamic x) => exprel(t(x));
     #endregion

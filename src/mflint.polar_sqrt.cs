@@ -1,10 +1,5 @@
 using System;
 
-using Int32 = System.Int32;
-using UInt32 = System.UInt32;
-using Real = System.UInt64;
-using Ord = System.Byte;
-using Nat = System.Int64;
 using System.Numerics;
 
 

@@ -18,8 +18,7 @@ public partial class mflint {
    }
    public static MpfrC lerch_zeta(Mpfr lambda1, Mpfr alpha, Mpfr s)
    {
-      MpfrC v_out = mflintc.lerch_zeta(lambda1, alpha, s);
-      return v_out;
+      return mflintc.lerch_zeta(lambda1, alpha, s);
    }
    public static MpfrC lerch_zeta(dynamic lambda1, dynamic alpha, dynamic s)
    {

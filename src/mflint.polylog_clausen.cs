@@ -33,8 +33,8 @@ namespace ArbPrecNet
         {
             // The complex routine is evaluated and only its real part is kept, so any imaginary
             // part of the result is dropped.
-            MpfrC real1 = mflintc.trilog(x);
-            return real1.real;
+            MpfrC res = mflintc.trilog(x);
+            return res.real;
         }
         /// <summary></summary>
         /// <param name="x"></param>
@@ -51,16 +51,12 @@ namespace ArbPrecNet
         /// <returns>dilog</returns>
         public static Mpfr dilog(Mpfr x)
         {
-            Mpfr functionResult;
-            Mpfr result;
-
-            result = new Mpfr();
-            // The native routine writes into the handle of result, so result must be allocated
+            Mpfr res = new Mpfr();
+            // The native routine writes into the handle of res, so res must be allocated
             // before the call and x must already hold a value.
-            Lib_Mpfr_Arb_Dilog(result.mpPtr, x.mpPtr);
-            functionResult = result;
+            Lib_Mpfr_Arb_Dilog(res.mpPtr, x.mpPtr);
 
-            return functionResult;
+            return res;
         }
         /// <summary></summary>
         /// <param name="x"></param>
@@ -79,8 +75,8 @@ namespace ArbPrecNet
         public static Mpfr clausen_sin(Mpfr s, Mpfr z)
         {
             // Only the real part of the complex Clausen sine result is returned.
-            MpfrC real1 = mflintc.clausen_sin(s, z);
-            return real1.real;
+            MpfrC res = mflintc.clausen_sin(s, z);
+            return res.real;
         }
         /// <summary></summary>
         /// <param name="s"></param>
@@ -100,8 +96,8 @@ namespace ArbPrecNet
         public static Mpfr clausen_cos(Mpfr s, Mpfr z)
         {
             // Only the real part of the complex Clausen cosine result is returned.
-            MpfrC real1 = mflintc.clausen_cos(s, z);
-            return real1.real;
+            MpfrC res = mflintc.clausen_cos(s, z);
+            return res.real;
         }
         /// <summary></summary>
         /// <param name="s"></param>
@@ -141,8 +137,8 @@ namespace ArbPrecNet
         public static Mpfr bose_einstein(Mpfr s, Mpfr z)
         {
             // Only the real part of the complex Bose-Einstein result is returned.
-            MpfrC real1 = mflintc.bose_einstein(s, z);
-            return real1.real;
+            MpfrC res = mflintc.bose_einstein(s, z);
+            return res.real;
         }
     }
 }

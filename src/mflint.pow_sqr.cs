@@ -6,8 +6,6 @@ using System.Runtime.Versioning;
 using System.Security.Permissions;
 using static System.Console;
 using static System.Math;
-using mp_size_t = System.Int64;
-using mp_long_t = System.Int64;
 using static ArbPrecNet.Mpfr;
 using static System.Runtime.InteropServices.CallingConvention;
 using ArbPrecNet;
@@ -117,9 +115,6 @@ namespace ArbPrecNet
             return pow_si(t(x), n);
         }
 
-        /// <summary>
-        /// This has no dynamic overload, so x must already be an Mpfr.
-        /// </summary>
         public static Mpfr compound_si(Mpfr x, int n)
         {
             Mpfr res = new Mpfr();

@@ -7,14 +7,14 @@ namespace ArbPrecNet
     {
         /**********************************************************************
 
-        Section 12:  Mathematical Function Support
+        Mathematical Function Support
 
         **********************************************************************/
 
 
-        /* Section 12.1: Hyperbolics *****************************************/
+        /* Hyperbolics *****************************************/
 
-        /* Section 12.1.1:  CSCH *****/
+        /* CSCH *****/
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Sech", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfr_Sech(System.IntPtr res, System.IntPtr x);
@@ -48,7 +48,7 @@ namespace ArbPrecNet
             return mflint.sech(mflint.t(x));
         }
 
-        /* Section 12.1.2:  COTH *****/
+        /* COTH *****/
 
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Coth", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -67,9 +67,9 @@ namespace ArbPrecNet
             return res;
         }
 
-        /* Section 12.2: Trigs *****************************************/
+        /* Trigs *****************************************/
 
-        /* Section 12.2.2: ASIN *****/
+        /* ASIN *****/
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Asin", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfr_Asin(System.IntPtr res, System.IntPtr x);
@@ -91,7 +91,7 @@ namespace ArbPrecNet
             return mflint.asin(mflint.t(x));
         }
 
-        /* Section 12.2.3: ACOS *****/
+        /* ACOS *****/
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Acos", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfr_Acos(System.IntPtr res, System.IntPtr x);
@@ -112,7 +112,7 @@ namespace ArbPrecNet
             return mflint.acos(mflint.t(x));
         }
 
-        /* Section 12.2.4: ATAN *****/
+        /* ATAN *****/
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Atan", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfr_Atan(System.IntPtr res, System.IntPtr x);
@@ -130,7 +130,7 @@ namespace ArbPrecNet
             return mflint.atan(mflint.t(x));
         }
 
-        /* Section 12.2.5: ATAN2 *****/
+        /* ATAN2 *****/
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Atan2", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
         internal static extern void Lib_Mpfr_Atan2(System.IntPtr res, System.IntPtr x, System.IntPtr y);
@@ -161,7 +161,7 @@ namespace ArbPrecNet
 
         /* Inverses */
 
-        /* Section 12.3.1: ACSC *****/
+        /* ACSC *****/
 
         
         [System.Runtime.InteropServices.DllImport("ArbPrecNetGCCK8.dll", EntryPoint = "Lib_Mpfr_Arb_Acsc", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]

@@ -1,6 +1,5 @@
 using System;
 using System.Numerics;
-using RealT = System.Double;
 using System.Runtime.InteropServices;
 
 namespace ArbPrecNet

@@ -3,17 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Numerics;
 using Microsoft.CSharp;
-using MpcFloatTbl = System.Collections.Generic.Dictionary<string, object>;
-using MpfrFloatTbl = System.Collections.Generic.Dictionary<string, object>;
-using RealTExt = System.Decimal;
-using mp_ptr = System.IntPtr;
-using mp_srcptr = System.IntPtr;
-using mp_size_t = System.Int64;
-using mp_bitcnt_t = System.UInt64;
-using mpc_void = System.Numerics.Complex;
-using a_ptrtype = System.IntPtr;
-using a_iterator = System.Collections.Generic.List<System.Numerics.Complex>;
-using a_ret_pt_type = System.IntPtr;
 using static ArbPrecNet.mcplx;
 using static ArbPrecNet.mflintc;
 namespace ArbPrecNet
@@ -26,17 +15,17 @@ namespace ArbPrecNet
         /// by every wrapper here.
         /// </summary>
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_ExpIntegralEi(mp_ptr res, mp_ptr x); 
+        internal static extern int Lib_Mpfc_Acb_ExpIntegralEi(IntPtr res, IntPtr x); 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_SinIntegral(mp_ptr res, mp_ptr x);
+        internal static extern int Lib_Mpfc_Acb_SinIntegral(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CosIntegral(mp_ptr res, mp_ptr x); 
+        internal static extern int Lib_Mpfc_Acb_CosIntegral(IntPtr res, IntPtr x); 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_SinhIntegral(mp_ptr res, mp_ptr x); 
+        internal static extern int Lib_Mpfc_Acb_SinhIntegral(IntPtr res, IntPtr x); 
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_CoshIntegral(mp_ptr res, mp_ptr x);
+        internal static extern int Lib_Mpfc_Acb_CoshIntegral(IntPtr res, IntPtr x);
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]
-        internal static extern int Lib_Mpfc_Acb_LogIntegral(mp_ptr res, mp_ptr x);
+        internal static extern int Lib_Mpfc_Acb_LogIntegral(IntPtr res, IntPtr x);
 
         /***** **** **** **** **** **** **** **** **** **** **** **** **** ****
           mpc exponential mixed function and log integrals functions
@@ -102,10 +91,6 @@ namespace ArbPrecNet
         }
         public static MpfrC cosh_integral(dynamic x) { return cosh_integral(t(x)); }
 
-        /// <summary>
-        /// Unlike the other functions here, log_integral has only the MpfrC overload, so other
-        /// values must be converted by the caller first.
-        /// </summary>
         public static MpfrC log_integral(MpfrC x)
         {
             MpfrC res = new MpfrC();

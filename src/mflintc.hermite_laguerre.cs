@@ -1,7 +1,6 @@
 namespace ArbPrecNet
 {
     using System;
-    using runtime = System.Runtime.InteropServices.RuntimeInformation;
     using System.Numerics;
     using System.Runtime.InteropServices;
     

@@ -1,7 +1,4 @@
 using System;
-using int32 = System.Int32;
-using slint_t = System.Int32;
-using ulint_t = System.UInt32;
 using static ArbPrecNet.aflintc;
 
 namespace ArbPrecNet
@@ -20,11 +17,9 @@ namespace ArbPrecNet
     public static MpfrC ibeta_prime(dynamic a, dynamic b, dynamic x)
     {
       // The dynamic overload converts each argument with t before calling the typed overload, so
-      // overload resolution picks the typed version at run time; at and bt are converted first,
+      // overload resolution picks the typed version at run time; a and b are converted first,
       // then x.
-      var at = t(a);
-      var bt = t(b);
-      return ibeta_prime(at, bt, t(x));
+      return ibeta_prime(t(a), t(b), t(x));
     }
 
     /// <summary>
@@ -50,10 +45,7 @@ namespace ArbPrecNet
     /// </summary>
     public static MpfrC hyperg_1f2(dynamic a1, dynamic b1, dynamic b2, dynamic x)
     {
-      var a1t = t(a1);
-      var b1t = t(b1);
-      var b2t = t(b2);
-      return hyperg_1f2(a1t, b1t, b2t, t(x));
+      return hyperg_1f2(t(a1), t(b1), t(b2), t(x));
     }
 
 
@@ -76,10 +68,7 @@ namespace ArbPrecNet
 
     public static MpfrC hyperg_1f2r(dynamic a1, dynamic b1, dynamic b2, dynamic x)
     {
-      var a1t = t(a1);
-      var b1t = t(b1);
-      var b2t = t(b2);
-      return hyperg_1f2r(a1t, b1t, b2t, t(x));
+      return hyperg_1f2r(t(a1), t(b1), t(b2), t(x));
     }
 
     // Airy Functions
@@ -94,17 +83,14 @@ namespace ArbPrecNet
       cb1SArbC1S airygi = aflintc.airy_gi;
       // Evaluation goes through the Arb helper with a callback, rather than a direct native entry
       // point as in the 1F2 functions.
-      MpfrC result = MCplxViaArbCS1(airygi, x);
-
-      return result;
+      return MCplxViaArbCS1(airygi, x);
 
     }
 
     public static MpfrC airy_gi(dynamic x)
     {
       // Conversion uses mcplx.t, not the t used by the hypergeometric overloads.
-      var xt = mcplx.t(x);
-      return airy_gi(xt);
+      return airy_gi(mcplx.t(x));
     }
 
 
@@ -116,16 +102,13 @@ namespace ArbPrecNet
     public static MpfrC airy_hi(MpfrC x)
     {
       cb1SArbC1S airyhi = aflintc.airy_hi;
-      MpfrC result = MCplxViaArbCS1(airyhi, x);
-
-      return result;
+      return MCplxViaArbCS1(airyhi, x);
 
     }
 
     public static MpfrC airy_hi(dynamic x)
     {
-      var xt = mcplx.t(x);
-      return airy_hi(xt);
+      return airy_hi(mcplx.t(x));
     }
   }
 }

@@ -11,8 +11,7 @@ namespace ArbPrecNet
         {
             // Each loosely typed argument goes through t() to become an MpfrC, so the call binds
             // to the typed overload rather than recursing into this one.
-            var res = spherical_y(t(n), t(m), t(theta), t(phi));
-            return res;
+            return spherical_y(t(n), t(m), t(theta), t(phi));
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace ArbPrecNet
         {
             // Conversion happens at runtime, so an argument t() cannot convert fails here rather
             // than at compile time.
-            var res = beta_lower(t(a), t(b), t(x));
-            return res;
+            return beta_lower(t(a), t(b), t(x));
         }
 
         /// <summary>
@@ -55,8 +53,7 @@ namespace ArbPrecNet
         /// </summary>
         public static MpfrC ibeta(/*t*/ dynamic a, /*t*/ dynamic b, /*t*/ dynamic x)
         {
-            var res = ibeta(t(a), t(b), t(x));
-            return res;
+            return ibeta(t(a), t(b), t(x));
         }
 
         /// <summary>
@@ -75,8 +72,7 @@ namespace ArbPrecNet
         /// </summary>
         public static MpfrC ibetac(/*t*/ dynamic a, /*t*/ dynamic b, /*t*/ dynamic x)
         {
-            var res = ibetac(t(a), t(b), t(x));
-            return res;
+            return ibetac(t(a), t(b), t(x));
         }
 
         /// <summary>

@@ -89,9 +89,6 @@ namespace ArbPrecNet
             return erf(t((dynamic)x));
         }
 
-        /// <summary>
-        /// erfc has only a typed overload here, unlike erf.
-        /// </summary>
         public static MpfrC erfc(MpfrC x)
         {
             MpfrC res = new MpfrC();

@@ -7,7 +7,7 @@ namespace ArbPrecNet
     public partial class mflintc
     {
         /// <summary>
-        /// Executes legendre_p: Class mflintc [LCTC20140101: #1]
+        /// Executes legendre_p: Class mflintc
         /// </summary>
         public static MpfrC legendre_p(object n, object x)
         {
@@ -17,7 +17,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Executes legendre_q: Class mflintc [LCTC20140103: #3]
+        /// Executes legendre_q: Class mflintc
         /// </summary>
         public static MpfrC legendre_q(MpfrC n, MpfrC x)
         {
@@ -34,7 +34,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Executes legendre_plm: Class mflintc [LCTC20150621: #4]
+        /// Executes legendre_plm: Class mflintc
         /// </summary>
         public static MpfrC legendre_plm(MpfrC n, MpfrC m, MpfrC x, int type = 1)
         {
@@ -49,7 +49,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Executes legendre_qlm: Class mflintc [LCTC20150624: #5]
+        /// Executes legendre_qlm: Class mflintc
         /// </summary>
         public static MpfrC legendre_qlm(MpfrC n, MpfrC m, MpfrC x, int type = 1)
         {
@@ -62,7 +62,7 @@ namespace ArbPrecNet
         }
 
         /// <summary>
-        /// Executes spherical_y: Class mflintc [LCTC20150626: #6]
+        /// Executes spherical_y: Class mflintc
         /// </summary>
         public static MpfrC spherical_y(MpfrC n, MpfrC m, MpfrC theta, MpfrC phi)
         {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace ArbPrecNet
 {
-    using slong = System.Int64;
     public partial class mflintc
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using Double = System.Double;
 using System;
 
 using System.Numerics;

@@ -3,10 +3,9 @@ using System.Diagnostics; // for stopwatch
 using System.Linq; //for list.Sum();
 using Microsoft.Win32.SafeHandles;
 using System.Runtime.InteropServices;
-using uint64_t = System.UInt64;
 
 
-/** \file mflintc.cs
+/**
  *
  * Support functions for MpfrC class.
  *
@@ -14,7 +13,6 @@ using uint64_t = System.UInt64;
 
 namespace ArbPrecNet {
     public partial class mflintc {
-        // I don't see the point in the following function.
         public static MpfrC rect(Mpfr r, Mpfr phi) => r * expj(t(phi));
         public static MpfrC rect(dynamic r, dynamic phi)
         {

@@ -10,12 +10,12 @@ namespace ArbPrecNet
 /// </summary>
 public static MpfrC sec(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
+	MpfrC res = new MpfrC();
 	// The output pointer goes first and the input second; swapping them would write the result
 	// into x.
-	mflintc.Lib_Mpfc_Acb_Sec(cy_fl.mpPtr, x.mpPtr);
+	mflintc.Lib_Mpfc_Acb_Sec(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 /// <summary>
@@ -28,10 +28,10 @@ public static MpfrC sec(dynamic x)
 
 public static MpfrC csc(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_Csc(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_Csc(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC csc(dynamic x)
@@ -40,10 +40,10 @@ public static MpfrC csc(dynamic x)
 
 public static MpfrC sinc(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_Sinc(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_Sinc(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC sinc(dynamic x)
@@ -52,10 +52,10 @@ public static MpfrC sinc(dynamic x)
 
 public static MpfrC sinpi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_SinPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_SinPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC sinpi(dynamic x)
@@ -64,10 +64,10 @@ public static MpfrC sinpi(dynamic x)
 
 public static MpfrC cospi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_CosPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_CosPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC cospi(dynamic x)
@@ -76,10 +76,10 @@ public static MpfrC cospi(dynamic x)
 
 public static MpfrC tanpi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_TanPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_TanPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC tanpi(dynamic x)
@@ -88,10 +88,10 @@ public static MpfrC tanpi(dynamic x)
 
 public static MpfrC cotpi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_CotPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_CotPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC cotpi(dynamic x)
@@ -100,10 +100,10 @@ public static MpfrC cotpi(dynamic x)
 
 public static MpfrC cscpi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_CscPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_CscPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;}
+	return res;}
 
 
 public static MpfrC cscpi(dynamic x)
@@ -112,10 +112,10 @@ public static MpfrC cscpi(dynamic x)
 
 public static MpfrC secpi(MpfrC x)
 {
-	MpfrC cy_fl = new MpfrC();
-	mflintc.Lib_Mpfc_Acb_SecPi(cy_fl.mpPtr, x.mpPtr);
+	MpfrC res = new MpfrC();
+	mflintc.Lib_Mpfc_Acb_SecPi(res.mpPtr, x.mpPtr);
 
-	return cy_fl;
+	return res;
 }
 	}
 }

@@ -23,9 +23,9 @@ namespace ArbPrecNet
         {
             // The native routine fills a freshly created MpfrC through its pointer; every call
             // here passes the output pointer first and the argument second.
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Acos(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acos(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC atan(object x)
@@ -35,9 +35,9 @@ namespace ArbPrecNet
 
         public static MpfrC atan(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Atan(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Atan(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC acsc(object x)
@@ -47,9 +47,9 @@ namespace ArbPrecNet
 
         public static MpfrC acsc(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Acb_Acsc(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_Acsc(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC asec(object x)
@@ -59,9 +59,9 @@ namespace ArbPrecNet
 
         public static MpfrC asec(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Acb_Asec(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_Asec(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC acot(object x)
@@ -71,9 +71,9 @@ namespace ArbPrecNet
 
         public static MpfrC acot(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Acb_Acot(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acb_Acot(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC asinh(object x)
@@ -83,9 +83,9 @@ namespace ArbPrecNet
 
         public static MpfrC asinh(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Asinh(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Asinh(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC acosh(object x)
@@ -95,16 +95,16 @@ namespace ArbPrecNet
 
         public static MpfrC acosh(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Acosh(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Acosh(res.mpPtr, x.mpPtr);
+            return (res);
         }
 
         public static MpfrC atanh(MpfrC x)
         {
-            MpfrC przw = new MpfrC();
-            Lib_Mpfc_Atanh(przw.mpPtr, x.mpPtr);
-            return (przw);
+            MpfrC res = new MpfrC();
+            Lib_Mpfc_Atanh(res.mpPtr, x.mpPtr);
+            return (res);
         }
     }
 }
