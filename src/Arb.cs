@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Numerics;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -129,9 +130,9 @@ namespace ArbPrecNet
         public double AsDouble()
         {
             // The midpoint text is parsed rather than the ball, so the radius is dropped.
-            // double.Parse uses the current culture.
+            // The native text always has a dot decimal point, whatever the current culture.
             string parStr = this.MidOnlyToString();
-            double result = double.Parse(parStr);
+            double result = double.Parse(parStr, CultureInfo.InvariantCulture);
             return result;
         }
         [DllImport("ArbPrecNetGCCK8.dll", CallingConvention = CallingConvention.Cdecl)]

@@ -130,11 +130,13 @@ namespace ArbPrecNet
 
         public static bool operator ==(MpfrC m1, MpfrC m2)
         {
+            if (m1 is null || m2 is null) return m1 is null && m2 is null;
             return (Lib_Mpfc_Cmp(m1.mpPtr, m2.mpPtr) == 0);
         }
 
         public static bool operator !=(MpfrC m1, MpfrC m2)
         {
+            if (m1 is null || m2 is null) return !(m1 is null && m2 is null);
             return (Lib_Mpfc_Cmp(m1.mpPtr, m2.mpPtr) != 0);
         }
 

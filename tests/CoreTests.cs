@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Numerics;
 using ArbPrecNet;
 using Xunit;
@@ -14,6 +15,12 @@ public class CoreTests
         Assert.True(third.Infimum() < third.Mid && third.Mid < third.Supremum());
         Assert.Equal($"Arb('{third}')", third.__repr__());
         Assert.Equal(0.3333333333333333, third.AsDouble(), 15);
+        CultureInfo culture = CultureInfo.CurrentCulture, comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        comma.NumberFormat.NumberDecimalSeparator = ",";
+        comma.NumberFormat.NumberGroupSeparator = ".";
+        CultureInfo.CurrentCulture = comma;
+        try { Assert.Equal(1.5, (aflint.t(3) / 2).AsDouble()); }
+        finally { CultureInfo.CurrentCulture = culture; }
         Assert.Equal(" 7." + new string('0', 79), (aflint.t(2) * 3 + 1).ToString());
     }
 
@@ -89,6 +96,7 @@ public class CoreTests
         Assert.Equal("(3, 3)", (mcplx.t(1, 2) + mcplx.t(2, 1)).ToString());
         Assert.True(mcplx.t(new Complex(1, 2)) == mcplx.t(1, 2));
         Assert.True(mcplx.t(1, 2) != mcplx.t(1, 3));
+        Assert.True(mcplx.t(1, 2) != null && !(mcplx.t(1, 2) == null));
         Mpfr nan = mreal.t(double.NaN);
         Assert.False(nan == nan);
         Assert.True(nan != nan && nan != mreal.t(1));
